@@ -1,0 +1,13 @@
+namespace Types.Result;
+
+/// <summary>
+/// Represents the result of an operation, containing a value and an optional error.
+/// </summary>
+/// <typeparam name="TValue">The type of the result value.</typeparam>
+public class DataResult<TValue> : Result
+{
+    /// <summary>
+    /// Gets the value of the result.
+    /// </summary>
+    public TValue? Value { get; init; }
+}

@@ -1,0 +1,30 @@
+using BreathCompanion.Helpers;
+using BreathCompanion.Resources.TrainingManual;
+using BreathCompanion.ViewModels;
+using BreathCompanion.ViewModels.Popups;
+using BreathCompanion.ViewModels.Specials;
+using BreathCompanion.Models.Messages;
+using CommunityToolkit.Mvvm.Messaging;
+using BreathCompanion.Engine.Data;
+using BreathCompanion.Repositories;
+using BreathCompanion.Tutorial;
+using BreathCompanion.Views;
+using BreathCompanion.Views.Competitions;
+using BreathCompanion.Views.Popups;
+using BreathCompanion.Views.Shared;
+using BreathCompanion.Views.Specials;
+
+namespace BreathCompanion;
+
+public partial class AppShell : IRecipient<AppEvent>
+{
+	private async Task SetEnemyStrategyVisibilityAsync()
+	{
+		var repo = Application.Current?.Handler?.GetService<IEnemyStrategyDatabaseRepository>();
+		// With no repository available, the tab is hidden.
+		var hasStrategies = repo != null && (await repo.GetAllAsync()).Any();
+		// The await may resume off the UI thread, so the tab's visibility is set on the main
+		// thread.
+		MainThread.BeginInvokeOnMainThread(() => EnemyStrategyTab.IsVisible = hasStrategies);
+	}
+}

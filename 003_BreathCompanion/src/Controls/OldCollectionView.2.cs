@@ -1,0 +1,9 @@
+namespace BreathCompanion.Controls
+{
+    /// <summary>
+    /// Collection view subclass.
+    /// </summary>
+    public class OldCollectionView : CollectionView 
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace BreathCompanion.Controls;
+
+/// <summary>
+/// Adds no members and behaves exactly like CollectionView.
+/// </summary>
+public class OldCollectionView : CollectionView {
+}

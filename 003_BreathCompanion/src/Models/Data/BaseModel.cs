@@ -1,0 +1,17 @@
+using MessagePack;
+using Newtonsoft.Json;
+using SQLite;
+
+namespace BreathCompanion.Models.Data;
+
+public abstract class BaseModel
+{
+    /// <summary>
+    /// Excluded from both JSON and MessagePack, so serialized data carries no database ID and a new
+    /// one is assigned on insert.
+    /// </summary>
+    [JsonIgnore]
+    [IgnoreMember]
+    [PrimaryKey, AutoIncrement, Column("id")]
+    public int ID { get; set; }
+}

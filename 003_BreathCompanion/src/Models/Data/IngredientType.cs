@@ -1,0 +1,11 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace BreathCompanion.Models.Data;
+
+[JsonConverter(typeof(StringEnumConverter))]
+public enum IngredientType {
+    None,
+    Default,
+    Group
+}

@@ -1,0 +1,13 @@
+using System.Threading.Tasks;
+
+namespace BreathCompanion.Repositories.Base;
+
+/// <summary>
+/// Adds string-key lookup on top of the caching repository contract.
+/// </summary>
+public interface IBaseKeySearchableDataDatabaseRepository<TPrimary> : ICachingDatabaseRepository<TPrimary>
+{
+    public TPrimary GetByKey(string key);
+
+    public Task<TPrimary> GetByKeyAsync(string key);
+}

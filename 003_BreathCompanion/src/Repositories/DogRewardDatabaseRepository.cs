@@ -1,0 +1,10 @@
+using BreathCompanion.Models.Data;
+using BreathCompanion.Repositories.Base;
+using BreathCompanion.Services;
+
+namespace BreathCompanion.Repositories
+{
+    public class DogRewardDatabaseRepository(ISQLiteService sqliteService) : BaseDataDatabaseRepository<DogReward>(sqliteService), IDogRewardDatabaseRepository
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using Foundation;
+using ObjCRuntime;
+using UIKit;
+using GoogleMobileAds;
+
+namespace PRIRONOR.GMA.iOS
+{
+	// @interface GADMuteThisAdReason : NSObject
+	[BaseType (typeof(NSObject))]
+	interface GADMuteThisAdReason
+	{
+		// -(NSString * _Nonnull)reasonDescription;
+		[Export ("reasonDescription")]
+		string ReasonDescription { get; }
+	}
+}

@@ -1,0 +1,15 @@
+namespace BreathCompanion.Core.Repositories
+{
+    using BreathCompanion.Core.DependencyServices;
+    using BreathCompanion.Core.Model.Data;
+
+    /// <summary>
+    /// Adds nothing to the inherited repository; all reads and writes come from the base.
+    /// </summary>
+    public class AmiiboDatabaseRepository : BaseDataDatabaseRepository<Amiibo>, IAmiiboDatabaseRepository
+    {
+        public AmiiboDatabaseRepository(ISQLiteService sqliteService) : base(sqliteService)
+        {
+        }
+    }
+}
