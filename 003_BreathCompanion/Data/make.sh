@@ -1,0 +1,12 @@
+#!/bin/sh
+# Remakes the bundled databases from the SQL beside them: data.db3, images.db3, map.mbtiles.
+# Needs the sqlite3 command-line tool (apt-get install sqlite3). Run from anywhere:
+#   sh 003_BreathCompanion/Data/make.sh
+set -e
+cd "$(dirname "$0")"
+for pair in data.sql:data.db3 images.sql:images.db3 map.sql:map.mbtiles; do
+    sql=${pair%%:*}; out=${pair#*:}
+    rm -f "$out"
+    sqlite3 "$out" < "$sql" > /dev/null
+    sqlite3 "$out" "VACUUM;"
+done
