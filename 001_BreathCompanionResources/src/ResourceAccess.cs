@@ -27,5 +27,11 @@ namespace BreathCompanion.Resources
         public const string LEGAL_BASE_PATH = "BreathCompanion.Resources.Legal.";
         public static string GetLegalPathForName(string name) => LEGAL_BASE_PATH + name + ".htm";
         public static Stream GetLegalStreamForName(string name) => typeof(ResourceAccess).GetTypeInfo().Assembly.GetManifestResourceStream(GetLegalPathForName(name));
+
+        /// <summary>
+        /// The feature introduction for a language, e.g. "en" opens
+        /// "BreathCompanion.Resources.FeatureIntroduction.en.json"; null when none is embedded.
+        /// </summary>
+        public static Stream GetFeatureIntroductionStreamForLanguage(string language) => typeof(ResourceAccess).GetTypeInfo().Assembly.GetManifestResourceStream("BreathCompanion.Resources.FeatureIntroduction." + language + ".json");
     }
 }
