@@ -20,10 +20,6 @@ namespace CommunityToolkit.Maui.Core
 	/// <summary>A short message shown to the user, made by <c>Toast.Make</c>.</summary>
 	public interface IToast
 	{
-		string Text { get; }
-
-		ToastDuration Duration { get; }
-
 		Task Show(CancellationToken token = default);
 	}
 }

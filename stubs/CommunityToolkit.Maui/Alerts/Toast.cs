@@ -7,26 +7,23 @@ namespace CommunityToolkit.Maui.Alerts;
 
 public class Toast : IToast
 {
-	Toast(string text, ToastDuration duration, double textSize)
+	readonly string text;
+	readonly ToastDuration duration;
+
+	Toast(string text, ToastDuration duration)
 	{
-		Text = text;
-		Duration = duration;
-		TextSize = textSize;
+		this.text = text;
+		this.duration = duration;
 	}
 
-	public string Text { get; }
-
-	public ToastDuration Duration { get; }
-
-	public double TextSize { get; }
-
+	/// <summary>Makes a toast; the text size only matters on a screen.</summary>
 	public static IToast Make(string message, ToastDuration duration = ToastDuration.Short, double textSize = 14)
-		=> new Toast(message, duration, textSize);
+		=> new Toast(message, duration);
 
 	public Task Show(CancellationToken token = default)
 	{
 		token.ThrowIfCancellationRequested();
-		Log.Information("Toast ({Duration}): {Text}", Duration, Text);
+		Log.Information("Toast ({Duration}): {Text}", duration, text);
 		return Task.CompletedTask;
 	}
 }

@@ -22,7 +22,6 @@ sealed class PopupPage : ContentPage
 		var options = Options.PopupOptionsDefaults;
 		BackgroundColor = Colors.Transparent;
 		On<iOS>().SetModalPresentationStyle(UIModalPresentationStyle.OverFullScreen);
-		Shell.SetPresentationMode(this, PresentationMode.ModalNotAnimated);
 
 		var overlay = new BoxView { Color = Colors.Black.WithAlpha(0.3f) };
 		var tap = new TapGestureRecognizer();
