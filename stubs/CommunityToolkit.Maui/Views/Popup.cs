@@ -2,7 +2,7 @@
 // (as a modal page hosting it, see PopupExtensions) and hands its result back when it closes.
 namespace CommunityToolkit.Maui.Views;
 
-public partial class Popup : ContentView
+public class Popup : ContentView
 {
 	public static readonly BindableProperty CanBeDismissedByTappingOutsideOfPopupProperty =
 		BindableProperty.Create(nameof(CanBeDismissedByTappingOutsideOfPopup), typeof(bool), typeof(Popup), true);
@@ -65,7 +65,7 @@ public partial class Popup : ContentView
 	}
 }
 
-public partial class Popup<TResult> : Popup
+public class Popup<TResult> : Popup
 {
 	/// <summary>Closes the popup; the awaited ShowPopupAsync returns <paramref name="result" />.</summary>
 	public virtual Task CloseAsync(TResult result, CancellationToken token = default) => CloseCoreAsync(result, false, token);
