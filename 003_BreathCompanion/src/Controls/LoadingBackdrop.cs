@@ -97,6 +97,42 @@ public sealed class LoadingBackdropView : AnimatedLoadingCanvas
             (float)random.NextDouble(), 0.8f + (float)random.NextDouble() * 1.4f)).ToArray();
     }
 
+    protected override void Draw(SKCanvas canvas, float width, float height)
+    {
+        using (var sky = new SKPaint())
+        {
+            sky.Shader = SKShader.CreateLinearGradient(
+                new SKPoint(0, 0), new SKPoint(0, height), Sky, SkyStops, SKShaderTileMode.Clamp);
+            canvas.DrawRect(0, 0, width, height, sky);
+        }
+
+        using var dot = new SKPaint { IsAntialias = true };
+        foreach (var star in _stars)
+        {
+            // Each star twinkles between alpha 0.2 and 1 on its own phase.
+            var twinkle = 0.6 + (0.4 * Math.Sin((Time * 2) + star.Phase));
+            dot.Color = SKColors.White.WithAlpha((byte)(255 * twinkle));
+            canvas.DrawCircle(star.X * width, star.Y * height, star.Size, dot);
+        }
+
+        DrawRidge(canvas, width, height, 0.62f, 0.12f, 2.2f, 0.4f, MountainFar);
+        DrawRidge(canvas, width, height, 0.7f, 0.1f, 3.1f, 1.7f, MountainMid);
+        DrawRidge(canvas, width, height, 0.8f, 0.06f, 4.3f, 2.9f, Hill);
+        dot.Color = Ground;
+        canvas.DrawRect(0, height * 0.88f, width, height * 0.12f, dot);
+
+        for (var i = 0; i < _sparks.Length; i++)
+        {
+            var spark = _sparks[i];
+            // Each spark rises from the ground and fades out, then starts again: age runs 0 to 1.
+            var age = ((Time * spark.Speed * 0.25) + spark.Sway) % 1.0;
+            var x = (spark.X * width) + (float)(Math.Sin((Time * spark.Speed) + (spark.Sway * 6)) * 8);
+            var y = height * (0.9f - (float)(age * spark.Rise * 0.5));
+            dot.Color = (i % 2 == 0 ? Ember : Sheikah).WithAlpha((byte)(255 * (1 - age)));
+            canvas.DrawCircle(x, y, 1.6f, dot);
+        }
+    }
+
     private static void DrawRidge(
         SKCanvas canvas, float width, float height, float baseLine,
         float amplitude, float frequency, float phase, SKColor color)
