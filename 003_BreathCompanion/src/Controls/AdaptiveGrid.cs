@@ -193,7 +193,7 @@ namespace BreathCompanion.Controls
                         Microsoft.Maui.Controls.Grid.SetColumnSpan(bindable2, (flag && BreathCompanion.Controls.AdaptiveGrid.GetWideColumnSpan(bindable2) >= 1) ? BreathCompanion.Controls.AdaptiveGrid.GetWideColumnSpan(bindable2) : value.ColumnSpan);
                     }
                 }
-                ((Microsoft.Maui.Controls.BindableObject)(this)).OnPropertyChanged("IsWide");
+                OnPropertyChanged("IsWide");
         }
         /// <summary>
         /// "*,2*,Auto" gives Star 1, Star 2 and Auto. Empty entries are dropped, so "" or ","

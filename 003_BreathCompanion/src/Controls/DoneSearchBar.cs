@@ -5,7 +5,7 @@ namespace BreathCompanion.Controls;
 public class DoneSearchBar : SearchBar
 {
     public static readonly BindableProperty ConfigProperty =
-        BindableProperty.Create(nameof(Config), typeof(SearchConfig[]), typeof(DoneSearchBar), [FlagHelper.ProgressSearchConfig], BindingMode.OneWay);
+        BindableProperty.Create(nameof(Config), typeof(SearchConfig[]), typeof(DoneSearchBar), new[] { FlagHelper.ProgressSearchConfig }, BindingMode.OneWay);
 
     public SearchConfig[] Config
     {
