@@ -1,15 +1,27 @@
-using MvvmCross.Forms.Presenters.Attributes;
-using MvvmCross.Forms.Views;
-using BreathCompanion.Core.ViewModels;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using BreathCompanion.Pages.Views;
+using BreathCompanion.ViewModels;
+using Microsoft.Extensions.Logging;
 
-namespace BreathCompanion.Core.Pages
+namespace BreathCompanion.Pages
 {
-    [MvxTabbedPagePresentation(TabbedPosition.Tab, WrapInNavigationPage = false)]
-    [XamlCompilation(XamlCompilationOptions.Compile)]
-    public partial class CollectableMorePage : MvxContentPage<CollectableMoreViewModel>
+    /// <summary>
+    /// The checklists' "more" tab: the groups beyond the bottom tabs (CollectablePage.MoreGroups)
+    /// as tiles; a tile opens that group's CollectablePage.
+    /// </summary>
+    public partial class CollectableMorePage : ContentPage
     {
+        public CollectableMorePage(ILogger<CollectableMoreViewModel> logger)
+        {
+            var groupKeys = CollectablePage.MoreGroups.Select(g => g.GroupKey).ToList();
+            var tabs = groupKeys.Select(CollectablePage.GetViewModel).OfType<ICollectableViewModel>().ToList();
+            var viewModel = new CollectableMoreViewModel(logger, tabs,
+                tab => Shell.Current.GoToAsync($"{Routes.CollectablePage}?{CollectablePage.GroupKeyParameter}={groupKeys[tabs.IndexOf(tab)]}"));
+
+            BindingContext = viewModel;
+            Title = viewModel.Title;
+            Content = new CollectableMoreTabView { BindingContext = viewModel };
+        }
+
         private static DataTemplate CreateHeaderTemplate()
         {
             // The factory runs once per displayed item, so each item gets its own label and grid.

@@ -13,7 +13,6 @@ using CommunityToolkit.Mvvm.Input;
 
 namespace BreathCompanion.Pages.Popups;
 
-[ObservableObject]
 public partial class EnemyStrategyPopup : Popup
 {
     public EnemyStrategyPopup(EnemyStrategy strategy)

@@ -10,7 +10,6 @@ using System.Globalization;
 namespace BreathCompanion.Pages.Popups;
 
 [XamlFilePath( "Pages/Popups/FeatureIntroductionPopup.xaml" )]
-[ObservableObject]
 public partial class FeatureIntroductionPopup : Popup
 {
     private const double HeroBleed = 1000d;

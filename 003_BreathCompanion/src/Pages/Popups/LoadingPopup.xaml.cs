@@ -6,7 +6,6 @@ using CommunityToolkit.Mvvm.Input;
 
 namespace BreathCompanion.Pages.Popups;
 
-[ObservableObject]
 public partial class LoadingPopup
 {
 	private readonly CancellationTokenSource? _cancellationTokenSource;

@@ -12,7 +12,6 @@ namespace BreathCompanion.Pages.Popups;
 /// Manage note tags: create new ones (name + color), rename, recolor or delete existing ones.
 /// When a note is provided, tapping a tag toggles it on that note; otherwise it edits the tag.
 /// </summary>
-[ObservableObject]
 public partial class NoteTagsPopup : Popup
 {
     private readonly INotesStore _store;

@@ -7,7 +7,6 @@ using System.Threading.Tasks;
 
 namespace BreathCompanion.Pages.Popups;
 
-[ObservableObject]
 public partial class ProgressPopup : Popup
 {
     [ObservableProperty]

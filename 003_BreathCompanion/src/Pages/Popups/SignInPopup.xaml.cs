@@ -9,7 +9,6 @@ using CommunityToolkit.Mvvm.Input;
 
 namespace BreathCompanion.Pages.Popups;
 
-[ObservableObject]
 public partial class SignInPopup : Popup
 {
     public struct SignInButtonData

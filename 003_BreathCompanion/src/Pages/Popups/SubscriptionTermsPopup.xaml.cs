@@ -16,7 +16,6 @@ namespace BreathCompanion.Pages.Popups;
 /// <summary>
 /// View code behind of SubscriptionTermsPopup.
 /// </summary>
-[ObservableObject]
 public partial class SubscriptionTermsPopup : Popup
 {
     public SubscriptionTermsPopup()

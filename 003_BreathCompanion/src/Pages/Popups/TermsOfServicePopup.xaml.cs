@@ -8,7 +8,6 @@ using BreathCompanion.Models.Settings;
 
 namespace BreathCompanion.Pages.Popups;
 
-[ObservableObject]
 public partial class TermsOfServicePopup : Popup
 {
     private readonly IAppSettings _appSettings;
