@@ -9,7 +9,8 @@ namespace BreathCompanion.Pages.Popups;
 public partial class ActiveModeSelectionPopup : Popup
 {
     readonly IAppSettings _appSettings;
-    [ObservableProperty] IList<Mode> _modes;
+    IList<Mode> _modes;
+    public IList<Mode> Modes { get => _modes; set { _modes = value; OnPropertyChanged(); } }
 
     public ActiveModeSelectionPopup(IAppSettings appSettings, IList<Mode> modes)
     {

@@ -12,8 +12,8 @@ namespace BreathCompanion.Pages.Popups;
 
 public partial class CollectablePageSettingsPopup : Popup<CollectablePageSettingsPopupResult>
 {
-    [ObservableProperty]
     private CollectablePageSettings _settings;
+    public CollectablePageSettings Settings { get => _settings; set { _settings = value; OnPropertyChanged(); } }
 
     private readonly double _originalContentStackMaximumWidthRequest;
 

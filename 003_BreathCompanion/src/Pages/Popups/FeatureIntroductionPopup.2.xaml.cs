@@ -33,17 +33,4 @@ public partial class FeatureIntroductionPopup : CommunityToolkit.Maui.Views.Popu
     [RelayCommand]
     private async Task Dismiss()
         => await CloseAsync();
-
-    private static readonly TimeSpan AutoAdvanceInterval = TimeSpan.FromSeconds(8);
-
-    partial void OnCurrentIndexChanged(int value)
-    {
-        // Update the "Highlighted" state for the Popup slides
-        foreach (var s in Slides)
-            s.IsCurrent = s.Index == value;
-
-        // Drops opacity before fading so every slide change replays the 180 ms fade back to full.
-        SlideHost.Opacity = 0.3;
-        SlideHost.FadeTo(1.0, 180, Easing.CubicOut);
-    }
 }

@@ -45,19 +45,3 @@ public partial class FeatureIntroductionPopup : Popup
         }
     }
 }
-
-public partial class FeatureIntroductionSlide : ObservableObject
-{
-    public FeatureIntroductionSlide(FeatureIntroductionCard card, int index)
-    {
-        Card = card;
-        Index = index;
-    }
-
-    public FeatureIntroductionCard Card { get; }
-
-    public int Index { get; }
-
-    [ObservableProperty]
-    public partial bool IsCurrent { get; set; }
-}

@@ -12,7 +12,7 @@ namespace BreathCompanion.Pages.Popups {
     /// an optional banner and swipeable slides with back/next arrows and dot indicators.
     /// Tapping outside does not dismiss it.
     /// </summary>
-    public partial class FeatureIntroductionPopup : global::CommunityToolkit.Maui.Views.Popup, global::System.ComponentModel.INotifyPropertyChanged, global::System.ComponentModel.INotifyPropertyChanging {
+    public partial class FeatureIntroductionPopup : global::CommunityToolkit.Maui.Views.Popup {
         
         /// <summary>
         /// Builds the tree in code and must set all five named fields before returning, as the
@@ -265,7 +265,7 @@ namespace BreathCompanion.Pages.Popups {
                 ContentStack.Children.Add(footnoteLabel);
 
                 ScrollView.Content = ContentStack;
-                Content = ScrollView;
+                base.Content = ScrollView;
         }
     }
 }

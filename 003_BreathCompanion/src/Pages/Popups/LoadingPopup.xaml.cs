@@ -18,9 +18,9 @@ public partial class LoadingPopup
 	public bool DisplayCancelButton => _cancellationTokenSource is not null;
 	public CancellationToken? CancellationToken => _cancellationTokenSource?.Token;
 
-	[ObservableProperty]
 	#pragma warning disable CS8618 // Non-nullable field must contain a non-null value when exiting constructor.
 	private string _message = AppResources.DefaultText_Loading;
+	public string Message { get => _message; set { _message = value; OnPropertyChanged(); } }
 	#pragma warning restore CS8618 // Non-nullable field must contain a non-null value when exiting constructor.
 
 	public LoadingPopup(CancellationTokenSource? cancellationTokenSource = null)

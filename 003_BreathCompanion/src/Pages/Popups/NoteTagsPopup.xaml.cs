@@ -21,8 +21,10 @@ public partial class NoteTagsPopup : Popup
     public ObservableCollection<NoteTagColor> Colors { get; } = new();
     public string Heading { get; }
 
-    [ObservableProperty] private string _newTagName;
-    [ObservableProperty] private bool _hasNoTags;
+    private string _newTagName;
+    public string NewTagName { get => _newTagName; set { _newTagName = value; OnPropertyChanged(); } }
+    private bool _hasNoTags;
+    public bool HasNoTags { get => _hasNoTags; set { _hasNoTags = value; OnPropertyChanged(); } }
 
     public NoteTagsPopup(INotesStore store, Note note)
     {

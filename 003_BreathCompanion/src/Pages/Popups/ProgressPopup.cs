@@ -9,12 +9,11 @@ namespace BreathCompanion.Pages.Popups;
 
 public partial class ProgressPopup : Popup
 {
-    [ObservableProperty]
-    [NotifyPropertyChangedFor(nameof(ProgressText))]
     private double _progress;
+    public double Progress { get => _progress; set { _progress = value; OnPropertyChanged(); OnPropertyChanged(nameof(ProgressText)); } }
 
-    [ObservableProperty]
     private string _message;
+    public string Message { get => _message; set { _message = value; OnPropertyChanged(); } }
 
     /// <summary>
     /// Progress is a 0 to 1 fraction, matching the ProgressBar; 0.456 shows as "46%".
@@ -32,8 +31,8 @@ public partial class ProgressPopup : Popup
     readonly CancellationTokenSource _cancellationTokenSource;
     readonly Helpers.PopupPresenter _presenter;
 
-    [ObservableProperty]
     private string _title = Resources.Strings.AppResources.DefaultText_Loading;
+    public string Title { get => _title; set { _title = value; OnPropertyChanged(); } }
 
     public ProgressPopup(CancellationTokenSource cancellationTokenSource = null)
     {

@@ -95,6 +95,6 @@ public partial class SubscriptionTermsPopup : Popup
     }
 
 
-    [ObservableProperty]
     private string _subscriptionTerms;
+    public string SubscriptionTerms { get => _subscriptionTerms; set { _subscriptionTerms = value; OnPropertyChanged(); } }
 }

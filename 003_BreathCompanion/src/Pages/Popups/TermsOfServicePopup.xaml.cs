@@ -12,8 +12,8 @@ public partial class TermsOfServicePopup : Popup
 {
     private readonly IAppSettings _appSettings;
 
-    [ObservableProperty]
     private string _content;
+    public string Content { get => _content; set { _content = value; OnPropertyChanged(); } }
 
     public TermsOfServicePopup(IAppSettings appSettings)
     {
