@@ -1,7 +1,6 @@
 using BreathCompanion.Controls;
 using BreathCompanion.Models.Settings;
 using BreathCompanion.Pages.Base;
-using BreathCompanion.Resources.Localization;
 using BreathCompanion.Services;
 using BreathCompanion.ViewModels;
 

@@ -3,7 +3,6 @@ using BreathCompanion.Helpers;
 using BreathCompanion.Models.Data;
 using BreathCompanion.Models.Settings;
 using BreathCompanion.Pages.Base;
-using BreathCompanion.Resources.Localizations;
 using BreathCompanion.Services;
 using BreathCompanion.ViewModels;
 using Microsoft.Extensions.Logging;

@@ -1,6 +1,5 @@
 using BreathCompanion.Models.Settings;
 using BreathCompanion.Pages.Views;
-using BreathCompanion.Resources.BadgeIcons;
 using BreathCompanion.Services;
 using BreathCompanion.ViewModels;
 using AppResources = BreathCompanion.Resources.Strings.AppResources;

@@ -1,7 +1,5 @@
 using BreathCompanion.Controls;
-using BreathCompanion.Models.Sponsor;
 using BreathCompanion.Models.Settings;
-using BreathCompanion.Enums;
 using BreathCompanion.Resources.Strings;
 using BreathCompanion.Services;
 using BreathCompanion.Pages.Base;

@@ -1,6 +1,5 @@
 using BreathCompanion.Controls;
 using BreathCompanion.Models.Data;
-using BreathCompanion.Pages.Modals;
 using BreathCompanion.ViewModels;
 using System.Linq;
 

@@ -1,4 +1,3 @@
-using BreathCompanion.Constants;
 using BreathCompanion.Controls;
 using BreathCompanion.Extensions;
 using BreathCompanion.Models.Data;
