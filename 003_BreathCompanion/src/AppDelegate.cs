@@ -39,7 +39,7 @@ namespace BreathCompanion
             //workaround SearchBar cancel button color bug
             SearchBarHandler.Mapper.AppendToMapping("CancelButtonColor", (handler, _) =>
             {
-                handler.PlatformView.SetShowsCancelButton(false, false);
+                ((UISearchBar)handler.PlatformView).SetShowsCancelButton(false, false);
             });
 
             // Add a Done button above the keyboard that dismisses it.
@@ -54,17 +54,17 @@ namespace BreathCompanion
                     toolbar.BackgroundColor = ((Microsoft.Maui.Graphics.Color)Microsoft.Maui.Controls.Application.Current!.Resources["PrimaryDarkColor"]).ToPlatform();
                 }
                 
-                UIBarButtonItem doneButton = new UIBarButtonItem(UIBarButtonSystemItem.Done, (s, e) => { handler.PlatformView.ResignFirstResponder(); });
+                UIBarButtonItem doneButton = new UIBarButtonItem(UIBarButtonSystemItem.Done, (s, e) => { ((UITextField)handler.PlatformView).ResignFirstResponder(); });
                 // The flexible space pushes Done to the right edge.
                 toolbar.Items = [new UIBarButtonItem(UIBarButtonSystemItem.FlexibleSpace), doneButton];
-                handler.PlatformView.InputAccessoryView = toolbar;
+                ((UITextField)handler.PlatformView).InputAccessoryView = toolbar;
             });
 
             // Hide Entry bottom border on iOS
             EntryHandler.Mapper.AppendToMapping("BorderlessEntry", (handler, view) =>
             {
                 if (view is BorderlessEntry)
-                    handler.PlatformView.BorderStyle = UITextBorderStyle.None;
+                    ((UITextField)handler.PlatformView).BorderStyle = UITextBorderStyle.None;
             });
 
             return MauiProgram.CreateMauiApp();
@@ -80,7 +80,7 @@ namespace BreathCompanion
 
             RadioButtonHandler.Mapper.AppendToMapping("TemplateWorkaround", (h, _) =>
             {
-                if (h.PlatformView.CrossPlatformLayout is Microsoft.Maui.Controls.RadioButton rb)
+                if (((MauiView)h.PlatformView).CrossPlatformLayout is Microsoft.Maui.Controls.RadioButton rb)
                 {
                     var temp = rb.ControlTemplate;
                     rb.IsEnabled = false;

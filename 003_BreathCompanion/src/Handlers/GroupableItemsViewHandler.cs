@@ -1,4 +1,5 @@
 using Microsoft.Maui.Controls.Handlers.Items;
+using CollectionViewHandler = Microsoft.Maui.Controls.Handlers.Items.iOS.CollectionViewHandler;
 
 namespace BreathCompanion.Handlers;
 

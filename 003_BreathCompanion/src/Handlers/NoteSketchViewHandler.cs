@@ -425,7 +425,7 @@ public class NoteSketchViewHandler : ViewHandler<NoteSketchView, NoteSketchViewH
 
         private static UIColor CreatePatternColor(NoteBackground pattern, UIColor color)
         {
-            if (pattern == NoteBackground.None)
+            if (pattern == NoteBackground.Blank)
                 return UIColor.Clear;
 
             var image = new UIGraphicsImageRenderer(

@@ -1,0 +1,51 @@
+// Stand-in helper (no Apple counterpart): the main thread's run loop that UIApplication.Main runs,
+// so InvokeOnMainThread and DispatchQueue.MainQueue have a main thread to run on.
+using System.Collections.Concurrent;
+
+namespace XamarinStandIn;
+
+internal static class MainLoop
+{
+    static readonly BlockingCollection<Action> Queue = new();
+    static int _mainThreadId = -1;
+
+    internal static bool IsMainThread => _mainThreadId < 0 || Environment.CurrentManagedThreadId == _mainThreadId;
+
+    /// <summary>Runs queued work on the calling thread, which becomes the main thread; does not return.</summary>
+    internal static void Run()
+    {
+        _mainThreadId = Environment.CurrentManagedThreadId;
+        foreach (var action in Queue.GetConsumingEnumerable())
+            action();
+    }
+
+    /// <summary>Queues work for the main thread; with no main loop running it runs on a pool thread.</summary>
+    internal static void Post(Action action)
+    {
+        if (_mainThreadId < 0)
+            ThreadPool.QueueUserWorkItem(_ => action());
+        else
+            Queue.Add(action);
+    }
+
+    /// <summary>Runs work on the main thread and waits for it.</summary>
+    internal static void Invoke(Action action)
+    {
+        if (IsMainThread)
+        {
+            action();
+            return;
+        }
+        using var done = new ManualResetEventSlim();
+        Exception? error = null;
+        Queue.Add(() =>
+        {
+            try { action(); }
+            catch (Exception ex) { error = ex; }
+            finally { done.Set(); }
+        });
+        done.Wait();
+        if (error is not null)
+            throw error;
+    }
+}

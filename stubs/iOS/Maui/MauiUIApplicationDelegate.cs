@@ -1,0 +1,49 @@
+// Stand-in for .NET MAUI's iOS application and scene delegates (MauiUIApplicationDelegate,
+// MauiUISceneDelegate), which plain net10.0 lacks: launching builds the app through
+// CreateMauiApp(), creates the application from its services and its window through CreateWindow.
+using Foundation;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Maui.Hosting;
+using UIKit;
+
+namespace Microsoft.Maui;
+
+public abstract class MauiUIApplicationDelegate : UIApplicationDelegate
+{
+    public static MauiUIApplicationDelegate? Current { get; private set; }
+
+    public IServiceProvider? Services { get; private set; }
+    public IApplication? Application { get; private set; }
+    public IWindow? Window { get; private set; }
+
+    protected abstract MauiApp CreateMauiApp();
+
+    public override bool FinishedLaunching(UIApplication application, NSDictionary launchOptions)
+    {
+        Current = this;
+        var mauiApp = CreateMauiApp();
+        Services = mauiApp.Services;
+        var context = new MauiContext(Services);
+        Application = Services.GetRequiredService<IApplication>();
+        Window = Application.CreateWindow(new ActivationState(context));
+        return true;
+    }
+}
+
+public class MauiUISceneDelegate : UIResponder
+{
+    /// <summary>The app's window is created when the app finishes launching; a scene adds nothing here.</summary>
+    public virtual void WillConnect(UIScene scene, UISceneSession session, UISceneConnectionOptions connectionOptions)
+    {
+    }
+
+    public virtual void OnActivated(UIScene scene)
+    {
+    }
+
+    /// <summary>No lifecycle handler of the platform layer takes URLs: not handled here.</summary>
+    public virtual bool OpenUrl(UIScene scene, NSSet<UIOpenUrlContext> urlContexts) => false;
+
+    /// <summary>No lifecycle handler of the platform layer takes activities: not handled here.</summary>
+    public virtual bool ContinueUserActivity(UIScene scene, NSUserActivity userActivity) => false;
+}
