@@ -42,8 +42,8 @@ public class CKRecord : NSObject
         Id = recordId;
     }
 
-    public string RecordType { get; }
-    public CKRecordID Id { get; }
+    internal string RecordType { get; }
+    internal CKRecordID Id { get; }
 
     public NSObject? this[string key]
     {
@@ -99,7 +99,7 @@ public class CKSubscription : NSObject
 {
     private protected CKSubscription(string subscriptionId) => SubscriptionId = subscriptionId;
 
-    public string SubscriptionId { get; }
+    internal string SubscriptionId { get; }
     public CKNotificationInfo? NotificationInfo { get; set; }
 }
 
@@ -113,9 +113,9 @@ public class CKQuerySubscription : CKSubscription
         QuerySubscriptionOptions = querySubscriptionOptions;
     }
 
-    public string RecordType { get; }
-    public NSPredicate Predicate { get; }
-    public CKQuerySubscriptionOptions QuerySubscriptionOptions { get; }
+    internal string RecordType { get; }
+    internal NSPredicate Predicate { get; }
+    internal CKQuerySubscriptionOptions QuerySubscriptionOptions { get; }
 }
 
 public class CKDatabase : NSObject
@@ -172,11 +172,9 @@ public class CKContainer : NSObject
 {
     CKContainer(string identifier)
     {
-        ContainerIdentifier = identifier;
         PrivateCloudDatabase = new CKDatabase(Path.Combine("CloudKit", StandInData.FileName(identifier), "private"));
     }
 
-    public string ContainerIdentifier { get; }
     public CKDatabase PrivateCloudDatabase { get; }
 
     public static CKContainer FromIdentifier(string containerIdentifier) => new(containerIdentifier);

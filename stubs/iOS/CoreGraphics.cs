@@ -52,7 +52,6 @@ public struct CGRect : IEquatable<CGRect>
     public nfloat Top => Y;
     public nfloat Right => X + Width;
     public nfloat Bottom => Y + Height;
-    public CGPoint Location => new(X, Y);
     public CGSize Size => new(Width, Height);
     public bool IsEmpty => Width <= 0 || Height <= 0;
 
@@ -81,8 +80,8 @@ public struct CGAffineTransform
     public nfloat B { get; set; }
     public nfloat C { get; set; }
     public nfloat D { get; set; }
-    public nfloat Tx { get; set; }
-    public nfloat Ty { get; set; }
+    internal nfloat Tx { get; set; }
+    internal nfloat Ty { get; set; }
 
     public static CGAffineTransform MakeIdentity() => new(1, 0, 0, 1, 0, 0);
 
@@ -97,8 +96,7 @@ public class CGColor
         Components = [(nfloat)red, (nfloat)green, (nfloat)blue, (nfloat)alpha];
     }
 
-    public nfloat[] Components { get; }
-    public nfloat Alpha => Components[3];
+    internal nfloat[] Components { get; }
 }
 
 /// <summary>A drawing context with no surface behind it: drawing calls have nothing to draw on.</summary>

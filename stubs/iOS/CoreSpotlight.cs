@@ -11,7 +11,7 @@ public class CSSearchableItemAttributeSet : NSObject
 {
     public CSSearchableItemAttributeSet(UTType contentType) => ContentType = contentType;
 
-    public UTType ContentType { get; }
+    internal UTType ContentType { get; }
     public string? Title { get; set; }
     public string? ContentDescription { get; set; }
     public NSData? ThumbnailData { get; set; }
@@ -33,9 +33,9 @@ public class CSSearchableItem : NSObject
         AttributeSet = attributeSet;
     }
 
-    public string UniqueIdentifier { get; }
-    public string DomainIdentifier { get; }
-    public CSSearchableItemAttributeSet AttributeSet { get; }
+    internal string UniqueIdentifier { get; }
+    internal string DomainIdentifier { get; }
+    internal CSSearchableItemAttributeSet AttributeSet { get; }
     public NSDate? ExpirationDate { get; set; }
 }
 

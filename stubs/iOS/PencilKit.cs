@@ -37,9 +37,9 @@ public class PKInkingTool : PKTool
         Width = width;
     }
 
-    public PKInkType InkType { get; }
-    public UIColor Color { get; }
-    public nfloat Width { get; }
+    internal PKInkType InkType { get; }
+    internal UIColor Color { get; }
+    internal nfloat Width { get; }
 }
 
 public class PKStrokePoint : NSObject
@@ -56,12 +56,12 @@ public class PKStrokePoint : NSObject
     }
 
     public CGPoint Location { get; }
-    public double TimeOffset { get; }
     public CGSize Size { get; }
-    public nfloat Opacity { get; }
-    public nfloat Force { get; }
-    public nfloat Azimuth { get; }
-    public nfloat Altitude { get; }
+    internal double TimeOffset { get; }
+    internal nfloat Opacity { get; }
+    internal nfloat Force { get; }
+    internal nfloat Azimuth { get; }
+    internal nfloat Altitude { get; }
 }
 
 public class PKStrokePath : NSObject
@@ -74,7 +74,7 @@ public class PKStrokePath : NSObject
         CreationDate = creationDate;
     }
 
-    public NSDate CreationDate { get; }
+    internal NSDate CreationDate { get; }
     public nint Count => _points.Length;
 
     public PKStrokePoint GetPoint(nuint index) => _points[(int)index];

@@ -5,7 +5,7 @@ public class UTType : Foundation.NSObject
 {
     internal UTType(string identifier) => Identifier = identifier;
 
-    public string Identifier { get; }
+    internal string Identifier { get; }
 }
 
 public static class UTTypes

@@ -27,7 +27,7 @@ public class NSBundle : NSObject
     /// <summary>The running program: its folder, and its entry assembly's name and version.</summary>
     public static NSBundle MainBundle => _main ??= new NSBundle(AppContext.BaseDirectory, Assembly.GetEntryAssembly());
 
-    public string BundlePath { get; }
+    internal string BundlePath { get; }
     public string BundleIdentifier { get; }
     public NSDictionary InfoDictionary { get; }
 
@@ -103,17 +103,17 @@ public class NSProgress : NSObject
 {
     double _fractionCompleted;
 
-    public double FractionCompleted
+    internal double FractionCompleted
     {
         get => _fractionCompleted;
-        internal set
+        set
         {
             _fractionCompleted = value;
             DidChangeValue("fractionCompleted");
         }
     }
 
-    public bool Cancelled { get; private set; }
+    internal bool Cancelled { get; private set; }
 
     public void Cancel() => Cancelled = true;
 
@@ -128,7 +128,7 @@ public class NSBundleResourceRequest : NSObject
 
     public NSBundleResourceRequest(params string[] tags) => Tags = tags;
 
-    public string[] Tags { get; }
+    internal string[] Tags { get; }
     public double LoadingPriority { get; set; } = 0.5;
     public NSProgress Progress { get; } = new();
 

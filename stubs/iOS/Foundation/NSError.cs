@@ -15,11 +15,11 @@ public class NSError : NSObject
     {
     }
 
-    public NSString Domain { get; }
+    internal NSString Domain { get; }
     public nint Code { get; }
-    public NSDictionary UserInfo { get; }
+    internal NSDictionary UserInfo { get; }
 
-    public string LocalizedDescription => UserInfo["NSLocalizedDescription"]?.ToString() ?? $"The operation couldn't be completed. ({Domain} error {Code}.)";
+    internal string LocalizedDescription => UserInfo["NSLocalizedDescription"]?.ToString() ?? $"The operation couldn't be completed. ({Domain} error {Code}.)";
     public string Description => LocalizedDescription;
     public string DebugDescription => $"Error Domain={Domain} Code={Code} \"{LocalizedDescription}\"";
 
@@ -36,18 +36,17 @@ public class NSErrorException : Exception
 
     public NSError Error { get; }
     public nint Code => Error.Code;
-    public string Domain => Error.Domain.ToString();
 }
 
 public class NSException : NSObject
 {
-    public NSException(string name, string reason)
+    internal NSException(string name, string reason)
     {
         Name = name;
         Reason = reason;
     }
 
-    public string Name { get; }
+    internal string Name { get; }
     public string Reason { get; }
 }
 
@@ -56,8 +55,6 @@ public class NSUrl : NSObject
     readonly string _url;
 
     public NSUrl(string url) => _url = url;
-
-    public string? Scheme => Uri.TryCreate(_url, UriKind.Absolute, out var uri) ? uri.Scheme : null;
 
     public string? LastPathComponent
     {

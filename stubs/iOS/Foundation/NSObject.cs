@@ -109,7 +109,7 @@ public class NSNumber : NSObject
     public NSNumber(bool value) => _value = value ? 1 : 0;
 
     public float FloatValue => (float)_value;
-    public double DoubleValue => _value;
+    internal double DoubleValue => _value;
     public bool BoolValue => _value != 0;
 
     public override string ToString() => _value.ToString(System.Globalization.CultureInfo.InvariantCulture);
@@ -140,8 +140,6 @@ public class NSArray : NSObject
 
     internal NSObject[] Items { get; }
 
-    public nuint Count => (nuint)Items.Length;
-
     public static NSArray FromStrings(params string[] items) => new(items.Select(i => new NSString(i)));
 }
 
@@ -150,8 +148,6 @@ public class NSSet<T> : NSObject where T : class
     readonly T[] _items;
 
     public NSSet(params T[] items) => _items = items.Distinct().ToArray();
-
-    public nuint Count => (nuint)_items.Length;
 
     public T[] ToArray() => (T[])_items.Clone();
 }
@@ -163,8 +159,6 @@ public class NSDictionary : NSObject, IEnumerable<KeyValuePair<NSObject, NSObjec
     public NSDictionary() => Entries = [];
 
     internal NSDictionary(IDictionary<NSObject, NSObject> entries) => Entries = new(entries);
-
-    public nuint Count => (nuint)Entries.Count;
 
     public NSObject? this[NSObject key] => Entries.TryGetValue(key, out var value) ? value : null;
 

@@ -17,8 +17,8 @@ namespace Microsoft.Maui.Controls.Handlers.Items2
             View = CollectionView;
         }
 
-        public TItemsView ItemsView { get; }
-        public UICollectionView CollectionView { get; }
+        internal TItemsView ItemsView { get; }
+        internal UICollectionView CollectionView { get; }
 
         public virtual UICollectionViewCell GetCell(UICollectionView collectionView, NSIndexPath indexPath)
         {

@@ -10,17 +10,14 @@ namespace Microsoft.Maui;
 
 public abstract class MauiUIApplicationDelegate : UIApplicationDelegate
 {
-    public static MauiUIApplicationDelegate? Current { get; private set; }
-
-    public IServiceProvider? Services { get; private set; }
-    public IApplication? Application { get; private set; }
-    public IWindow? Window { get; private set; }
+    internal IServiceProvider? Services { get; private set; }
+    internal IApplication? Application { get; private set; }
+    internal IWindow? Window { get; private set; }
 
     protected abstract MauiApp CreateMauiApp();
 
     public override bool FinishedLaunching(UIApplication application, NSDictionary launchOptions)
     {
-        Current = this;
         var mauiApp = CreateMauiApp();
         Services = mauiApp.Services;
         var context = new MauiContext(Services);

@@ -35,9 +35,9 @@ namespace Microsoft.Maui.Controls.Platform.Compatibility
     public class ShellSectionRenderer : UINavigationController, IShellSectionRenderer
     {
         /// <summary>Set while a pop waits for the platform to finish it; no pop is pending here.</summary>
-#pragma warning disable CS0649
+#pragma warning disable CS0649, CS0169
         bool _sendPopPending;
-#pragma warning restore CS0649
+#pragma warning restore CS0649, CS0169
 
         public ShellSectionRenderer(IShellContext context) => Context = context;
 

@@ -31,12 +31,12 @@ public class UIApplication : UIResponder
 
     public static UIApplication SharedApplication => _shared ??= new UIApplication();
 
-    public UIApplicationDelegate? Delegate { get; private set; }
+    internal UIApplicationDelegate? Delegate { get; private set; }
 
     /// <summary>The dynamic home-screen quick actions of the app.</summary>
     public UIApplicationShortcutItem[]? ShortcutItems { get; set; }
 
-    public UIUserNotificationSettings? CurrentUserNotificationSettings { get; private set; }
+    internal UIUserNotificationSettings? CurrentUserNotificationSettings { get; private set; }
 
     /// <summary>Creates the app delegate, lets it finish launching, then runs the main loop; does not return.</summary>
     public static void Main(string[] args, string? principalClassName, Type delegateType)
@@ -98,8 +98,6 @@ public class UIDevice : NSObject
 
     public static UIDevice CurrentDevice { get; } = new();
 
-    public string SystemVersion => Release.ToString();
-
     /// <summary>This machine is neither a phone nor a tablet.</summary>
     public UIUserInterfaceIdiom UserInterfaceIdiom => UIUserInterfaceIdiom.Unspecified;
 
@@ -110,7 +108,7 @@ public class UIUserNotificationSettings : NSObject
 {
     UIUserNotificationSettings(UIUserNotificationType types) => Types = types;
 
-    public UIUserNotificationType Types { get; }
+    internal UIUserNotificationType Types { get; }
 
     public static UIUserNotificationSettings GetSettingsForTypes(UIUserNotificationType types, NSSet<NSObject>? categories) => new(types);
 }
@@ -142,9 +140,9 @@ public class UIApplicationShortcutItem : NSObject
     }
 
     public string Type { get; }
-    public string LocalizedTitle { get; }
-    public string? LocalizedSubtitle { get; }
-    public UIApplicationShortcutIcon? Icon { get; }
+    internal string LocalizedTitle { get; }
+    internal string? LocalizedSubtitle { get; }
+    internal UIApplicationShortcutIcon? Icon { get; }
     public NSDictionary<NSString, NSObject>? UserInfo { get; }
 }
 

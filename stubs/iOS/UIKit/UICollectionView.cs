@@ -51,7 +51,7 @@ public class NSCollectionLayoutDimension : NSObject
     }
 
     internal string Kind { get; }
-    public nfloat Dimension { get; }
+    internal nfloat Dimension { get; }
 
     public static NSCollectionLayoutDimension CreateEstimated(nfloat estimatedDimension) => new("estimated", estimatedDimension);
     public static NSCollectionLayoutDimension CreateFractionalWidth(nfloat fractionalWidth) => new("fractionalWidth", fractionalWidth);

@@ -26,7 +26,7 @@ public class UIColor : NSObject
     /// <summary>A colour that tiles an image; its components are those of transparent black.</summary>
     public static UIColor FromPatternImage(UIImage image) => new(0, 0, 0, 0) { PatternImage = image };
 
-    public UIImage? PatternImage { get; private init; }
+    internal UIImage? PatternImage { get; private init; }
 
     public CGColor CGColor => new(_red, _green, _blue, _alpha);
 
@@ -51,7 +51,7 @@ public class UIFont : NSObject
         IsItalic = italic;
     }
 
-    public nfloat PointSize { get; }
+    internal nfloat PointSize { get; }
     internal bool IsBold { get; }
     internal bool IsItalic { get; }
 
@@ -76,7 +76,7 @@ public class UIImage : NSObject
         Data = data;
     }
 
-    public CGSize Size { get; }
+    internal CGSize Size { get; }
     internal byte[]? Data { get; }
 
     /// <summary>The image file of that name in the bundle folder (as is, or .png), or null.</summary>

@@ -217,10 +217,6 @@ public class UIView : UIResponder
 
 public class UIWindow : UIView
 {
-    public UIWindow(CGRect frame) : base(frame)
-    {
-    }
-
     public UIViewController? RootViewController { get; set; }
 }
 
@@ -271,7 +267,6 @@ public class UITextView : UIScrollView
 
 public class UITextField : UIView
 {
-    public string? Text { get; set; }
     public UITextBorderStyle BorderStyle { get; set; }
     public UIView? InputView { get; set; }
 }
@@ -283,7 +278,7 @@ public class UISearchTextField : UITextField
 public class UISearchBar : UIView
 {
     public string? Text { get; set; }
-    public bool ShowsCancelButton { get; set; }
+    internal bool ShowsCancelButton { get; set; }
     public UISearchTextField SearchTextField { get; } = new();
     public NSObject? Delegate { get; set; }
 
@@ -327,9 +322,9 @@ public class UIBarButtonItem : NSObject
         Clicked += handler;
     }
 
-    public UIBarButtonSystemItem? SystemItem { get; }
-    public UIImage? Image { get; }
-    public UIBarButtonItemStyle Style { get; }
+    internal UIBarButtonSystemItem? SystemItem { get; }
+    internal UIImage? Image { get; }
+    internal UIBarButtonItemStyle Style { get; }
 
-    public event EventHandler? Clicked;
+    internal event EventHandler? Clicked;
 }

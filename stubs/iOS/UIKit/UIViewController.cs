@@ -74,7 +74,6 @@ public class UIViewController : UIResponder
     }
 
     public UIViewController? ParentViewController { get; private set; }
-    public UIViewController[] ChildViewControllers => [.. _children];
     public UINavigationItem NavigationItem { get; } = new();
     public UITraitOverrides TraitOverrides { get; } = new();
 
