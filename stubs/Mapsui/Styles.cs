@@ -70,13 +70,16 @@ public static class ImageFetcher
 {
     const string EmbeddedScheme = "embedded://";
     static readonly ConcurrentDictionary<string, byte[]> Cache = new();
+    static readonly ConcurrentDictionary<string, int?> Sizes = new();
 
     /// <summary>Reads an embedded resource of any loaded assembly once, then serves it from the cache.</summary>
     public static Task<byte[]> FetchBytesFromImageSourceAsync(string imageSource) =>
         Task.FromResult(Cache.GetOrAdd(imageSource, Read));
 
-    /// <summary>The larger side in pixels of a PNG image source; null when it can't be read.</summary>
-    internal static int? ImageSize(string imageSource)
+    /// <summary>The larger side in pixels of a PNG image source; null when it can't be read. Asked once per source.</summary>
+    internal static int? ImageSize(string imageSource) => Sizes.GetOrAdd(imageSource, ReadSize);
+
+    static int? ReadSize(string imageSource)
     {
         try
         {
