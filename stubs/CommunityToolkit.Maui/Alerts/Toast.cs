@@ -1,0 +1,29 @@
+// Stands in for CommunityToolkit.Maui's Toast: until a device stand-in shows it on screen, the
+// message is written where the app's log goes (Serilog's static logger).
+using CommunityToolkit.Maui.Core;
+using Serilog;
+
+namespace CommunityToolkit.Maui.Alerts;
+
+public class Toast : IToast
+{
+	readonly string text;
+	readonly ToastDuration duration;
+
+	Toast(string text, ToastDuration duration)
+	{
+		this.text = text;
+		this.duration = duration;
+	}
+
+	/// <summary>Makes a toast; the text size only matters on a screen.</summary>
+	public static IToast Make(string message, ToastDuration duration = ToastDuration.Short, double textSize = 14)
+		=> new Toast(message, duration);
+
+	public Task Show(CancellationToken token = default)
+	{
+		token.ThrowIfCancellationRequested();
+		Log.Information("Toast ({Duration}): {Text}", duration, text);
+		return Task.CompletedTask;
+	}
+}
