@@ -93,13 +93,36 @@ public class UIApplication : UIResponder
 
 public class UIDevice : NSObject
 {
-    /// <summary>The iOS release this app is built for (net10.0-ios26.0), reported by this stand-in device.</summary>
-    static readonly Version Release = new(26, 0);
-
     public static UIDevice CurrentDevice { get; } = new();
 
-    /// <summary>This machine is neither a phone nor a tablet.</summary>
-    public UIUserInterfaceIdiom UserInterfaceIdiom => UIUserInterfaceIdiom.Unspecified;
+    /// <summary>The device's system version as MAUI's device layer reports it; where it reports
+    /// none, the iOS release this app is built for (net10.0-ios26.0).</summary>
+    static Version Release
+    {
+        get
+        {
+            try
+            {
+                return Microsoft.Maui.Devices.DeviceInfo.Current.Version;
+            }
+            catch (NotImplementedException)
+            {
+                return new Version(26, 0);
+            }
+        }
+    }
+
+    /// <summary>The kind of device MAUI's device layer reports; unspecified where it reports neither phone nor tablet.</summary>
+    public UIUserInterfaceIdiom UserInterfaceIdiom
+    {
+        get
+        {
+            var idiom = Microsoft.Maui.Devices.DeviceInfo.Current.Idiom;
+            return idiom == Microsoft.Maui.Devices.DeviceIdiom.Phone ? UIUserInterfaceIdiom.Phone
+                : idiom == Microsoft.Maui.Devices.DeviceIdiom.Tablet ? UIUserInterfaceIdiom.Pad
+                : UIUserInterfaceIdiom.Unspecified;
+        }
+    }
 
     public bool CheckSystemVersion(int major, int minor) => Release >= new Version(major, minor);
 }

@@ -222,10 +222,19 @@ public class UIWindow : UIView
 
 public class UIScreen : NSObject
 {
-    /// <summary>This machine shows the app on no screen: the main screen has no area.</summary>
     public static UIScreen MainScreen { get; } = new();
 
-    public CGRect Bounds => default;
+    /// <summary>The main display of this machine as MAUI's device layer reports it, in points;
+    /// no area when it reports no display.</summary>
+    public CGRect Bounds
+    {
+        get
+        {
+            var display = Microsoft.Maui.Devices.DeviceDisplay.Current.MainDisplayInfo;
+            var density = display.Density > 0 ? display.Density : 1;
+            return new CGRect(0, 0, display.Width / density, display.Height / density);
+        }
+    }
 }
 
 public class UIScrollView : UIView
