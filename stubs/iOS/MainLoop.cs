@@ -11,10 +11,12 @@ internal static class MainLoop
 
     internal static bool IsMainThread => _mainThreadId < 0 || Environment.CurrentManagedThreadId == _mainThreadId;
 
-    /// <summary>Runs queued work on the calling thread, which becomes the main thread; does not return.</summary>
-    internal static void Run()
+    /// <summary>Makes the calling thread the main thread, runs the start work on it, then the
+    /// queued work; does not return.</summary>
+    internal static void Run(Action start)
     {
         _mainThreadId = Environment.CurrentManagedThreadId;
+        start();
         foreach (var action in Queue.GetConsumingEnumerable())
             action();
     }

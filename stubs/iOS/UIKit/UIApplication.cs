@@ -42,12 +42,11 @@ public class UIApplication : UIResponder
     public static void Main(string[] args, string? principalClassName, Type delegateType)
     {
         var application = SharedApplication;
-        MainLoop.Post(() =>
+        MainLoop.Run(() =>
         {
             application.Delegate = (UIApplicationDelegate)Activator.CreateInstance(delegateType)!;
             application.Delegate.FinishedLaunching(application, new NSDictionary());
         });
-        MainLoop.Run();
     }
 
     /// <summary>There is no push service here: the delegate is told that registration failed.</summary>
