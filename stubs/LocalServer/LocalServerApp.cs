@@ -92,7 +92,7 @@ public static class LocalServerApp
         });
 
         // Fallback ad: none.
-        app.MapGet("/api.adserver.example/AdMobFallback/", () => Results.Json(new { Image = "", Url = "" }));
+        app.MapGet("/api.adserver.example/AdMobFallback/", () => Results.Text(new JsonObject { ["Image"] = "", ["Url"] = "" }.ToJsonString(), "application/json"));
 
         // Map download host.
         app.MapGet("/downloads.example/botw-map/{file}", (string file) =>
