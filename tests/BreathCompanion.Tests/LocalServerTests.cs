@@ -56,7 +56,7 @@ public class LocalServerTests : IAsyncLifetime
     public async Task LeaderboardParsesWithTheGuestRunHavingNoPlayer()
     {
         using var client = HttpClientHelper.GetClient();
-        var board = JObject.Parse(await client.GetStringAsync("https://www.speedrun.com/api/v1/leaderboards/botw/category/anypct"))["data"]!;
+        var board = JObject.Parse(await client.GetStringAsync("https://www.speedrun.com/api/v1/leaderboards/game1/category/any"))["data"]!;
         var entries = new List<SpeedrunEntry>();
         foreach (var placement in board["runs"]!)
         {
