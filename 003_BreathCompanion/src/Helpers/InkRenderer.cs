@@ -17,7 +17,7 @@ public static class InkRenderer
     /// <summary>Page pattern, visible region only (canvas coordinates).</summary>
     public static void DrawPattern(SKCanvas canvas, NoteBackground pattern, SKColor color, SKRect visible)
     {
-        if (pattern == NoteBackground.None)
+        if (pattern == NoteBackground.Blank)
             return;
 
         using var paint = new SKPaint

@@ -1,4 +1,5 @@
-using BreathCompanion.Models.Data.Map;
+using static BreathCompanion.Models.Data.Map;
+using Condition = BreathCompanion.Models.Data.Map.Condition;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;

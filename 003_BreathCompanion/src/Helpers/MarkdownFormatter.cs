@@ -137,4 +137,12 @@ public static partial class MarkdownFormatter
         length = Math.Clamp(length, 0, text.Length - start);
         return (start, length);
     }
+
+    /// <summary>
+    /// True for a numbered list line such as "12. text".
+    /// </summary>
+    private static bool IsNumbered(string line) => NumberedPrefix().IsMatch(line);
+
+    [System.Text.RegularExpressions.GeneratedRegex(@"^\d+\. ")]
+    private static partial System.Text.RegularExpressions.Regex NumberedPrefix();
 }

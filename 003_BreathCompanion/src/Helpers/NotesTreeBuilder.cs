@@ -180,6 +180,20 @@ public static partial class NotesTreeBuilder
         };
 
     /// <summary>
+    /// A note passes when it carries every tag of the tag filter and, with a search, its title,
+    /// body or one of its tag names holds the search term.
+    /// </summary>
+    private static bool Matches(NoteSummary note, NotesTreeQuery query, IReadOnlyDictionary<string, NoteTag> tags)
+    {
+        if (query.TagFilter.Any(t => !note.Tags.Contains(t)))
+            return false;
+        if (string.IsNullOrWhiteSpace(query.Search))
+            return true;
+        return Contains(note.Title, query.Search) || Contains(note.Body, query.Search)
+               || note.Tags.Any(t => tags.TryGetValue(t, out var tag) && Contains(tag.Name, query.Search));
+    }
+
+    /// <summary>
     /// Matching ignores case and accents; the search term is trimmed.
     /// </summary>
     private static bool Contains(string text, string term) =>

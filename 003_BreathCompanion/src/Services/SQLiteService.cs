@@ -1,4 +1,4 @@
-using BreathCompanion.Model;
+using BreathCompanion.Models;
 using SQLite;
 using System.Collections.Concurrent;
 
@@ -35,6 +35,27 @@ public class SQLiteService : ISQLiteService, IDisposable
 
 		// After clearing, the next request for a path opens a new connection.
 		_connections.Clear();
+	}
+
+	public void CloseConnection(Database database, string? map = null)
+	{
+		// Only this file's connection is closed; the next request for its path opens a new one.
+		if (_connections.TryRemove(this.GetDatabasePath(database, map), out var connection))
+		{
+			SQLiteConnection syncConnection = connection.GetConnection();
+			syncConnection.Close();
+			syncConnection.Dispose();
+		}
+	}
+
+	/// <summary>
+	/// True when the path lies inside the read-only app package rather than in the app's data.
+	/// </summary>
+	public static bool IsAppPackagePath(string path)
+	{
+		string packagePath = Path.TrimEndingDirectorySeparator(Path.GetFullPath(AppContext.BaseDirectory));
+		string fullPath = Path.GetFullPath(path);
+		return fullPath.StartsWith(packagePath + Path.DirectorySeparatorChar, StringComparison.Ordinal);
 	}
 
 	public bool DatabaseExists(Database database, string? map = null)

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using BreathCompanion.Models.Data;
-using BreathCompanion.Models.Messages.AppEvent;
+using static BreathCompanion.Models.Messages.AppEvent;
 using BreathCompanion.Models.Settings;
 using BreathCompanion.Repositories;
 using BreathCompanion.ViewModels.Base;

@@ -1,6 +1,6 @@
 using BreathCompanion.Extensions;
 using BreathCompanion.Models.Data;
-using BreathCompanion.Models.Messages.AppEvent;
+using static BreathCompanion.Models.Messages.AppEvent;
 using BreathCompanion.Models.Settings;
 using BreathCompanion.Resources.Strings;
 using BreathCompanion.ViewModels.Base;

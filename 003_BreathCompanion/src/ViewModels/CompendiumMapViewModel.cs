@@ -1,5 +1,5 @@
 using BreathCompanion.Models.Data;
-using BreathCompanion.Models.Messages.AppEvent;
+using static BreathCompanion.Models.Messages.AppEvent;
 using BreathCompanion.Models.Settings;
 using BreathCompanion.Repositories;
 using BreathCompanion.Resources.Strings;

@@ -5,7 +5,7 @@ using BreathCompanion.Models.Data;
 using BreathCompanion.Repositories;
 using BreathCompanion.Models.Settings;
 using BreathCompanion.ViewModels.Base;
-using BreathCompanion.Models.Messages.AppEvent;
+using static BreathCompanion.Models.Messages.AppEvent;
 using Microsoft.Maui.Controls;
 using Microsoft.Extensions.Logging;
 using System.Web;

@@ -1,6 +1,6 @@
 using BreathCompanion.Helpers;
 using BreathCompanion.Models.Data;
-using BreathCompanion.Models.Data.Armor;
+using static BreathCompanion.Models.Data.Armor;
 using BreathCompanion.Models.Settings;
 using BreathCompanion.Resources.Strings;
 using BreathCompanion.Services;

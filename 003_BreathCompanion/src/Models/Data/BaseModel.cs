@@ -1,10 +1,11 @@
 using MessagePack;
 using Newtonsoft.Json;
 using SQLite;
+using BreathCompanion.Repositories.Services;
 
 namespace BreathCompanion.Models.Data;
 
-public abstract class BaseModel
+public abstract class BaseModel : IDatabaseEntry
 {
     /// <summary>
     /// Excluded from both JSON and MessagePack, so serialized data carries no database ID and a new

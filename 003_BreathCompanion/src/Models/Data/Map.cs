@@ -1,7 +1,6 @@
 using BreathCompanion.Extensions;
 using BreathCompanion.Helpers;
 using BreathCompanion.Models.Settings;
-using Mapsui.Extensions;
 using Newtonsoft.Json;
 using SQLite;
 using System.Collections.Generic;

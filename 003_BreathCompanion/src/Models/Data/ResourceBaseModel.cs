@@ -41,6 +41,12 @@ public abstract class ResourceBaseModel : BaseModel
         }
     }
 
+    /// <summary>
+    /// Text in the current UI culture.
+    /// </summary>
+    protected String GetResourceText(String identifier)
+        => GetResourceText(identifier, CultureInfo.CurrentUICulture);
+
     protected String GetResourceText(String identifier, CultureInfo culture)
     {
         try

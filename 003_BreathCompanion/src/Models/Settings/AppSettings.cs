@@ -1,4 +1,3 @@
-using BreathCompanion.Constants;
 using BreathCompanion.Helpers;
 using BreathCompanion.Models.Data;
 using BreathCompanion.Models.Messages;
@@ -299,6 +298,13 @@ public class AppSettings : IAppSettings
         get => Preferences.Get(nameof(AppTrackingAuthorized), true);
         set => SetValueIfDifferent(AppTrackingAuthorized, nameof(AppTrackingAuthorized), value);
 
+    }
+
+    /// <inheritdoc />
+    public int AdsConsentFormStatus
+    {
+        get => Preferences.Get(nameof(AdsConsentFormStatus), 0);
+        set => SetValueIfDifferent(AdsConsentFormStatus, nameof(AdsConsentFormStatus), value);
     }
 
     /// <inheritdoc />

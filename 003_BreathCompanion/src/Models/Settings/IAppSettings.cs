@@ -55,6 +55,7 @@ namespace BreathCompanion.Models.Settings
 
         Boolean TermsOfServiceAccepted { get; set; }
         Boolean AppTrackingAuthorized { get; set; }
+        int AdsConsentFormStatus { get; set; }
         public Boolean UserSignedIn { get; set; }
         String UserSignInService { get; set; }
         String UserID { get; set; }

@@ -1,4 +1,5 @@
 using System.Threading.Tasks;
+using BreathCompanion.Repositories.Services;
 
 namespace BreathCompanion.Repositories.Base;
 
@@ -6,6 +7,7 @@ namespace BreathCompanion.Repositories.Base;
 /// Adds string-key lookup on top of the caching repository contract.
 /// </summary>
 public interface IBaseKeySearchableDataDatabaseRepository<TPrimary> : ICachingDatabaseRepository<TPrimary>
+    where TPrimary : class, IDatabaseEntry
 {
     public TPrimary GetByKey(string key);
 
