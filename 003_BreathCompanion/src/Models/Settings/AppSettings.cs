@@ -779,7 +779,7 @@ public class AppSettings : IAppSettings
             {
                 dataTimestamps.Remove(progressKey);
             }
-            Preferences.Set(nameof(DataTimestamps), JsonConvert.SerializeObject(dataTimestamps));
+            Preferences.Set("DataTimestamps", JsonConvert.SerializeObject(dataTimestamps));
             throw;
         }
     }
