@@ -29,8 +29,8 @@ public class FeatureIntroductionService : IFeatureIntroductionService
 	{
 		_logger = logger;
 		_state = new FeatureIntroductionState(
-			getAcknowledgedVersion: () => appSettings.AcknowledgedFeatureIntroductionVersion,
-			setAcknowledgedVersion: version => appSettings.AcknowledgedFeatureIntroductionVersion = version,
+			readAcknowledgedVersion: () => appSettings.AcknowledgedFeatureIntroductionVersion,
+			writeAcknowledgedVersion: version => appSettings.AcknowledgedFeatureIntroductionVersion = version,
 			true,
 			true,
 			1);

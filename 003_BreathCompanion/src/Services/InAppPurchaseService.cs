@@ -6,6 +6,7 @@ using CommunityToolkit.Mvvm.Messaging;
 using Maui.RevenueCat.InAppBilling.Enums;
 using Maui.RevenueCat.InAppBilling.Models;
 using Maui.RevenueCat.InAppBilling.Services;
+using Microsoft.Extensions.Logging;
 
 namespace BreathCompanion.Services;
 
