@@ -79,6 +79,12 @@ public static class StorageMaintenanceHelper
     }
 
     /// <summary>
+    /// Every top-level entry of the directory: nothing in it is backed up.
+    /// </summary>
+    public static IReadOnlyList<string> GetBackupExcludableEntries(string directory)
+        => GetBackupExcludableEntries(directory, []);
+
+    /// <summary>
     /// Top-level entries of a directory whose names (without SQLite sidecar suffix)
     /// are not among the backed-up names.
     /// </summary>

@@ -54,14 +54,14 @@ public class StorageMaintenanceService(
             StorageMaintenanceHelper.DeleteStaleFileGroups(Path.Combine(LibraryDirectory, "Caches", "CloudKit"), staleBefore));
     }
 
-    protected override Task<IEnumerable<(string Name, long Bytes)>> CleanupPlatformFilesAsync()
+    protected override Task<IEnumerable<(string Description, long Deleted)>> CleanupPlatformFilesAsync()
     {
         var staleBefore = DateTime.UtcNow - StaleFileAge;
 
         // Each entry pairs a report label with the bytes freed. Every deletion runs while the list
         // is built, in this order. The CloudKit figure is read and reset to zero, so the same
         // bytes are never reported twice.
-        return Task.FromResult<IEnumerable<(string Name, long Bytes)>>(new List<(string, long)>
+        return Task.FromResult<IEnumerable<(string Description, long Deleted)>>(new List<(string, long)>
         {
             ("legacy map files", StorageMaintenanceHelper.DeleteFiles(DocumentsDirectory, "*.mbtiles")),
             ("legacy databases", DeleteLegacyFile(Path.Combine(LibraryDirectory, "Databases"), "data.db3", isDatabase: true)),
@@ -79,8 +79,8 @@ public class StorageMaintenanceService(
     /// <summary>
     /// There is no iOS-specific map cleanup, so the result is always empty.
     /// </summary>
-    protected override Task<IEnumerable<(string Name, long Bytes)>> CleanupPlatformMapsAsync()
-        => Task.FromResult<IEnumerable<(string Name, long Bytes)>>(Array.Empty<(string, long)>());
+    protected override Task<IEnumerable<(string Description, long Deleted)>> CleanupPlatformMapsAsync()
+        => Task.FromResult<IEnumerable<(string Description, long Deleted)>>(Array.Empty<(string, long)>());
 
     /// <summary>
     /// Sets the skip-backup attribute on every entry under Library except the deliberately backed-up ones,
