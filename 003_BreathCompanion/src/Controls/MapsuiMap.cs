@@ -10,7 +10,6 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using BreathCompanion.Helpers;
 using BreathCompanion.Models.Data;
-using BreathCompanion.Models.Data.Achievements;
 using BreathCompanion.Models.Settings;
 using BreathCompanion.Resources;
 using BreathCompanion.Resources.Strings;
