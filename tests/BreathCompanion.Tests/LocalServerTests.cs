@@ -1,12 +1,10 @@
 using System.Text;
 using BreathCompanion.Helpers;
 using BreathCompanion.Models.Data;
-using BreathCompanion.Models.Data.SpeedrunStubs;
+using BreathCompanion.Repositories;
 using BreathCompanion.Services;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.Logging.Abstractions;
-using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace BreathCompanion.Tests;
@@ -47,37 +45,19 @@ public class LocalServerTests : IAsyncLifetime
         Assert.StartsWith("ERROR:", await fresh.DownloadProgressDataAsync("UNKNOWN-ID"));
     }
 
-    /// <summary>
-    /// SpeedrunApiRepository is not in the build yet (#8), so this follows its steps with the
-    /// speedrun model classes that are: players without an id (the guest) are skipped, so that run
-    /// keeps no player name.
-    /// </summary>
     [Fact]
     public async Task LeaderboardParsesWithTheGuestRunHavingNoPlayer()
     {
-        using var client = HttpClientHelper.GetClient();
-        var board = JObject.Parse(await client.GetStringAsync("https://www.speedrun.com/api/v1/leaderboards/game1/category/any"))["data"]!;
-        var entries = new List<SpeedrunEntry>();
-        foreach (var placement in board["runs"]!)
-        {
-            var run = placement["run"]!;
-            var playerID = run["players"]!.Select(p => (string?)p["id"]).FirstOrDefault(id => !string.IsNullOrEmpty(id));
-            var user = playerID == null ? null : JObject.Parse(await client.GetStringAsync($"https://www.speedrun.com/api/v1/users/{playerID}"))["data"];
-            var platform = JsonConvert.DeserializeObject<SpeedrunPlatformStub>(JObject.Parse(await client.GetStringAsync($"https://www.speedrun.com/api/v1/platforms/{run["system"]!["platform"]}"))["data"]!.ToString());
-            entries.Add(new SpeedrunEntry
-            {
-                ID = (string)run["id"]!,
-                Place = (string)placement["place"]!,
-                PlayerName = user?["names"]?.ToObject<SpeedrunNamesStub>()?.International,
-                Time = run["times"]!.ToObject<SpeedrunTimeStub>()!.Primary,
-                Platform = platform!.Name,
-            });
-        }
+        var category = new SpeedrunCategory { GameID = "game1", Key = "any", Name = "Any%" };
 
+        var entries = (await new SpeedrunApiRepository().GetLederboardAsync(category))!.Entries;
+
+        // Places follow the time; the guest (a player with no user id) is skipped, so that run
+        // keeps no player name.
         Assert.Equal(["1", "2", "3"], entries.Select(e => e.Place));
         Assert.Equal(["StandInRunner", null, "SecondRunner"], entries.Select(e => e.PlayerName));
+        Assert.Equal(["de", null, "us"], entries.Select(e => e.PlayerRegion));
         Assert.Equal(TimeSpan.FromSeconds(1655.25), entries[1].Time);
-        Assert.Equal("Nintendo Switch", entries[1].Platform);
-        await Assert.ThrowsAsync<HttpRequestException>(() => client.GetStringAsync("https://www.speedrun.com/api/v1/users/no-such-user"));
+        Assert.Equal(("Nintendo Switch", "jp", "No Amiibo"), (entries[1].Platform, entries[1].PlatformRegion, entries[1].AdditionalDataValueString));
     }
 }
