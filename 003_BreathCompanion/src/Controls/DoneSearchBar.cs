@@ -13,12 +13,3 @@ public class DoneSearchBar : SearchBar
         set => SetValue(ConfigProperty, value);
     }
 }
-
-/// <summary>
-/// One search preset: an icon plus any number of terms, possibly none.
-/// </summary>
-public class SearchConfig(string icon, params string[] terms)
-{
-    public string Icon { get; } = icon;
-    public string[] Terms { get; } = terms;
-}
