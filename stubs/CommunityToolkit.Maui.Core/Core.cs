@@ -1,5 +1,5 @@
 // Stands in for CommunityToolkit.Maui.Core (the toolkit's core package, not served here):
-// the status bar style, the toast contract, the keyboard extension and the IsZeroOrNaN check BreathCompanion calls.
+// the status bar style, the toast contract and the keyboard extension BreathCompanion calls.
 namespace CommunityToolkit.Maui.Core
 {
 	/// <summary>Colour of the status bar's text and icons (theme resource "StatusBarStyle").</summary>
@@ -42,10 +42,8 @@ namespace CommunityToolkit.Maui.Core.Platform
 
 namespace CommunityToolkit.Maui.Core.Extensions
 {
-	/// <summary>The number check the pages make before sizing a grid by their width.</summary>
-	public static class DoubleExtensions
+	/// <summary>BreathCompanion's files import this namespace but call nothing from it; this keeps it existing.</summary>
+	static class NamespaceHolder
 	{
-		/// <summary>True for 0 and NaN: a width before the first layout pass.</summary>
-		public static bool IsZeroOrNaN(this double value) => value == 0 || double.IsNaN(value);
 	}
 }
