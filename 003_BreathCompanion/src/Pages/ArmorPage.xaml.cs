@@ -64,7 +64,7 @@ namespace BreathCompanion.Pages
             CustomTitle.SetBinding(CustomTitleView.SettingsCommandProperty, static (ArmorViewModel vm) => vm.ShowSettingsCommand);
             Shell.SetTitleView(this, CustomTitle);
 
-            ContentCollection.SetBinding(CustomCollectionView.IsGroupedProperty, static (ArmorViewModel vm) => vm.PageSettings.GroupEntries);
+            ContentCollection.SetBinding(CustomCollectionView.IsGroupedProperty, "PageSettings.GroupEntries");
             ContentCollection.SetValue(CustomCollectionView.ItemSizingStrategyProperty, ItemSizingStrategy.MeasureFirstItem);
             ContentCollection.SetValue(ListView.HasUnevenRowsProperty, true);
             ContentCollection.SetValue(CustomCollectionView.ItemHeightProperty, ((IMarkupExtension<double>)new ScaledHeightExtension { Value = 288d }).ProvideValue(null));
