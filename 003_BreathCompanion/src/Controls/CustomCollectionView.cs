@@ -83,6 +83,23 @@ public class CustomCollectionView : CollectionView, IDisposable
         set => SetValue(MaxColumnsProperty, value);
     }
 
+    // BindableProperty for ItemHeight
+    public static readonly BindableProperty ItemHeightProperty =
+        BindableProperty.Create(
+            nameof(ItemHeight),
+            typeof(double),
+            typeof(CustomCollectionView),
+            defaultValue: -1d);
+
+    /// <summary>
+    /// Height of one item as the page declares it (scaled with the font size); -1 when not set.
+    /// </summary>
+    public double ItemHeight
+    {
+        get => (double)GetValue(ItemHeightProperty);
+        set => SetValue(ItemHeightProperty, value);
+    }
+
     #endregion BindableProperties
 
     /// <summary>

@@ -8,7 +8,7 @@ namespace BreathCompanion.Pages;
 
 public partial class InAppPurchasingSubscriptionPage : BaseContentPage<InAppPurchasingSubscriptionViewModel>
 {
-    public InAppPurchasingSubscriptionPage(InAppPurchasingSubscriptionViewModel subscriptionViewModel, ILogger logger) : base(subscriptionViewModel, logger)
+    public InAppPurchasingSubscriptionPage()
     {
         InitializeComponent();
     }

@@ -52,7 +52,7 @@ public partial class ArmorPage : AdMobBaseContentPage<ArmorViewModel>
                 VisualElement.IsVisibleProperty,
                 new Binding("ViewModel.PageSettings.GroupEntries", source: this));
             root.SetBinding(
-                Layout.PaddingProperty,
+                Microsoft.Maui.Controls.Layout.PaddingProperty,
                 new Binding("SafeAreaInsetsLeftRight", BindingMode.OneWay, source: this));
 
             var childView = new Label();

@@ -176,7 +176,7 @@ public abstract class AdMobBaseContentPage<TViewModel> : BaseContentPage<TViewMo
     /// </summary>
     private static BindableProperty SafeAreaEdgesPropertyOf(View view) => view switch
     {
-        Layout => Layout.SafeAreaEdgesProperty,
+        Microsoft.Maui.Controls.Layout => Microsoft.Maui.Controls.Layout.SafeAreaEdgesProperty,
         Microsoft.Maui.Controls.ScrollView => Microsoft.Maui.Controls.ScrollView.SafeAreaEdgesProperty,
         ContentView => ContentView.SafeAreaEdgesProperty,
         Border => Border.SafeAreaEdgesProperty,
@@ -349,7 +349,7 @@ public abstract class AdMobBaseContentPage<TViewModel> : BaseContentPage<TViewMo
                     // fills the same slot.
                     fallbackAd.SetBinding(IsVisibleProperty,
                         new Binding(nameof(AdMobView.DisplayFallbackContent), source: adMobView));
-                    fallbackAd.SetBinding(MarginProperty, new Binding(nameof(AdMobView.Margin), source: adMobView));
+                    fallbackAd.SetBinding(View.MarginProperty, new Binding(nameof(AdMobView.Margin), source: adMobView));
                     fallbackAd.SetBinding(HeightRequestProperty,
                         new Binding(nameof(AdMobView.Height), source: adMobView));
 
@@ -379,7 +379,7 @@ public abstract class AdMobBaseContentPage<TViewModel> : BaseContentPage<TViewMo
                 Padding = new Thickness(10)
             };
             statusText.SetBinding(Label.TextProperty, new Binding(nameof(AdMobView.LoadingMessage), source: adMobView));
-            statusText.SetBinding(MarginProperty, new Binding(nameof(AdMobView.Margin), source: adMobView));
+            statusText.SetBinding(View.MarginProperty, new Binding(nameof(AdMobView.Margin), source: adMobView));
             statusText.SetBinding(HeightRequestProperty, new Binding(nameof(AdMobView.Height), source: adMobView));
 
             // Status text, ad view and any later fallback share one cell, and each one added later

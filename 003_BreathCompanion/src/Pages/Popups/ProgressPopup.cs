@@ -31,7 +31,7 @@ public partial class ProgressPopup : Popup
     readonly CancellationTokenSource _cancellationTokenSource;
     readonly Helpers.PopupPresenter _presenter;
 
-    private string _title = Resources.Strings.AppResources.DefaultText_Loading;
+    private string _title = BreathCompanion.Resources.Strings.AppResources.DefaultText_Loading;
     public string Title { get => _title; set { _title = value; OnPropertyChanged(); } }
 
     public ProgressPopup(CancellationTokenSource cancellationTokenSource = null)

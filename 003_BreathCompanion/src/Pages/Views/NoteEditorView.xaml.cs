@@ -32,7 +32,7 @@ public partial class NoteEditorView : ContentView, IRecipient<AppEvent>
 
     public void Receive(AppEvent message)
     {
-        if (message.Event == AppEventType.AppThemeChanged)
+        if (message.Event == AppEvent.OccuredEvent.ThemeChanged)
             MainThread.BeginInvokeOnMainThread(ApplyAppearance);
     }
 
