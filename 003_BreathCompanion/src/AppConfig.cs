@@ -56,6 +56,11 @@ internal static class AppConfig
     /// Wether this app has a multiple modes and offers a mode selection
     /// </summary>
     public const bool HasMultipleModes = true;
+
+    /// <summary>
+    /// Groups of modes whose progress can be copied onto each other; null allows any two modes
+    /// </summary>
+    public static readonly string[][]? ModeSaveSyncGroups = null;
     
     /// <summary>
     /// Wether this app supports filtering markers by expansion/DLC

@@ -218,7 +218,7 @@ public partial class AoCMissionDetailViewModel : BaseViewModel, IRecipient<AppEv
 		PageSettings.SelectedSortByFilterIndex = 0;
 		PageSettings.GroupEntries = false;
 		if (PageSettings.SettingsPopupGroups != null && PageSettings.SettingsPopupGroups.Any())
-			foreach (SettingsPopup.ISettingsPopupGroup group in PageSettings.SettingsPopupGroups)
+			foreach (Pages.Popups.SettingsPopup.ISettingsPopupGroup group in PageSettings.SettingsPopupGroups)
 				group.Reset();
 
 		// "Close" settings

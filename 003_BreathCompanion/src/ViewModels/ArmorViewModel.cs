@@ -1,6 +1,5 @@
 using CommunityToolkit.Mvvm.Input;
 using BreathCompanion.Models.Data;
-using BreathCompanion.Models.Data.Base;
 using BreathCompanion.Models.Messages;
 using BreathCompanion.Models.Settings;
 using BreathCompanion.Repositories;

@@ -1,8 +1,7 @@
 using BreathCompanion.Extensions;
 using BreathCompanion.Helpers;
 using BreathCompanion.Models.Data;
-using BreathCompanion.Models.Data.Base;
-using BreathCompanion.Models.Messages.AppEvent;
+using static BreathCompanion.Models.Messages.AppEvent;
 using BreathCompanion.Models.Settings;
 using BreathCompanion.Pages;
 using BreathCompanion.Pages.Popups.SettingsPopup;

@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using BreathCompanion.Models.Data;
-using BreathCompanion.Models.Data.Base;
 using BreathCompanion.Models.Settings;
 using BreathCompanion.Resources.Strings;
 using BreathCompanion.ViewModels.Base;
@@ -32,7 +31,6 @@ public partial class CollectableMoreViewModel : BaseViewModel, ICollectableViewM
     public MapEntry[] AllData => null;
 
     public CollectableMoreViewModel(ILogger<CollectableMoreViewModel> logger, IList<ICollectableViewModel> tabs, Action<ICollectableViewModel> selectTab)
-        : base(logger)
     {
         this.tabs = tabs;
         this.selectTab = selectTab;

@@ -1,6 +1,6 @@
 using BreathCompanion.Helpers;
 using BreathCompanion.Models.Data;
-using BreathCompanion.Models.Data.Armor;
+using static BreathCompanion.Models.Data.Armor;
 using BreathCompanion.Models.Settings;
 using BreathCompanion.Resources.Strings;
 using BreathCompanion.Services;
@@ -346,7 +346,7 @@ namespace BreathCompanion.ViewModels
         var data = JsonConvert.DeserializeObject<TData>(value);
         return data is not null && leaves(data).All(l => l is not null && (l is not object[] a || a.All(i => i is not null))) // Null leaves and null array items are rejected.
           && (slots is null || slots(data).All(s => s >= 1))
-          && (modes is null || !modes(data).Any(m => int.TryParse(m, NumberStyles.AllowWhiteSpace | NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture, out _)));
+          && (modes is null || !modes(data).Any(m => int.TryParse(m, NumberStyles.AllowLeadingWhite | NumberStyles.AllowTrailingWhite | NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture, out _)));
       }
       catch (Exception exc) when (exc is JsonException or FormatException or InvalidCastException or ArgumentException)
       {

@@ -2,7 +2,6 @@ using System.IO;
 using BreathCompanion.Helpers;
 using BreathCompanion.Models.Notes;
 using BreathCompanion.Models.Settings;
-using BreathCompanion.Models.Timers;
 using BreathCompanion.Resources.Strings;
 using BreathCompanion.Services;
 using BreathCompanion.ViewModels.Base;

@@ -1,7 +1,8 @@
 using BreathCompanion.Helpers;
 using BreathCompanion.Models.Data;
-using BreathCompanion.Models.Messages.AppEvent;
+using static BreathCompanion.Models.Messages.AppEvent;
 using BreathCompanion.Models.Settings;
+using BreathCompanion.Repositories;
 using BreathCompanion.ViewModels.Base;
 using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
@@ -13,6 +14,11 @@ public class ItemImportantItemViewModel : ProgressRepositoryDataViewModel<Import
 {
     private IAppSettings _appSettings;
 
+    public ItemImportantItemViewModel(ILogger<ItemImportantItemViewModel> logger, IAppSettings appSettings, IImportantItemDatabaseRepository databaseRepository)
+        : base(logger, appSettings, databaseRepository, nameof(appSettings.ItemsProgress))
+    {
+        _appSettings = appSettings;
+    }
 
     protected override string AppSettingsKey => nameof(_appSettings.ItemsProgress);
     protected override OccuredEvent ProgressChangeEvent => OccuredEvent.ItemsChanged;

@@ -363,7 +363,7 @@ public partial class NoteEditorViewModel : BaseViewModel, IRecipient<NotesChange
             return;
 
         IReadOnlyList<NoteFolder> folders = await _store.GetFoldersAsync();
-        string? chosen = await NoteDialogs.PickFolderAsync(folders, _note.FolderId);
+        string? chosen = await NoteDialogs.PickFolderAsync(folders, _note.FolderId, null);
         if (chosen == null)
             return;
 

@@ -2,7 +2,6 @@ using BreathCompanion.Models;
 using BreathCompanion.Models.Data;
 using BreathCompanion.Pages.Popups;
 using BreathCompanion.Services;
-using BreathCompanion.Utilities;
 using BreathCompanion.ViewModels.Base;
 using BreathCompanion.Resources.Strings;
 using CommunityToolkit.Mvvm.ComponentModel;

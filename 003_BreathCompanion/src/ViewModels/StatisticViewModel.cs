@@ -9,6 +9,7 @@ using BreathCompanion.ViewModels.Base;
 using CommunityToolkit.Mvvm.ComponentModel;
 using Microsoft.Maui.ApplicationModel;
 using NetTopologySuite.Geometries;
+using Point = NetTopologySuite.Geometries.Point;
 using System.Collections.Immutable;
 
 namespace BreathCompanion.ViewModels;

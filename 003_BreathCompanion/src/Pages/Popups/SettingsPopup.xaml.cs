@@ -8,7 +8,7 @@ using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 using Microsoft.Extensions.Localization;
 
-namespace BreathCompanion.Pages.Popups;
+namespace BreathCompanion.Pages.Popups.SettingsPopup;
 
 public record SettingsPopupResult(List<string> SelectedSettings);
 

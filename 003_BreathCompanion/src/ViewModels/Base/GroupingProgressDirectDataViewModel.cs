@@ -1,12 +1,7 @@
-using BreathCompanion.Events;
-using BreathCompanion.Events.Args;
 using BreathCompanion.Helpers;
-using BreathCompanion.Messages;
 using BreathCompanion.Models.Data;
 using BreathCompanion.Models.Messages;
-using BreathCompanion.Models.Progress;
 using BreathCompanion.Models.Settings;
-using BreathCompanion.Models.Sort;
 using BreathCompanion.Services;
 using CommunityToolkit.Mvvm.Messaging;
 using Microsoft.Extensions.Logging;
@@ -20,7 +15,7 @@ namespace BreathCompanion.ViewModels.Base
     /// from settings under AppSettingsKey, reloaded when ProgressChangeEvent arrives, and stored
     /// again about one second after an edit.
     /// </summary>
-    public abstract class GroupingProgressDirectDataViewModel<TGroup, TData, TProgressType, TViewModel> : GroupingSearchableDirectDataViewModel<TGroup, TData, TViewModel>, IProgressEventViewModel
+    public abstract class GroupingProgressDirectDataViewModel<TGroup, TData, TProgressType, TViewModel> : GroupingSearchableDirectDataViewModel<TGroup, TData, TViewModel>, IProgressEventViewModel, IRecipient<AppEvent>
         where TGroup : ObservableCollection<TData>, IGroupHeader
         where TData : ProgressBaseModel<TProgressType>, ISearchable
         where TViewModel : GroupingProgressDirectDataViewModel<TGroup, TData, TProgressType, TViewModel>

@@ -1,6 +1,5 @@
 using BreathCompanion.Helpers;
 using BreathCompanion.Models.Data;
-using BreathCompanion.Models.Enums;
 using BreathCompanion.Models.Messages;
 using BreathCompanion.Models.Settings;
 using BreathCompanion.Services;
@@ -35,7 +34,7 @@ public abstract class GroupingProgressQueryAttributableViewModel<TGroup, TData, 
     }
 
     protected abstract string AppSettingsKey { get; }
-    protected abstract AppEvent.OccuredEvent? ProgressChangeEvent { get; }
+    protected abstract AppEvent.OccuredEvent ProgressChangeEvent { get; }
 
     protected virtual string ProgressProperty => "Progress";
     public virtual string? ProgressText

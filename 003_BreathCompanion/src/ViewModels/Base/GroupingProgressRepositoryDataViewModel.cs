@@ -1,6 +1,5 @@
 using BreathCompanion.Helpers;
 using BreathCompanion.Models.Data;
-using BreathCompanion.Models.Enums;
 using BreathCompanion.Models.Messages;
 using BreathCompanion.Models.Settings;
 using BreathCompanion.Repositories.Base;
@@ -37,7 +36,7 @@ public abstract class GroupingProgressRepositoryDataViewModel<TGroup, TData, TPr
     }
 
     protected abstract string AppSettingsKey { get; }
-    protected abstract AppEvent.OccuredEvent? ProgressChangeEvent { get; }
+    protected abstract AppEvent.OccuredEvent ProgressChangeEvent { get; }
 
     protected virtual string ProgressProperty => "Progress";
     public virtual string? ProgressText

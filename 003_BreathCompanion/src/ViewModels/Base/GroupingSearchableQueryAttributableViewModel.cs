@@ -1,7 +1,6 @@
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using BreathCompanion.Helpers;
-using BreathCompanion.Interfaces;
 using BreathCompanion.Models.Data;
 using BreathCompanion.Models.Settings;
 using BreathCompanion.Pages;

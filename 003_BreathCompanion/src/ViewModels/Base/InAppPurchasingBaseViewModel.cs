@@ -16,6 +16,14 @@ namespace BreathCompanion.ViewModels.Base
         protected readonly IAppSettings AppSettings;
         protected readonly IInAppPurchaseService PurchaseService;
 
+        protected InAppPurchasingBaseViewModel(ILogger<TLoggerClass> logger, PurchasableProduct[] products, IAppSettings appSettings, IInAppPurchaseService purchaseService)
+        {
+            Logger = logger;
+            Products = products;
+            AppSettings = appSettings;
+            PurchaseService = purchaseService;
+        }
+
         /// <summary>
         /// The out values are assigned before the returned Task is awaited, so abort and message
         /// must be set synchronously, not after an await inside the hook.

@@ -49,7 +49,7 @@ public abstract partial class SearchableDirectDataViewModel<TData, TViewModel> :
     private void Initialize()
     {
         // Progress-tracking types load with defaultUnknown set to true, and all others with false.
-        PageSettings.LoadData(checklistSettingsPrefix, AppSettings.ChecklistSettings, defaultUnknown: typeof(TData).IsSubclassOf(typeof(DefaultProgressBaseModel)));
+        PageSettings.LoadData(checklistSettingsPrefix, AppSettings.ChecklistSettings, showDoneVisible: typeof(TData).IsSubclassOf(typeof(DefaultProgressBaseModel)));
         LoadAdditionalChecklistSettings(AppSettings.ChecklistSettings);
         // The first search runs only after DataLoaded finishes, so subclasses can load data before
         // results are built.
