@@ -1,5 +1,5 @@
 // Stands in for CommunityToolkit.Maui.Core (the toolkit's core package, not served here):
-// the status bar style, the toast contract and the keyboard extension BreathCompanion calls.
+// the status bar style, the toast and popup-result contracts and the keyboard extension BreathCompanion calls.
 namespace CommunityToolkit.Maui.Core
 {
 	/// <summary>Colour of the status bar's text and icons (theme resource "StatusBarStyle").</summary>
@@ -21,6 +21,17 @@ namespace CommunityToolkit.Maui.Core
 	public interface IToast
 	{
 		Task Show(CancellationToken token = default);
+	}
+
+	/// <summary>What an awaited popup hands back: whether it was dismissed by a tap outside it.</summary>
+	public interface IPopupResult
+	{
+		bool WasDismissedByTappingOutsideOfPopup { get; }
+	}
+
+	public interface IPopupResult<out T> : IPopupResult
+	{
+		T? Result { get; }
 	}
 }
 

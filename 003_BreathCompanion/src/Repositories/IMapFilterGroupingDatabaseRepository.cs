@@ -7,6 +7,7 @@ namespace BreathCompanion.Repositories;
 /// </summary>
 public interface IMapFilterGroupingDatabaseRepository : ICachingDatabaseRepository {
 
+    IEnumerable<MapFilterGrouping> GetAll();
     IEnumerable<MapFilterGrouping> GetAll( string map);
     Task<IEnumerable<MapFilterGrouping>> GetAllAsync( string map);
 }

@@ -1,5 +1,6 @@
 // Stands in for CommunityToolkit.Maui's popup extensions: ShowPopup/ShowPopupAsync push a modal page
 // hosting the popup over the current page and complete with the popup's result when it closes.
+using CommunityToolkit.Maui.Core;
 using CommunityToolkit.Maui.Views;
 
 namespace CommunityToolkit.Maui.Extensions;

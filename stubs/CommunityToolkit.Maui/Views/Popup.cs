@@ -1,5 +1,7 @@
 // Stands in for CommunityToolkit.Maui's Popup: a ContentView that is shown over the current page
 // (as a modal page hosting it, see PopupExtensions) and hands its result back when it closes.
+using CommunityToolkit.Maui.Core;
+
 namespace CommunityToolkit.Maui.Views;
 
 public class Popup : ContentView
@@ -69,16 +71,6 @@ public class Popup<TResult> : Popup
 {
 	/// <summary>Closes the popup; the awaited ShowPopupAsync returns <paramref name="result" />.</summary>
 	public virtual Task CloseAsync(TResult result, CancellationToken token = default) => CloseCoreAsync(result, false, token);
-}
-
-public interface IPopupResult
-{
-	bool WasDismissedByTappingOutsideOfPopup { get; }
-}
-
-public interface IPopupResult<out T> : IPopupResult
-{
-	T? Result { get; }
 }
 
 sealed record PopupResult<T>(T? Result, bool WasDismissedByTappingOutsideOfPopup) : IPopupResult<T>;

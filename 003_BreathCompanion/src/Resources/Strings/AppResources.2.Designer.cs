@@ -181,6 +181,12 @@ namespace BreathCompanion.Resources.Strings {
             }
         }
         
+        internal static string ExportImportDataViewModel_InvalidImport {
+            get {
+                return ResourceManager.GetString("ExportImportDataViewModel_InvalidImport", resourceCulture);
+            }
+        }
+        
         internal static string FAQ {
             get {
                 return ResourceManager.GetString("FAQ", resourceCulture);
