@@ -5,7 +5,7 @@ using Xunit;
 
 namespace BreathCompanion.Tests;
 
-public class ViewModelsTests
+public partial class ViewModelsTests
 {
     private static readonly string DataPath = Path.Combine(AppContext.BaseDirectory, "data.db3");
 

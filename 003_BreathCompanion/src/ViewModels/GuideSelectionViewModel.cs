@@ -1,5 +1,6 @@
 using BreathCompanion.Models.Data;
 using BreathCompanion.Models.Settings;
+using BreathCompanion.Pages;
 using BreathCompanion.Repositories;
 using BreathCompanion.ViewModels.Base;
 using CommunityToolkit.Mvvm.Input;

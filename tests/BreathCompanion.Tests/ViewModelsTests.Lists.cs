@@ -1,0 +1,71 @@
+using System.Reflection;
+using BreathCompanion.Helpers;
+using BreathCompanion.Models.Settings;
+using BreathCompanion.Repositories;
+using BreathCompanion.Services;
+using BreathCompanion.ViewModels;
+using Microsoft.Extensions.Logging.Abstractions;
+using SQLite;
+using Xunit;
+
+namespace BreathCompanion.Tests;
+
+// The list view models, on the shipped data file (the settings hold no stored checklist choices).
+public partial class ViewModelsTests
+{
+    public class NoStoredSettings : DispatchProxy
+    {
+        private readonly SafeDictionary<string, object> _checklistSettings = new(null);
+
+        protected override object? Invoke(MethodInfo? method, object?[]? args)
+            => method!.Name == "get_ChecklistSettings" ? _checklistSettings
+                : method.ReturnType.IsValueType && method.ReturnType != typeof(void) ? Activator.CreateInstance(method.ReturnType) : null;
+    }
+
+    private sealed class ShippedData : ISQLiteService
+    {
+        private readonly SQLiteAsyncConnection _connection = new(DataPath, SQLiteOpenFlags.ReadOnly);
+        public SQLiteConnection GetConnection(Database database, string? map = null) => _connection.GetConnection();
+        public SQLiteAsyncConnection GetAsyncConnection(Database database, string? map = null) => _connection;
+        public void CloseAllConnections() => _connection.GetConnection().Close();
+        public void CloseConnection(Database database, string? map = null) => CloseAllConnections();
+        public bool DatabaseExists(Database database, string? map = null) => File.Exists(DataPath);
+        public void DeleteDatabase(Database database, string? map = null) => throw new NotSupportedException();
+        public string GetDatabasePath(Database database, string? map = null) => DataPath;
+        public string GetDatabaseName(Database database, string? map = null) => Path.GetFileName(DataPath);
+    }
+
+    private static async Task WaitFor(Func<bool> loaded)
+    {
+        for (var i = 0; i < 100 && !loaded(); i++)
+        {
+            await Task.Delay(50);
+        }
+    }
+
+    [Fact]
+    public async Task MasterTrialTabsListTheEntriesOfTheirSet()
+    {
+        var settings = DispatchProxy.Create<IAppSettings, NoStoredSettings>();
+        var repository = new MasterTrialGuideEntryDatabaseRepository(new ShippedData());
+        var beginner = new MasterTrialBeginnerViewModel(NullLogger<MasterTrialBeginnerViewModel>.Instance, settings, repository);
+        var advanced = new MasterTrialAdvancedViewModel(NullLogger<MasterTrialAdvancedViewModel>.Instance, settings, repository);
+        var master = new MasterTrialMasterViewModel(NullLogger<MasterTrialMasterViewModel>.Instance, settings, repository);
+        await WaitFor(() => beginner.Data.Length > 0 && advanced.Data.Length > 0 && master.Data.Length > 0);
+
+        Assert.Equal(["DB_MASTER_TRIAL_GUIDE_1ST_FLOOR", "DB_MASTER_TRIAL_GUIDE_2ND_FLOOR"], beginner.Data.Select(e => e.Floor));
+        Assert.Equal(["DB_MASTER_TRIAL_GUIDE_6TH_FLOOR"], advanced.Data.Select(e => e.Floor));
+        Assert.Equal(["DB_MASTER_TRIAL_GUIDE_10TH_FLOOR"], master.Data.Select(e => e.Floor));
+    }
+
+    [Fact]
+    public async Task MinigamePageListsTheMinigames()
+    {
+        var settings = DispatchProxy.Create<IAppSettings, NoStoredSettings>();
+        var viewModel = new MinigameViewModel(NullLogger<MinigameViewModel>.Instance, settings,
+            new MinigameDatabaseRepository(new ShippedData()), new MapEntryDatabaseRepository(settings, new ShippedData()));
+        await WaitFor(() => viewModel.Data?.Length > 0);
+
+        Assert.Equal(["tower_akkala", "village_hateno"], viewModel.Data.Select(m => m.LocationKey).Order());
+    }
+}
