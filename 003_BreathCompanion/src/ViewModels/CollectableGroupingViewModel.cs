@@ -15,6 +15,7 @@ using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 
 using NetTopologySuite.Geometries;
+using Point = NetTopologySuite.Geometries.Point;
 
 namespace BreathCompanion.ViewModels;
 

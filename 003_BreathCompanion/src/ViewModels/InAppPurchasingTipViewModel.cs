@@ -21,6 +21,14 @@ public partial class InAppPurchasingTipViewModel : InAppPurchasingBaseViewModel<
     private PurchasableProduct? _sponsorPurchaseToReport = null;
 
 
+    public InAppPurchasingTipViewModel(ILogger<InAppPurchasingTipViewModel> logger, IAppSettings settings, IInAppPurchaseService purchaseService, ICoreService coreService, IHttpClientService httpClientService)
+        : base(logger, AppPurchaseConfig.AvailableTipProducts, settings, purchaseService)
+    {
+        _coreService = coreService;
+        _httpClientService = httpClientService;
+    }
+
+
     #region Bindings
     public bool ListAsSponsor
     {
