@@ -1,7 +1,6 @@
 using BreathCompanion.Extensions;
 using BreathCompanion.Helpers;
 using BreathCompanion.Models.Data;
-using BreathCompanion.Models.Data.Base;
 using static BreathCompanion.Models.Messages.AppEvent;
 using BreathCompanion.Models.Settings;
 using BreathCompanion.Pages;
@@ -16,6 +15,7 @@ using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 
 using NetTopologySuite.Geometries;
+using Point = NetTopologySuite.Geometries.Point;
 
 namespace BreathCompanion.ViewModels;
 
