@@ -6,11 +6,11 @@ using CommunityToolkit.Mvvm.Input;
 
 namespace BreathCompanion.Pages.Popups;
 
-[ObservableObject]
 public partial class ActiveModeSelectionPopup : Popup
 {
     readonly IAppSettings _appSettings;
-    [ObservableProperty] IList<Mode> _modes;
+    IList<Mode> _modes;
+    public IList<Mode> Modes { get => _modes; set { _modes = value; OnPropertyChanged(); } }
 
     public ActiveModeSelectionPopup(IAppSettings appSettings, IList<Mode> modes)
     {

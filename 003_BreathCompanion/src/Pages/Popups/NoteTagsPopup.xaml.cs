@@ -12,7 +12,6 @@ namespace BreathCompanion.Pages.Popups;
 /// Manage note tags: create new ones (name + color), rename, recolor or delete existing ones.
 /// When a note is provided, tapping a tag toggles it on that note; otherwise it edits the tag.
 /// </summary>
-[ObservableObject]
 public partial class NoteTagsPopup : Popup
 {
     private readonly INotesStore _store;
@@ -22,8 +21,10 @@ public partial class NoteTagsPopup : Popup
     public ObservableCollection<NoteTagColor> Colors { get; } = new();
     public string Heading { get; }
 
-    [ObservableProperty] private string _newTagName;
-    [ObservableProperty] private bool _hasNoTags;
+    private string _newTagName;
+    public string NewTagName { get => _newTagName; set { _newTagName = value; OnPropertyChanged(); } }
+    private bool _hasNoTags;
+    public bool HasNoTags { get => _hasNoTags; set { _hasNoTags = value; OnPropertyChanged(); } }
 
     public NoteTagsPopup(INotesStore store, Note note)
     {

@@ -16,7 +16,6 @@ namespace BreathCompanion.Pages.Popups;
 /// <summary>
 /// View code behind of SubscriptionTermsPopup.
 /// </summary>
-[ObservableObject]
 public partial class SubscriptionTermsPopup : Popup
 {
     public SubscriptionTermsPopup()
@@ -96,6 +95,6 @@ public partial class SubscriptionTermsPopup : Popup
     }
 
 
-    [ObservableProperty]
     private string _subscriptionTerms;
+    public string SubscriptionTerms { get => _subscriptionTerms; set { _subscriptionTerms = value; OnPropertyChanged(); } }
 }

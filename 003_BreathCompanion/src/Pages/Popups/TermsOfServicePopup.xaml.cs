@@ -8,13 +8,12 @@ using BreathCompanion.Models.Settings;
 
 namespace BreathCompanion.Pages.Popups;
 
-[ObservableObject]
 public partial class TermsOfServicePopup : Popup
 {
     private readonly IAppSettings _appSettings;
 
-    [ObservableProperty]
     private string _content;
+    public string Content { get => _content; set { _content = value; OnPropertyChanged(); } }
 
     public TermsOfServicePopup(IAppSettings appSettings)
     {
