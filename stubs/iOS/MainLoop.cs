@@ -16,6 +16,7 @@ internal static class MainLoop
     internal static void Run(Action start)
     {
         _mainThreadId = Environment.CurrentManagedThreadId;
+        SynchronizationContext.SetSynchronizationContext(new MainLoopContext());
         start();
         foreach (var action in Queue.GetConsumingEnumerable())
             action();
@@ -49,5 +50,13 @@ internal static class MainLoop
         done.Wait();
         if (error is not null)
             throw error;
+    }
+
+    /// <summary>Awaits on the main thread continue on it, as with UIKit's synchronization context.</summary>
+    sealed class MainLoopContext : SynchronizationContext
+    {
+        public override void Post(SendOrPostCallback d, object? state) => MainLoop.Post(() => d(state));
+        public override void Send(SendOrPostCallback d, object? state) => MainLoop.Invoke(() => d(state));
+        public override SynchronizationContext CreateCopy() => this;
     }
 }

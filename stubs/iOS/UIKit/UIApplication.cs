@@ -42,6 +42,7 @@ public class UIApplication : UIResponder
     public static void Main(string[] args, string? principalClassName, Type delegateType)
     {
         var application = SharedApplication;
+        DeviceServices.Install();
         MainLoop.Run(() =>
         {
             application.Delegate = (UIApplicationDelegate)Activator.CreateInstance(delegateType)!;
