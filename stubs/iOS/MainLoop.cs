@@ -9,6 +9,13 @@ internal static class MainLoop
     static readonly BlockingCollection<Action> Queue = new();
     static int _mainThreadId = -1;
 
+    static long _ran;
+
+    /// <summary>How many queued actions the main thread has run, and how many wait: the device
+    /// screen watches these to know when the app has settled.</summary>
+    internal static long Ran => Interlocked.Read(ref _ran);
+    internal static int Waiting => Queue.Count;
+
     internal static bool IsMainThread => _mainThreadId < 0 || Environment.CurrentManagedThreadId == _mainThreadId;
 
     /// <summary>Makes the calling thread the main thread, runs the start work on it, then the
@@ -19,7 +26,10 @@ internal static class MainLoop
         SynchronizationContext.SetSynchronizationContext(new MainLoopContext());
         start();
         foreach (var action in Queue.GetConsumingEnumerable())
+        {
+            Interlocked.Increment(ref _ran);
             action();
+        }
     }
 
     /// <summary>Queues work for the main thread; with no main loop running it runs on a pool thread.</summary>

@@ -1,6 +1,7 @@
 // Stand-in for .NET MAUI's iOS application and scene delegates (MauiUIApplicationDelegate,
 // MauiUISceneDelegate), which plain net10.0 lacks: launching builds the app through
-// CreateMauiApp(), creates the application from its services and its window through CreateWindow.
+// CreateMauiApp(), creates the application from its services and its window through CreateWindow,
+// and shows the window on the device screen.
 using Foundation;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Hosting;
@@ -13,6 +14,7 @@ public abstract class MauiUIApplicationDelegate : UIApplicationDelegate
     internal IServiceProvider? Services { get; private set; }
     internal IApplication? Application { get; private set; }
     internal IWindow? Window { get; private set; }
+    internal DeviceScreen? Screen { get; private set; }
 
     protected abstract MauiApp CreateMauiApp();
 
@@ -20,9 +22,11 @@ public abstract class MauiUIApplicationDelegate : UIApplicationDelegate
     {
         var mauiApp = CreateMauiApp();
         Services = mauiApp.Services;
-        var context = new MauiContext(Services);
+        Screen = new DeviceScreen(Services, Console.Out);
         Application = Services.GetRequiredService<IApplication>();
-        Window = Application.CreateWindow(new ActivationState(context));
+        Screen.Attach(Application);
+        Window = Application.CreateWindow(new ActivationState(Screen.Context));
+        Screen.Show(Window);
         return true;
     }
 }

@@ -38,7 +38,8 @@ public class UIApplication : UIResponder
 
     internal UIUserNotificationSettings? CurrentUserNotificationSettings { get; private set; }
 
-    /// <summary>Creates the app delegate, lets it finish launching, then runs the main loop; does not return.</summary>
+    /// <summary>Creates the app delegate, lets it finish launching, connects the scene and the typed
+    /// input, then runs the main loop; does not return.</summary>
     public static void Main(string[] args, string? principalClassName, Type delegateType)
     {
         var application = SharedApplication;
@@ -47,6 +48,8 @@ public class UIApplication : UIResponder
         {
             application.Delegate = (UIApplicationDelegate)Activator.CreateInstance(delegateType)!;
             application.Delegate.FinishedLaunching(application, new NSDictionary());
+            if (application.Delegate is Microsoft.Maui.MauiUIApplicationDelegate maui)
+                Microsoft.Maui.DeviceInput.Start(application, maui);
         });
     }
 

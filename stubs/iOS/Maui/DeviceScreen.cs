@@ -1,0 +1,544 @@
+// Stand-in for the iPhone's screen and touch input, and for what .NET MAUI's iOS renderers do for the
+// app's pages, which plain net10.0 lacks: elements get handlers in the app's MAUI context, the
+// window is created and activated (the app's OnStart, OnResume), the current Shell page is made
+// from its template and gets Appearing/Disappearing, alerts and action sheets wait for an answer.
+// The screen is printed as text (page title, flyout items, visible labels, buttons, entries,
+// switches and list items with their bound values) and typed commands stand for the user's touches.
+using System.Collections;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Text;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Internals;
+using Microsoft.Maui.Handlers;
+using XamarinStandIn;
+
+namespace Microsoft.Maui;
+
+public sealed class DeviceScreen
+{
+    const int VisibleListItems = 25;
+
+    readonly TextWriter _out;
+    readonly List<string> _shown = [];
+    Window? _window;
+    PendingQuestion? _question;
+    Page? _appeared;
+    string _lastScreen = string.Empty;
+
+    public DeviceScreen(IServiceProvider services, TextWriter output)
+    {
+        _out = output;
+        Context = new MauiContext(new ScreenServices(services, this));
+        DeviceServices.Shown += text => { lock (_shown) _shown.Add(text); };
+    }
+
+    /// <summary>The app's MAUI context; its services also hold the platform's alert presenters.</summary>
+    public IMauiContext Context { get; }
+
+    /// <summary>Gives the application its handler, as the platform's application delegate does.</summary>
+    public void Attach(IApplication application) => Attach((Element)application);
+
+    /// <summary>Shows the window: it gets its handler, is created and activated (the app starts).</summary>
+    public void Show(IWindow window)
+    {
+        _window = (Window)window;
+        Attach(_window);
+        window.Created();
+        window.Activated();
+        Refresh();
+    }
+
+    /// <summary>The app goes to the background and comes back (the app resumes).</summary>
+    public void Resume()
+    {
+        if (_window is not IWindow window)
+            return;
+        window.Deactivated();
+        window.Stopped();
+        window.Resumed();
+        window.Activated();
+    }
+
+    Element Attach(Element element)
+    {
+        if (element.Handler is null)
+        {
+            IElementHandler handler = element is IView ? new ScreenViewHandler() : new ScreenElementHandler();
+            handler.SetMauiContext(Context);
+            element.Handler = handler;
+        }
+        return element;
+    }
+
+    /// <summary>The page the user sees: the top modal page, else the Shell's presented page (made
+    /// from its template the first time), else the window's page.</summary>
+    Page? CurrentPage
+    {
+        get
+        {
+            var root = _window?.Page;
+            if (root is null)
+                return null;
+            if (root.Navigation.ModalStack.Count > 0)
+                return root.Navigation.ModalStack[^1];
+            if (root is Shell shell)
+            {
+                if (shell.CurrentItem?.CurrentItem?.CurrentItem is IShellContentController content && shell.CurrentItem.CurrentItem.Stack.Count <= 1)
+                    content.GetOrCreateContent();
+                return shell.CurrentPage;
+            }
+            return root is NavigationPage navigation ? navigation.CurrentPage : root;
+        }
+    }
+
+    /// <summary>Sends Disappearing to the page that left the screen and Appearing to the one that came.</summary>
+    void Refresh()
+    {
+        if (_window?.Page is Shell shell)
+            Attach(shell);
+        var page = CurrentPage;
+        if (page is null || ReferenceEquals(page, _appeared))
+            return;
+        Attach(page);
+        _appeared?.SendDisappearing();
+        _appeared = page;
+        page.SendAppearing();
+    }
+
+    /// <summary>The screen as text; called on the main thread.</summary>
+    public string Render()
+    {
+        Refresh();
+        var text = new StringBuilder();
+        var page = CurrentPage;
+        if (_question is { } question)
+        {
+            text.AppendLine($"┌ {question.Title}");
+            if (!string.IsNullOrEmpty(question.Message))
+                text.AppendLine($"│ {question.Message}");
+            text.AppendLine($"└ answer: {string.Join(" | ", question.Choices)}");
+            return text.ToString();
+        }
+        if (page is null)
+            return "(black screen)\n";
+        text.AppendLine($"══ {page.Title ?? page.GetType().Name} ══");
+        if (_window?.Page is Shell shell && shell.Navigation.ModalStack.Count == 0)
+        {
+            var items = shell.Items.Where(i => i.FlyoutItemIsVisible && i.IsVisible).Select(i => FlyoutText(shell, i)).ToList();
+            if (items.Count > 0)
+                text.AppendLine($"☰ {string.Join(" · ", items)}");
+            var section = shell.CurrentItem?.CurrentItem;
+            if (shell.CurrentItem?.Items.Count > 1)
+                text.AppendLine($"tabs: {string.Join(" · ", shell.CurrentItem.Items.Where(s => s.IsVisible).Select(s => ReferenceEquals(s, section) ? $"[{s.Title}]" : s.Title))}");
+            if (section?.Items.Count > 1)
+                text.AppendLine($"tabs: {string.Join(" · ", section.Items.Where(c => c.IsVisible).Select(c => ReferenceEquals(c, section.CurrentItem) ? $"[{c.Title}]" : c.Title))}");
+        }
+        foreach (var item in page.ToolbarItems)
+            text.AppendLine($"[{item.Text}]");
+        foreach (var line in Describe(page, 0))
+            text.AppendLine(line);
+        return text.ToString();
+    }
+
+    /// <summary>A flyout item as the flyout shows it: its item template's texts (e.g. the lock label), else its title.</summary>
+    static string FlyoutText(Shell shell, ShellItem item)
+    {
+        if ((Shell.GetItemTemplate(item) ?? shell.ItemTemplate) is { } template && template.CreateContent() is View view)
+        {
+            view.BindingContext = item;
+            var texts = Texts(view).ToList();
+            if (texts.Count > 0)
+                return string.Join(" ", texts);
+        }
+        return item.Title;
+    }
+
+    static IEnumerable<string> Texts(Element element)
+    {
+        if (element is VisualElement { IsVisible: false })
+            yield break;
+        if (element is Label label && LabelText(label) is { Length: > 0 } text)
+            yield return text;
+        foreach (var child in Children(element))
+            foreach (var t in Texts(child))
+                yield return t;
+    }
+
+    static string? LabelText(Label label) => label.FormattedText is { } formatted ? string.Concat(formatted.Spans.Select(s => s.Text)) : label.Text;
+
+    /// <summary>The children a renderer would show: layout children, content, and the items of a list made from its template.</summary>
+    static IEnumerable<Element> Children(Element element)
+    {
+        switch (element)
+        {
+            case ItemsView items:
+                return ListItems(items).Select(pair => (Element)pair.View);
+            case ListView list:
+                return ListItems(list).Select(pair => (Element)pair.View);
+            case ContentPage page:
+                return page.Content is { } c ? [c] : [];
+            case ContentView view:
+                return view.Content is { } content ? [content] : [];
+            case ScrollView scroll:
+                return scroll.Content is { } inner ? [inner] : [];
+            case Border border:
+                return border.Content is { } b ? [b] : [];
+            case Layout layout:
+                return layout.Children.OfType<Element>();
+            default:
+                return ((IElementController)element).LogicalChildren;
+        }
+    }
+
+    static readonly ConditionalWeakTable<object, View> ItemViews = new();
+
+    /// <summary>The first items of a list, each with the view its template makes for it.</summary>
+    static IEnumerable<(object Item, View View)> ListItems(Element list)
+    {
+        var (source, template) = list switch
+        {
+            ItemsView items => (items.ItemsSource, items.ItemTemplate),
+            ListView view => (view.ItemsSource, view.ItemTemplate),
+            _ => (null, null),
+        };
+        if (source is null)
+            yield break;
+        var count = 0;
+        foreach (var entry in source)
+        {
+            var groupItems = entry is IEnumerable group and not string && list is GroupableItemsView { IsGrouped: true } or ListView { IsGroupingEnabled: true } ? group : null;
+            foreach (var item in groupItems?.Cast<object>().Prepend(entry) ?? [entry])
+            {
+                if (count++ >= VisibleListItems)
+                    yield break;
+                yield return (item, ItemView(list, item, ReferenceEquals(item, entry) && groupItems is not null ? GroupTemplate(list) : template));
+            }
+        }
+    }
+
+    static DataTemplate? GroupTemplate(Element list) => list switch
+    {
+        GroupableItemsView items => items.GroupHeaderTemplate,
+        ListView view => view.GroupHeaderTemplate,
+        _ => null,
+    };
+
+    static View ItemView(Element list, object item, DataTemplate? template)
+    {
+        if (ItemViews.TryGetValue(item, out var made))
+            return made;
+        var chosen = template is DataTemplateSelector selector ? selector.SelectTemplate(item, list) : template;
+        var view = chosen?.CreateContent() switch
+        {
+            View v => v,
+            ViewCell cell => cell.View,
+            TextCell cell => new Label { Text = cell.Text },
+            _ => new Label { Text = item?.ToString() },
+        };
+        view.BindingContext = item;
+        view.Parent = list;
+        ItemViews.AddOrUpdate(item!, view);
+        return view;
+    }
+
+    /// <summary>One line per visible control, indented by depth.</summary>
+    static IEnumerable<string> Describe(Element element, int depth)
+    {
+        if (element is VisualElement { IsVisible: false })
+            yield break;
+        var pad = new string(' ', depth * 2);
+        string? line = element switch
+        {
+            Label label => LabelText(label) is { Length: > 0 } text ? text : null,
+            Button button => $"[{button.Text}]",
+            Entry entry => $"<{entry.Placeholder}: {entry.Text}>",
+            SearchBar search => $"<{search.Placeholder}: {search.Text}>",
+            Editor editor => $"<{editor.Placeholder}: {editor.Text}>",
+            Switch toggle => $"({(toggle.IsToggled ? "on" : "off")})",
+            CheckBox box => box.IsChecked ? "[x]" : "[ ]",
+            RadioButton radio => $"({(radio.IsChecked ? "•" : " ")}) {radio.Content}",
+            Picker picker => $"<{picker.Title}: {picker.SelectedItem}>",
+            Slider slider => $"<{slider.Value:0.##} of {slider.Maximum:0.##}>",
+            ActivityIndicator { IsRunning: true } => "(busy)",
+            ProgressBar bar => $"<{bar.Progress:P0}>",
+            _ => null,
+        };
+        if (line is not null)
+            yield return pad + line;
+        if (element is ItemsView or ListView)
+        {
+            foreach (var (item, view) in ListItems(element))
+            {
+                var texts = Texts(view).ToList();
+                var boxes = Descendants(view).OfType<CheckBox>().Select(b => b.IsChecked ? "[x] " : "[ ] ").FirstOrDefault()
+                    ?? Descendants(view).OfType<Switch>().Select(s => s.IsToggled ? "(on) " : "(off) ").FirstOrDefault() ?? string.Empty;
+                yield return $"{pad}• {boxes}{string.Join(" | ", texts)}";
+            }
+            yield break;
+        }
+        foreach (var child in Children(element))
+            foreach (var l in Describe(child, line is null ? depth : depth + 1))
+                yield return l;
+    }
+
+    static IEnumerable<Element> Descendants(Element element)
+        => Children(element).SelectMany(c => Descendants(c).Prepend(c));
+
+    /// <summary>Runs one typed command on the main thread; returns what happened.</summary>
+    public async Task<string> Run(string command)
+    {
+        var space = command.IndexOf(' ');
+        var verb = space < 0 ? command : command[..space];
+        var arg = space < 0 ? string.Empty : command[(space + 1)..].Trim();
+        switch (verb)
+        {
+            case "go":
+                var shell = _window?.Page as Shell ?? throw new InvalidOperationException("no Shell is shown");
+                await shell.GoToAsync(arg);
+                return $"went to {shell.CurrentState.Location}";
+            case "tap":
+                return Tap(arg);
+            case "type":
+                return TypeText(arg);
+            case "back":
+                return await Back();
+            case "answer":
+                if (_question is not { } question)
+                    return "no alert is shown";
+                var choice = question.Choices.FirstOrDefault(c => string.Equals(c, arg, StringComparison.OrdinalIgnoreCase));
+                if (choice is null)
+                    return $"no choice \"{arg}\"";
+                _question = null;
+                question.Answer(choice);
+                return $"answered {choice}";
+            case "resume":
+                Resume();
+                return "app resumed";
+            default:
+                return $"unknown command \"{verb}\"";
+        }
+    }
+
+    string Tap(string text)
+    {
+        var page = CurrentPage ?? throw new InvalidOperationException("nothing is shown");
+        if (page.ToolbarItems.FirstOrDefault(t => Matches(t.Text, text)) is { } toolbar)
+        {
+            ((IMenuItemController)toolbar).Activate();
+            return $"tapped toolbar item {toolbar.Text}";
+        }
+        if (_window?.Page is Shell shell && shell.CurrentItem is { } current)
+        {
+            var tab = current.Items.FirstOrDefault(s => s.IsVisible && Matches(s.Title, text))
+                ?? (BaseShellItem?)current.CurrentItem?.Items.FirstOrDefault(c => c.IsVisible && Matches(c.Title, text));
+            if (tab is not null)
+            {
+                if (tab is ShellSection section)
+                    current.CurrentItem = section;
+                else
+                    current.CurrentItem.CurrentItem = (ShellContent)tab;
+                return $"tapped tab {tab.Title}";
+            }
+        }
+        foreach (var element in Descendants(page))
+        {
+            if (element is ItemsView or ListView)
+            {
+                foreach (var (item, view) in ListItems(element))
+                {
+                    if (!Texts(view).Any(t => Matches(t, text)))
+                        continue;
+                    return TapItem(element, item, view);
+                }
+                continue;
+            }
+            if (element is Button button && button.IsVisible && Matches(button.Text, text))
+            {
+                if (!button.IsEnabled)
+                    return $"{button.Text} is disabled";
+                ((IButtonController)button).SendClicked();
+                return $"tapped {button.Text}";
+            }
+            if (element is Label label && label.IsVisible && Matches(LabelText(label), text) && TapGesture(label) is { } gesture)
+                return gesture();
+        }
+        return $"nothing to tap named \"{text}\"";
+    }
+
+    static bool Matches(string? shown, string wanted) => shown is not null && shown.Trim().Equals(wanted, StringComparison.OrdinalIgnoreCase);
+
+    /// <summary>A tap on a list item: its check box, switch or tap gesture, else it becomes the selected item.</summary>
+    static string TapItem(Element list, object item, View view)
+    {
+        var label = Texts(view).FirstOrDefault();
+        if (Descendants(view).Prepend(view).OfType<CheckBox>().FirstOrDefault(b => b.IsEnabled) is { } box)
+        {
+            box.IsChecked = !box.IsChecked;
+            return $"{label}: {(box.IsChecked ? "ticked" : "unticked")}";
+        }
+        if (Descendants(view).Prepend(view).OfType<Switch>().FirstOrDefault(s => s.IsEnabled) is { } toggle)
+        {
+            toggle.IsToggled = !toggle.IsToggled;
+            return $"{label}: {(toggle.IsToggled ? "on" : "off")}";
+        }
+        if (Descendants(view).Prepend(view).OfType<View>().Select(TapGesture).FirstOrDefault(g => g is not null) is { } gesture)
+            return gesture();
+        switch (list)
+        {
+            case SelectableItemsView selectable when selectable.SelectionMode != SelectionMode.None:
+                if (selectable.SelectionMode == SelectionMode.Multiple)
+                    selectable.SelectedItems.Add(item);
+                else
+                    selectable.SelectedItem = item;
+                return $"selected {label}";
+            case ListView listView:
+                listView.SelectedItem = item;
+                return $"selected {label}";
+        }
+        return $"{label} does not respond to a tap";
+    }
+
+    /// <summary>The view's (or its parents') tap gesture, ready to run.</summary>
+    static Func<string>? TapGesture(View view)
+    {
+        for (Element? element = view; element is View v; element = element.Parent)
+        {
+            if (v.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is not { } tap)
+                continue;
+            return () =>
+            {
+                var sendTapped = typeof(TapGestureRecognizer).GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                    .FirstOrDefault(m => m.Name == "SendTapped");
+                if (sendTapped is not null)
+                    sendTapped.Invoke(tap, sendTapped.GetParameters().Select((p, i) => i == 0 ? v : null).ToArray());
+                else if (tap.Command?.CanExecute(tap.CommandParameter) == true)
+                    tap.Command.Execute(tap.CommandParameter);
+                return $"tapped {Texts(view).FirstOrDefault() ?? view.GetType().Name}";
+            };
+        }
+        return null;
+    }
+
+    string TypeText(string arg)
+    {
+        var page = CurrentPage ?? throw new InvalidOperationException("nothing is shown");
+        var fields = Descendants(page).OfType<InputView>().Where(f => f.IsVisible).ToList();
+        foreach (var field in fields)
+        {
+            var name = field switch { Entry e => e.Placeholder, SearchBar s => s.Placeholder, Editor e => e.Placeholder, _ => null } ?? field.AutomationId;
+            if (string.IsNullOrEmpty(name) || !arg.StartsWith(name + " ", StringComparison.OrdinalIgnoreCase))
+                continue;
+            field.Text = arg[(name.Length + 1)..];
+            if (field is Entry entry)
+                entry.SendCompleted();
+            else if (field is SearchBar search)
+                ((ISearchBarController)search).OnSearchButtonPressed();
+            return $"typed into {name}";
+        }
+        if (fields.Count == 1)
+        {
+            fields[0].Text = arg;
+            return "typed into the only field";
+        }
+        return $"no field for \"{arg}\"";
+    }
+
+    async Task<string> Back()
+    {
+        var root = _window?.Page;
+        if (root is null)
+            return "nothing is shown";
+        if (root.Navigation.ModalStack.Count > 0)
+        {
+            await root.Navigation.PopModalAsync();
+            return "closed the top page";
+        }
+        if (root is Shell shell && shell.Navigation.NavigationStack.Count > 1)
+        {
+            await shell.GoToAsync("..");
+            return $"back at {shell.CurrentState.Location}";
+        }
+        return "nowhere to go back to";
+    }
+
+    /// <summary>Prints the screen when it changed, and what the device showed outside the pages.</summary>
+    public void PrintIfChanged()
+    {
+        string[] shown;
+        lock (_shown)
+        {
+            shown = [.. _shown];
+            _shown.Clear();
+        }
+        foreach (var line in shown)
+            _out.WriteLine($"» {line}");
+        var screen = Render();
+        if (screen == _lastScreen)
+            return;
+        _lastScreen = screen;
+        _out.Write(screen);
+        _out.Flush();
+    }
+
+    sealed record PendingQuestion(string Title, string? Message, string[] Choices, Action<string> Answer);
+
+    void Ask(PendingQuestion question)
+    {
+        _question = question;
+    }
+
+    Task<bool> Alert(Page page, AlertArguments args)
+    {
+        var choices = args.Accept is null ? [args.Cancel] : new[] { args.Accept, args.Cancel };
+        Ask(new PendingQuestion(args.Title, args.Message, choices!, choice =>
+        {
+            var accepted = args.Accept is not null && choice == args.Accept;
+            args.SetResult(accepted);
+        }));
+        return args.Result.Task;
+    }
+
+    Task<string> ActionSheet(Page page, ActionSheetArguments args)
+    {
+        var choices = new[] { args.Destruction }.Concat(args.Buttons ?? []).Append(args.Cancel).Where(c => c is not null).ToArray();
+        Ask(new PendingQuestion(args.Title, null, choices!, choice => args.SetResult(choice)));
+        return args.Result.Task;
+    }
+
+    Task<string> Prompt(Page page, PromptArguments args)
+    {
+        Ask(new PendingQuestion(args.Title, args.Message, [args.Accept, args.Cancel], choice => args.SetResult(choice == args.Accept ? args.InitialValue : null)));
+        return args.Result.Task;
+    }
+
+    /// <summary>The app's services, plus the alert presenters MAUI looks up under its keys.</summary>
+    sealed class ScreenServices(IServiceProvider inner, DeviceScreen screen) : IServiceProvider, IKeyedServiceProvider
+    {
+        public object? GetService(Type serviceType) => inner.GetService(serviceType);
+
+        public object? GetKeyedService(Type serviceType, object? serviceKey) => serviceKey switch
+        {
+            "Microsoft.Maui.Controls.DisplayAlert" => (Func<Page, AlertArguments, Task<bool>>)screen.Alert,
+            "Microsoft.Maui.Controls.DisplayActionSheet" => (Func<Page, ActionSheetArguments, Task<string>>)screen.ActionSheet,
+            "Microsoft.Maui.Controls.DisplayPrompt" => (Func<Page, PromptArguments, Task<string>>)screen.Prompt,
+            _ => (inner as IKeyedServiceProvider)?.GetKeyedService(serviceType, serviceKey),
+        };
+
+        public object GetRequiredKeyedService(Type serviceType, object? serviceKey)
+            => GetKeyedService(serviceType, serviceKey) ?? throw new InvalidOperationException($"No service for {serviceType} under {serviceKey}");
+    }
+
+    /// <summary>The handler every non-view element (application, window) gets; no native object exists here.</summary>
+    sealed class ScreenElementHandler() : ElementHandler<IElement, object>(new PropertyMapper<IElement, ScreenElementHandler>())
+    {
+        protected override object CreatePlatformElement() => new();
+    }
+
+    /// <summary>The handler a shown page or Shell gets; there is no native view to draw.</summary>
+    sealed class ScreenViewHandler() : ViewHandler<IView, object>(new PropertyMapper<IView, ScreenViewHandler>())
+    {
+        protected override object CreatePlatformView() => new();
+    }
+}
