@@ -1,5 +1,5 @@
-// Stands in for CommunityToolkit.Maui's Toast: until a device stand-in shows it on screen, the
-// message is written where the app's log goes (Serilog's static logger).
+// Stands in for CommunityToolkit.Maui's Toast: the message is shown on the device stand-in's screen
+// (stubs/iOS) and written where the app's log goes (Serilog's static logger).
 using CommunityToolkit.Maui.Core;
 using Serilog;
 
@@ -24,6 +24,7 @@ public class Toast : IToast
 	{
 		token.ThrowIfCancellationRequested();
 		Log.Information("Toast ({Duration}): {Text}", duration, text);
+		XamarinStandIn.DeviceServices.Show($"Toast: {text}");
 		return Task.CompletedTask;
 	}
 }

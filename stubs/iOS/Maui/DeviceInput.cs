@@ -74,12 +74,12 @@ internal static class DeviceInput
         return result.Task.Wait(TimeSpan.FromSeconds(15)) ? result.Task.Result : "still running (the app waits, e.g. for an answer)";
     }
 
-    /// <summary>A home-screen quick action: the dynamic item of that type (a bare name matches the end of
-    /// its type), handed to the app's PerformActionForShortcutItem handlers.</summary>
+    /// <summary>A home-screen quick action of that type (a bare name matches the end of a dynamic
+    /// item's type; the static ones are typed in full), handed to the app's PerformActionForShortcutItem handlers.</summary>
     static string Shortcut(UIApplication application, MauiUIApplicationDelegate appDelegate, string type)
     {
         var item = application.ShortcutItems?.FirstOrDefault(i => i.Type == type || i.Type.EndsWith("." + type, StringComparison.OrdinalIgnoreCase))
-            ?? new UIApplicationShortcutItem(type.Contains('.') ? type : $"{NSBundle.MainBundle.BundleIdentifier}.{type}", type, null, null, null);
+            ?? new UIApplicationShortcutItem(type, type, null, null, null);
         var handlers = appDelegate.Services?.GetService(typeof(ILifecycleEventService)) is ILifecycleEventService lifecycle
             ? lifecycle.GetEventDelegates<iOSLifecycle.PerformActionForShortcutItem>(nameof(iOSLifecycle.PerformActionForShortcutItem)).ToList()
             : [];

@@ -28,7 +28,8 @@ public static class DeviceServices
     /// <summary>Lines the device shows the user outside the app's pages (opened URLs, shares, toasts).</summary>
     public static event Action<string>? Shown;
 
-    internal static void Show(string text) => Shown?.Invoke(text);
+    /// <summary>Shows a line on the device screen (the toolkit's toasts come here too).</summary>
+    public static void Show(string text) => Shown?.Invoke(text);
 
     /// <summary>Sets every service once; later calls do nothing.</summary>
     public static void Install()

@@ -1,0 +1,46 @@
+using System.Diagnostics;
+
+namespace BreathCompanion.Tests;
+
+/// <summary>
+/// Starts the app as the README's command does (run.sh at the root: the local server on a loopback
+/// port, then Program.Main on the iOS stand-in's text device), in a sandbox of its own, pipes it
+/// the typed commands and returns what the device printed once it exits.
+/// </summary>
+internal static class DeviceRun
+{
+    internal static async Task<string> RunAsync(params string[] commands)
+    {
+        var root = AppContext.BaseDirectory;
+        while (!File.Exists(Path.Combine(root, "run.sh")))
+            root = Path.GetDirectoryName(root) ?? throw new FileNotFoundException("run.sh");
+        var sandbox = Directory.CreateTempSubdirectory("device-run").FullName;
+        var start = new ProcessStartInfo("bash", [Path.Combine(root, "run.sh")])
+        {
+            RedirectStandardInput = true,
+            RedirectStandardOutput = true,
+            RedirectStandardError = true,
+            WorkingDirectory = root,
+        };
+        // The sandbox: the app's data folder (LocalApplicationData) lies under XDG_DATA_HOME.
+        start.Environment["XDG_DATA_HOME"] = sandbox;
+        using var process = Process.Start(start)!;
+        var output = process.StandardOutput.ReadToEndAsync();
+        var errors = process.StandardError.ReadToEndAsync();
+        foreach (var command in commands)
+            await process.StandardInput.WriteLineAsync(command);
+        process.StandardInput.Close();
+        using var timeout = new CancellationTokenSource(TimeSpan.FromMinutes(5));
+        try
+        {
+            await process.WaitForExitAsync(timeout.Token);
+        }
+        catch (OperationCanceledException)
+        {
+            process.Kill(true);
+            throw new TimeoutException($"The app did not exit:\n{await output}\n{await errors}");
+        }
+        Directory.Delete(sandbox, true);
+        return await output;
+    }
+}
