@@ -126,7 +126,7 @@ public sealed class DeviceScreen
         text.AppendLine($"══ {page.Title ?? page.GetType().Name} ══");
         if (_window?.Page is Shell shell && shell.Navigation.ModalStack.Count == 0)
         {
-            var items = shell.Items.Where(i => i.FlyoutItemIsVisible && i.IsVisible).Select(i => FlyoutText(shell, i)).ToList();
+            var items = shell.Items.Where(i => i.FlyoutItemIsVisible && i.IsVisible).Select(i => FlyoutText(shell, i)).Where(t => !string.IsNullOrWhiteSpace(t)).ToList();
             if (items.Count > 0)
                 text.AppendLine($"☰ {string.Join(" · ", items)}");
             var section = shell.CurrentItem?.CurrentItem;
@@ -269,18 +269,42 @@ public sealed class DeviceScreen
             yield return pad + line;
         if (element is ItemsView or ListView)
         {
+            var any = false;
+            foreach (var l in Decoration(element, "Header", depth))
+                yield return l;
             foreach (var (item, view) in ListItems(element))
             {
+                any = true;
                 var texts = Texts(view).ToList();
                 var boxes = Descendants(view).OfType<CheckBox>().Select(b => b.IsChecked ? "[x] " : "[ ] ").FirstOrDefault()
                     ?? Descendants(view).OfType<Switch>().Select(s => s.IsToggled ? "(on) " : "(off) ").FirstOrDefault() ?? string.Empty;
                 yield return $"{pad}• {boxes}{string.Join(" | ", texts)}";
             }
+            foreach (var l in Decoration(element, any ? "Footer" : "EmptyView", depth))
+                yield return l;
             yield break;
         }
         foreach (var child in Children(element))
             foreach (var l in Describe(child, line is null ? depth : depth + 1))
                 yield return l;
+    }
+
+    /// <summary>A list's header, footer or empty view: text, a view, or its template filled with the value.</summary>
+    static IEnumerable<string> Decoration(Element list, string name, int depth)
+    {
+        var value = list.GetType().GetProperty(name)?.GetValue(list);
+        if (value is null)
+            yield break;
+        var view = value as View ?? (list.GetType().GetProperty(name + "Template")?.GetValue(list) as DataTemplate)?.CreateContent() as View;
+        if (view is null)
+        {
+            yield return new string(' ', depth * 2) + value;
+            yield break;
+        }
+        if (!ReferenceEquals(view, value))
+            view.BindingContext = value;
+        foreach (var line in Describe(view, depth))
+            yield return line;
     }
 
     static IEnumerable<Element> Descendants(Element element)
