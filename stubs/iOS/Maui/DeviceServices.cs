@@ -2,8 +2,9 @@
 // plain net10.0 lacks (there they throw): the main-thread dispatcher and its timers, MainThread,
 // FileSystem, Preferences, SecureStorage, AppInfo, DeviceInfo, DeviceDisplay, Connectivity,
 // Launcher, Browser, Share and Clipboard (the ones 003 calls). Set through MAUI's own hooks, whose
-// SetCurrent/SetDefault members are internal, as the platform layer sets them. Values come from this
-// machine; the stores keep their files under the app's data folder.
+// SetCurrent/SetDefault members are internal, as the platform layer sets them; and the sandbox's
+// own temporary folder (TMPDIR). Values come from this machine; the stores keep their files under
+// the app's data folder.
 using System.Globalization;
 using System.Net.NetworkInformation;
 using System.Reflection;
@@ -37,6 +38,8 @@ public static class DeviceServices
         if (_installed)
             return;
         _installed = true;
+        // The app's temporary folder is its sandbox's tmp, as iOS sets it, not this machine's shared one.
+        Environment.SetEnvironmentVariable("TMPDIR", Directory.CreateDirectory(Path.Combine(Home, "tmp")).FullName);
         DispatcherProvider.SetCurrent(new MainLoopDispatcherProvider());
         Hook(typeof(MainThread), "SetCustomImplementation", (Func<bool>)(() => MainLoop.IsMainThread), (Action<Action>)MainLoop.Post);
         Hook(typeof(FileSystem), "SetCurrent", new SandboxFileSystem());
