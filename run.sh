@@ -5,8 +5,8 @@
 # with the app. Commands are read on standard input, one a line (README, "Running the app").
 set -euo pipefail
 cd "$(dirname "$0")"
-dotnet build stubs/LocalServer -v q -nologo -clp:ErrorsOnly >&2
-dotnet build 003_BreathCompanion -v q -nologo -clp:ErrorsOnly >&2
+dotnet build stubs/LocalServer -v q -nologo '-clp:ErrorsOnly;NoSummary' >&2
+dotnet build 003_BreathCompanion -v q -nologo '-clp:ErrorsOnly;NoSummary' >&2
 log=$(mktemp)
 dotnet stubs/LocalServer/bin/Debug/net10.0/LocalServer.dll --port 0 --maps 003_BreathCompanion/Data >"$log" 2>&1 &
 server=$!
