@@ -5,8 +5,9 @@
 # with the app. Commands are read on standard input, one a line (README, "Running the app").
 set -euo pipefail
 cd "$(dirname "$0")"
-dotnet build stubs/LocalServer -v q -nologo '-clp:ErrorsOnly;NoSummary' >&2
-dotnet build 003_BreathCompanion -v q -nologo '-clp:ErrorsOnly;NoSummary' >&2
+for project in stubs/LocalServer 003_BreathCompanion; do
+  built=$(dotnet build "$project" -v q -nologo 2>&1) || { echo "$built" >&2; exit 1; }
+done
 log=$(mktemp)
 dotnet stubs/LocalServer/bin/Debug/net10.0/LocalServer.dll --port 0 --maps 003_BreathCompanion/Data >"$log" 2>&1 &
 server=$!
