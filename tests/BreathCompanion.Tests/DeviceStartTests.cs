@@ -4,19 +4,23 @@ namespace BreathCompanion.Tests;
 
 /// <summary>
 /// The program started as on iOS (Program.Main, UIApplication.Main, AppDelegate, MauiProgram,
-/// App.CreateWindow, LoadingPage, Shell) on the text device, driven by typed commands.
+/// App.CreateWindow, LoadingPage, Shell) on the text device, driven by typed commands. A first
+/// start shows the terms and the sign-in popups, and the support request may show after the first
+/// navigation: they are answered as a user would.
 /// </summary>
 public class DeviceStartTests
 {
     [Fact]
     public async Task LoadingStepsThenMapThenATickedChecklistItem()
     {
-        var screen = await DeviceRun.RunAsync("go //Checklists", "tap DB_MAP_ENTRIES_GREAT_PLATEAU_TOWER_NAME", "quit");
+        var screen = await DeviceRun.RunAsync(
+            "tap TermsOfServicePage_Button_Accept", "tap SignInPopup_Button_Skip",
+            "go //Checklists", "tap SupportRequest_Button_Dismiss", "tap DB_MAP_ENTRIES_GREAT_PLATEAU_TOWER_NAME", "quit");
 
         var checklist = screen.IndexOf("> go //Checklists", StringComparison.Ordinal);
-        Assert.True(checklist > 0, screen);
-        var map = screen.IndexOf("Map", screen.IndexOf("Loading", StringComparison.Ordinal), StringComparison.Ordinal);
-        Assert.True(map > 0 && map < checklist, screen);
-        Assert.Contains("[x] DB_MAP_ENTRIES_GREAT_PLATEAU_TOWER_NAME", screen[checklist..]);
+        var loading = screen.IndexOf("LoadingViewModel_InitializeLoadingSteps_PreparingDatabase", StringComparison.Ordinal);
+        var map = screen.IndexOf("══ MapTitle ══", StringComparison.Ordinal);
+        Assert.True(loading >= 0 && loading < map && map < checklist, screen);
+        Assert.Contains("(on) DB_MAP_ENTRIES_GREAT_PLATEAU_TOWER_NAME", screen[checklist..]);
     }
 }

@@ -123,7 +123,8 @@ public sealed class DeviceScreen
         }
         if (page is null)
             return "(black screen)\n";
-        text.AppendLine($"══ {page.Title ?? page.GetType().Name} ══");
+        // A popup's host page has no title: the popup's own type names it.
+        text.AppendLine($"══ {page.Title ?? (page as ContentPage)?.Content?.GetType().Name ?? page.GetType().Name} ══");
         if (_window?.Page is Shell shell && shell.Navigation.ModalStack.Count == 0)
         {
             var items = shell.Items.Where(i => i.FlyoutItemIsVisible && i.IsVisible).Select(i => FlyoutText(shell, i)).Where(t => !string.IsNullOrWhiteSpace(t)).ToList();
@@ -252,7 +253,8 @@ public sealed class DeviceScreen
         string? line = element switch
         {
             Label label => LabelText(label) is { Length: > 0 } text ? text : null,
-            Button button => $"[{button.Text}]",
+            Button button => $"[{(string.IsNullOrEmpty(button.Text) ? ImageName(button.ImageSource) : button.Text)}]",
+            ImageButton image => $"[{ImageName(image.Source)}]",
             Entry entry => $"<{entry.Placeholder}: {entry.Text}>",
             SearchBar search => $"<{search.Placeholder}: {search.Text}>",
             Editor editor => $"<{editor.Placeholder}: {editor.Text}>",
@@ -306,6 +308,15 @@ public sealed class DeviceScreen
         foreach (var line in Describe(view, depth))
             yield return line;
     }
+
+    /// <summary>An icon as its file (or font glyph) name, the way a button with no text is told apart.</summary>
+    static string ImageName(ImageSource? source) => source switch
+    {
+        FileImageSource file => file.File,
+        FontImageSource font => font.Glyph,
+        UriImageSource uri => uri.Uri?.ToString() ?? "image",
+        _ => "image",
+    };
 
     static IEnumerable<Element> Descendants(Element element)
         => Children(element).SelectMany(c => Descendants(c).Prepend(c));
@@ -378,7 +389,12 @@ public sealed class DeviceScreen
                 }
                 continue;
             }
-            if (element is Button button && button.IsVisible && Matches(button.Text, text))
+            if (element is ImageButton image && image.IsVisible && Matches(ImageName(image.Source), text))
+            {
+                ((IButtonController)image).SendClicked();
+                return $"tapped {text}";
+            }
+            if (element is Button button && button.IsVisible && (Matches(button.Text, text) || string.IsNullOrEmpty(button.Text) && Matches(ImageName(button.ImageSource), text)))
             {
                 if (!button.IsEnabled)
                     return $"{button.Text} is disabled";
