@@ -1,5 +1,4 @@
 using BreathCompanion.Controls;
-using BreathCompanion.Models.Config;
 using BreathCompanion.Models.Data;
 using BreathCompanion.Models.Settings;
 using BreathCompanion.Pages.Base;

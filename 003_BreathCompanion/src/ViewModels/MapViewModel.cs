@@ -2,6 +2,7 @@ using BreathCompanion.Models.Data;
 using BreathCompanion.Models.Messages;
 using BreathCompanion.Models.Settings;
 using BreathCompanion.Repositories;
+using BreathCompanion.Resources.Strings;
 using BreathCompanion.Services;
 using BreathCompanion.ViewModels.Base;
 using CommunityToolkit.Mvvm.ComponentModel;
@@ -32,6 +33,7 @@ public partial class MapViewModel : BaseViewModel, IQueryAttributable
     private readonly IMapMarkerDatabaseRepository _mapMarkerDatabaseRepository;
     private readonly IMapFilterGroupingDatabaseRepository _mapFilterGroupingDatabaseRepository;
     private readonly IRegionFilterDatabaseRepository _regionFilterDatabaseRepository;
+    private readonly ICollectableGroupsDatabaseRepository _collectableGroupsDatabaseRepository;
     private MapEntry[] _allMapEntries = [];
 
     public event NavigateToMapPosition? NavigateToMapPosition;
@@ -65,7 +67,7 @@ public partial class MapViewModel : BaseViewModel, IQueryAttributable
         IMapDatabaseRepository mapDatabaseRepository, IMapEntryDatabaseRepository mapEntryDatabaseRepository,
         IMapLineDatabaseRepository mapLineDatabaseRepository, IMapLabelDatabaseRepository mapLabelDatabaseRepository,
         IMapMarkerDatabaseRepository mapMarkerDatabaseRepository, IMapFilterGroupingDatabaseRepository mapFilterGroupingDatabaseRepository,
-        IRegionFilterDatabaseRepository regionFilterDatabaseRepository)
+        IRegionFilterDatabaseRepository regionFilterDatabaseRepository, ICollectableGroupsDatabaseRepository collectableGroupsDatabaseRepository)
     {
         _logger = logger;
         _appSettings = appSettings;
@@ -77,6 +79,7 @@ public partial class MapViewModel : BaseViewModel, IQueryAttributable
         _mapMarkerDatabaseRepository = mapMarkerDatabaseRepository;
         _mapFilterGroupingDatabaseRepository = mapFilterGroupingDatabaseRepository;
         _regionFilterDatabaseRepository = regionFilterDatabaseRepository;
+        _collectableGroupsDatabaseRepository = collectableGroupsDatabaseRepository;
         SearchCommand = new RelayCommand<string>(OnSearchCommandExecute);
         PlaceUserMarkerCommand = new RelayCommand<UserMarkerType>(OnPlaceUserMarkerCommandExecute);
     }
@@ -88,7 +91,7 @@ public partial class MapViewModel : BaseViewModel, IQueryAttributable
     public void SetSelectedMap(string? mapKey)
     {
         Map[] maps = [.. _mapDatabaseRepository.GetAll().Where(m => m.Mode.Contains(_appSettings.ActiveMode))];
-        mapKey ??= _appSettings.MapSettings.LastUsedOverworld;
+        mapKey ??= SelectedMap?.Key ?? _appSettings.MapSettings.LastUsedOverworld;
         Map? map = maps.FirstOrDefault(m => m.Key == mapKey)
                    ?? maps.Where(m => m.Type == _mapDatabaseRepository.OverworldTypeKey).OrderBy(m => m.Level).FirstOrDefault();
         while (map?.Extension?.Condition.IsValid(_appSettings) ?? false)
@@ -245,14 +248,40 @@ public partial class MapViewModel : BaseViewModel, IQueryAttributable
         SearchResults = string.IsNullOrWhiteSpace(text)
             ? []
             : [.. _allMapEntries.Where(e => (e.DisplayName ?? e.Name ?? string.Empty).Contains(text, StringComparison.CurrentCultureIgnoreCase))];
+        if (!string.IsNullOrWhiteSpace(text) && SearchResults.Length == 0)
+            ShowMessage(AppResources.MapViewModel_OnSearchCommandExecute_NoEntry);
     }
+
+    [RelayCommand]
+    private void SelectSearchResult(MapEntry entry)
+    {
+        SearchResults = [];
+        ShowMapEntry(entry);
+    }
+
+    /// <summary>
+    /// Shows a notice to the user (an alert on the Shell).
+    /// </summary>
+    partial void ShowMessage(string message);
 
     /// <summary>
     /// Selects the colour of the next user marker; the map places it on the next tap.
     /// </summary>
     private void OnPlaceUserMarkerCommandExecute(UserMarkerType type)
     {
+        if (_mapEntryDatabaseRepository.GetUserEntries().Count() >= UserMarkerLimit)
+        {
+            ShowMessage(AppResources.MapViewModel_OnPlaceUserMarkerCommandExecute_LimitExceeded);
+            return;
+        }
         UserMarkerTypeToPlace = type;
+    }
+
+    [RelayCommand]
+    private void SetUserMarker(MapEntry entry)
+    {
+        if (!StoreUserMarker(entry))
+            ShowMessage(AppResources.MapViewModel_OnPlaceUserMarkerCommandExecute_LimitExceeded);
     }
 
     /// <summary>
