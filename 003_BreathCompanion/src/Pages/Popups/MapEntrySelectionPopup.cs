@@ -8,7 +8,6 @@ using CommunityToolkit.Mvvm.Input;
 
 namespace BreathCompanion.Pages.Popups;
 
-[ObservableObject]
 public partial class MapEntrySelectionPopup : Popup<MapEntry>
 {
     private readonly double _originalContentStackMaximumWidthRequest;
