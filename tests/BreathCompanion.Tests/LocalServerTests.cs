@@ -13,6 +13,7 @@ namespace BreathCompanion.Tests;
 /// The app's outside servers, answered by stubs/LocalServer on a free loopback port that the one
 /// setting (BackendBaseUrl) points at.
 /// </summary>
+[Collection("BackendBaseUrl")]
 public class LocalServerTests : IAsyncLifetime
 {
     private readonly string _store = Directory.CreateTempSubdirectory("localserver-test").FullName;

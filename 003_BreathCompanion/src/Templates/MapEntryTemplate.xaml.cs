@@ -24,7 +24,7 @@ public partial class MapEntryTemplate : ResourceDictionary
         {
             try
             {
-                var popup = new MapEntryPopup(MapEntryPopup.MapEntryPopupMode.Checklist, entry, useAnimation: true);
+                var popup = new MapEntryPopup(MapEntryPopup.MapEntryPopupMode.Checklist, entry, isCollectable: true);
                 _popupIsOpen = true;
                 await AppShell.InternalCurrent.ShowPopupAsync(popup);
             }

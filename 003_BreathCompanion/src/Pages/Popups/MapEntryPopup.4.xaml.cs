@@ -1,5 +1,4 @@
 using BreathCompanion.Controls;
-using BreathCompanion.Globalization;
 using BreathCompanion.Helpers;
 using BreathCompanion.Models;
 using BreathCompanion.Models.Data;
@@ -16,9 +15,17 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace BreathCompanion.Pages.Popups;
 
-[ObservableObject]
 public partial class MapEntryPopup : Popup<MapEntryPopupResult>
 {
+    /// <summary>
+    /// InfoIcon: opened from a marker on the map; Checklist: opened from a checklist row.
+    /// </summary>
+    public enum MapEntryPopupMode
+    {
+        InfoIcon,
+        Checklist
+    }
+
     private readonly MapEntryPopupMode _mode;
     private readonly double _originalContentStackMaximumWidthRequest;
 
