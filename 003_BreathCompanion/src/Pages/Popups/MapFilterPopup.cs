@@ -17,7 +17,29 @@ using BreathCompanion.Models.Data;
 
 namespace BreathCompanion.Pages.Popups;
 
-[ObservableObject]
 public partial class MapFilterPopup : Popup<FilterResult>
 {
+    /// <summary>
+    /// The file the map filter settings are kept in, beside the app's other content.
+    /// </summary>
+    public static string FilterSettingsFile => System.IO.Path.Combine(FileSystem.Current.AppDataDirectory, "mapfilter.json");
+
+    public MapFilterGrouping[] MapFilterGroups { get; }
+
+    public MapFilterPopup(MapFilterGrouping[] mapFilterGroups)
+    {
+        MapFilterGroups = mapFilterGroups;
+        Resources.Add("MapFilterGroupingIsExpandedConverter", new BreathCompanion.Converters.MapFilterGroupingIsExpandedConverter());
+        Resources.Add("DefaultMapFilterEntryDataTemplate", new DataTemplate(LoadDataTemplate));
+        Resources.Add("SpecialMapFilterEntryDataTemplate", CreateFilterEntryTemplate());
+        Resources.Add("SetAllFilterEntryDataTemplate", CreateFilterEntryTemplate());
+        Resources.Add("RegionMapFilterEntryDataTemplate", CreateFilterEntryTemplate());
+        InitializeComponent();
+    }
+
+    [RelayCommand]
+    private void DisableMapFilterGroup(MapFilterGrouping clickedGrouping) => clickedGrouping.CurrentValue = false;
+
+    [RelayCommand]
+    private void EnableMapFilterGroup(MapFilterGrouping clickedGrouping) => clickedGrouping.CurrentValue = true;
 }
