@@ -11,10 +11,10 @@ public partial class MapSelectionPage : AdMobBaseContentPage<NoViewModel>
 {
     public Map[] Maps { get; }
 
-    public MapSelectionPage(Models.Settings.IAppSettings settings, Services.ISafeAreaService safeAreaService, Map[] maps) : base(settings, safeAreaService)
+    public MapSelectionPage(Models.Settings.IAppSettings settings, Services.ISafeAreaService safeAreaService, Repositories.IMapDatabaseRepository mapDatabaseRepository) : base(settings, safeAreaService)
     {
         InitializeComponent();
-        Maps = maps;
+        Maps = [.. mapDatabaseRepository.GetAll().Where(m => m.Type == mapDatabaseRepository.OverworldTypeKey && m.Mode.Contains(settings.ActiveMode)).OrderBy(m => m.Level)];
         BindingContext = this;
     }
 
