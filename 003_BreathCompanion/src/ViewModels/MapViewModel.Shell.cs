@@ -35,10 +35,8 @@ public partial class MapViewModel
         var result = await AppShell.InternalCurrent.ShowPopupAsync<MapEntryPopupResult>(new MapEntryPopup(MapEntryPopup.MapEntryPopupMode.InfoIcon, entry, isCollectable));
         if (result.Result == MapEntryPopupResult.Delete)
             RemoveUserMarker(entry);
-        else if (entry.IsUserGenerated)
-            SetProgress(entry, entry.Progress);
         else
-            ApplyFilter();
+            SetProgress(entry, entry.Progress);
     }
 
     [RelayCommand]

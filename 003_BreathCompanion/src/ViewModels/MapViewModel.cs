@@ -1,3 +1,4 @@
+using BreathCompanion.Helpers;
 using BreathCompanion.Models.Data;
 using BreathCompanion.Models.Messages;
 using BreathCompanion.Models.Settings;
@@ -166,6 +167,8 @@ public partial class MapViewModel : BaseViewModel, IQueryAttributable
         if (SelectedMap == null)
             return;
         _allMapEntries = [.. _mapEntryDatabaseRepository.GetAll().Where(e => e.Map == SelectedMap.Key)];
+        ProgressStoreHelper.LoadProgress(_appSettings, CloudSyncKeys.Progress, CloudSyncKeys.ModeFilteredKeys.Contains(CloudSyncKeys.Progress),
+            CloudSyncKeys.SlotFilteredKeys.Contains(CloudSyncKeys.Progress), _allMapEntries, (e, done) => e.Progress = done, e => e.Progress);
         ApplyFilter();
     }
 
@@ -233,11 +236,13 @@ public partial class MapViewModel : BaseViewModel, IQueryAttributable
     }
 
     /// <summary>
-    /// Marks the entry done or undone and redraws its type's layer.
+    /// Marks the entry done or undone (stored with the checklists' progress) and redraws the map.
     /// </summary>
     public void SetProgress(MapEntry entry, bool done)
     {
         entry.Progress = done;
+        ProgressStoreHelper.StoreProgress(_appSettings, CloudSyncKeys.Progress, CloudSyncKeys.ModeFilteredKeys.Contains(CloudSyncKeys.Progress),
+            CloudSyncKeys.SlotFilteredKeys.Contains(CloudSyncKeys.Progress), [entry], e => e.Progress);
         if (entry.IsUserGenerated)
             _mapEntryDatabaseRepository.StoreUserEntry(entry);
         ApplyFilter();
