@@ -108,7 +108,11 @@ public partial class MapViewModel : BaseViewModel, IQueryAttributable
             return;
         }
         if (SelectedMap?.Key == map.Key && MapCoreSetup != null)
+        {
+            // The same map again (the page reappearing): only the entries and their state are read anew.
+            LoadMapEntries();
             return;
+        }
 
         SelectedMap = map;
         MapSettings mapSettings = _appSettings.MapSettings;
