@@ -61,6 +61,11 @@ internal static class AppConfig
     /// Groups of modes whose progress can be copied onto each other; null allows any two modes
     /// </summary>
     public static readonly string[][]? ModeSaveSyncGroups = null;
+
+    /// <summary>
+    /// Wether the settings offer copying, moving and swapping progress between modes
+    /// </summary>
+    public const bool IsModeSaveSyncEnabled = HasMultipleModes;
     
     /// <summary>
     /// Wether this app supports filtering markers by expansion/DLC

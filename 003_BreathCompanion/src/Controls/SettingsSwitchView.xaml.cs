@@ -8,6 +8,7 @@ namespace BreathCompanion.Controls
 		/// Bound one-way: the view only shows the icon and never writes it back.
 		/// </summary>
 		public static readonly BindableProperty IconProperty = BindableProperty.Create(nameof(Icon), typeof(ImageSource), typeof(SettingsSwitchView), null, defaultBindingMode: BindingMode.OneWay);
+		public static readonly BindableProperty IconIsVisibleProperty = BindableProperty.Create(nameof(IconIsVisible), typeof(bool), typeof(SettingsSwitchView), true, defaultBindingMode: BindingMode.OneWay);
 		public static readonly BindableProperty TextProperty = BindableProperty.Create(nameof(Text), typeof(string), typeof(SettingsSwitchView), null, defaultBindingMode: BindingMode.OneWay);
 		/// <summary>
 		/// Two-way, so flipping the inner Switch writes the new state back to whatever is bound to
@@ -19,6 +20,12 @@ namespace BreathCompanion.Controls
 		{
 			get => (ImageSource)GetValue(IconProperty);
 			set => SetValue(IconProperty, value);
+		}
+
+		public bool IconIsVisible
+		{
+			get => (bool)GetValue(IconIsVisibleProperty);
+			set => SetValue(IconIsVisibleProperty, value);
 		}
 
 		public string Text
