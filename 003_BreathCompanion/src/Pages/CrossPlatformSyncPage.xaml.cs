@@ -1,31 +1,24 @@
 using System;
 
-using MvvmCross;
-using MvvmCross.Forms.Presenters.Attributes;
-using MvvmCross.Forms.Views;
+using Microsoft.Maui.Controls.PlatformConfiguration;
+using Microsoft.Maui.Controls.PlatformConfiguration.iOSSpecific;
 
-using Xamarin.Forms;
-using Xamarin.Forms.PlatformConfiguration;
-using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
-using Xamarin.Forms.Xaml;
+using BreathCompanion.Pages.Base;
+using BreathCompanion.Services;
+using BreathCompanion.ViewModels;
 
-using BreathCompanion.Core.Services;
-using BreathCompanion.Core.ViewModels;
-
-namespace BreathCompanion.Core.Pages
+namespace BreathCompanion.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
-    [MvxModalPresentationAttribute(WrapInNavigationPage = false)]
-    public partial class CrossPlatformSyncPage : MvxContentPage<CrossPlatformSyncViewModel>
+    public partial class CrossPlatformSyncPage : BaseContentPage<CrossPlatformSyncViewModel>
     {
-        private readonly IDeviceInfoService _deviceInfo;
+        private readonly ISafeAreaService _deviceInfo;
 
         /// <summary>
         /// Initializes a new instance of the <see cref="CrossPlatformSyncPage"/> class.
         /// </summary>
-        public CrossPlatformSyncPage()
+        public CrossPlatformSyncPage(ISafeAreaService safeAreaService)
         {
-            _deviceInfo = Mvx.IoCProvider.Resolve<IDeviceInfoService>();
+            _deviceInfo = safeAreaService;
             // The FormSheet style must be set before InitializeComponent and before the page is
             // shown, or iOS ignores it.
             On<iOS>().SetModalPresentationStyle(UIModalPresentationStyle.FormSheet);
@@ -42,9 +35,6 @@ namespace BreathCompanion.Core.Pages
         {
             base.OnAppearing();
 
-            // Each subscription here is undone in OnDisappearing, so the handler is attached once
-            // per appearance and never while the page is hidden.
-            _deviceInfo.DeviceMarginsChanged += OnDeviceMarginsChanged;
             UpdateSafeAreaMargins();
         }
 
@@ -54,8 +44,6 @@ namespace BreathCompanion.Core.Pages
         protected override void OnDisappearing()
         {
             base.OnDisappearing();
-
-            _deviceInfo.DeviceMarginsChanged -= OnDeviceMarginsChanged;
         }
 
         /// <summary>
@@ -101,12 +89,12 @@ namespace BreathCompanion.Core.Pages
         /// <summary>
         /// Updates the safe area margins.
         /// </summary>
-        private void UpdateSafeAreaMargins()
+        protected override void UpdateSafeAreaMargins()
         {
             // Margins come from the device service, so this runs from the constructor, on every
             // appearance and on each margin-change event, because any of them can bring new
             // values.
-            var safeAreaMargins = _deviceInfo.GetDeviceMargins();
+            var safeAreaMargins = _deviceInfo.GetSafeAreaInsets();
 
             // iOS always drops the top inset, and iOS tablets also drop the side and bottom
             // insets. Other platforms apply every inset in full.

@@ -1,26 +1,19 @@
 using System;
-using BreathCompanion.Core.Extensions;
-using BreathCompanion.Core.Services;
-using BreathCompanion.Core.ViewModels;
-using MvvmCross;
-using MvvmCross.Forms.Presenters.Attributes;
-using MvvmCross.Forms.Views;
-using Xamarin.Forms;
-using Xamarin.Forms.PlatformConfiguration;
-using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
-using Xamarin.Forms.Xaml;
+using BreathCompanion.Pages.Base;
+using BreathCompanion.Services;
+using BreathCompanion.ViewModels;
+using Microsoft.Maui.Controls.PlatformConfiguration;
+using Microsoft.Maui.Controls.PlatformConfiguration.iOSSpecific;
 
-namespace BreathCompanion.Core.Pages
+namespace BreathCompanion.Pages
 {
-	[MvxModalPresentation(WrapInNavigationPage = false)]
-	[XamlCompilation(XamlCompilationOptions.Compile)]
-	public partial class ModeSaveSyncPage : MvxContentPage<ModeSaveSyncViewModel>
+	public partial class ModeSaveSyncPage : BaseContentPage<ModeSaveSyncViewModel>
 	{
-		readonly IDeviceInfoService _deviceInfo;
+		readonly ISafeAreaService _deviceInfo;
 
-		public ModeSaveSyncPage()
+		public ModeSaveSyncPage(ISafeAreaService safeAreaService)
 		{
-			_deviceInfo = Mvx.IoCProvider.Resolve<IDeviceInfoService>();
+			_deviceInfo = safeAreaService;
 
 			On<iOS>().SetModalPresentationStyle(UIModalPresentationStyle.FormSheet);
 
@@ -35,18 +28,12 @@ namespace BreathCompanion.Core.Pages
 		{
 			base.OnAppearing();
 
-			// The handler is attached only while the page is visible and removed in
-			// OnDisappearing, so the service holds no handler for a closed page.
-			_deviceInfo.DeviceMarginsChanged += OnDeviceMarginsChanged;
-
 			UpdateSafeAreaMargins();
 		}
 
 		protected override void OnDisappearing()
 		{
 			base.OnDisappearing();
-
-			_deviceInfo.DeviceMarginsChanged -= OnDeviceMarginsChanged;
 		}
 
 		protected override void OnSizeAllocated(double width, double height)
@@ -73,9 +60,9 @@ namespace BreathCompanion.Core.Pages
 			UpdateSafeAreaMargins();
 		}
 
-		void UpdateSafeAreaMargins()
+		protected override void UpdateSafeAreaMargins()
 		{
-			var deviceMargins = _deviceInfo.GetDeviceMargins();
+			var deviceMargins = _deviceInfo.GetSafeAreaInsets();
 
 			var bottomMargin = Device.RuntimePlatform == Device.iOS ? 0 : deviceMargins.Top;
 			var topMargin = Device.RuntimePlatform == Device.iOS && Device.Idiom == TargetIdiom.Tablet ? 0 : deviceMargins.Bottom;
