@@ -203,7 +203,11 @@ public partial class SettingsViewModel : BaseViewModel
         await Shell.Current.ShowPopupAsync(new ActiveModeSelectionPopup(_settings, modes));
 
         if (previousMode != _settings.ActiveMode)
+        {
+            // The lists and maps hold the old mode's entries, not only its progress.
+            DataHelper.ResetRepositoryCaches();
             ProgressSourceChanged();
+        }
     }
 
     public string CurrentActiveSaveSlot => SaveSlotName(_settings.ActiveSaveSlot);
