@@ -596,6 +596,16 @@ public partial class App : Application, IRecipient<AppEvent>, IRecipient<MapEntr
         SupportRequestHelper.HandleNavigation(_appSettings);
     }
 
+    /// <summary>
+    /// Shows the interstitial ad once it has loaded
+    /// </summary>
+    private void OnInterstitialLoaded(object? sender, EventArgs e)
+    {
+        // Unsubscribe, so one request shows one ad
+        CrossMauiMTAdmob.Current.OnInterstitialLoaded -= OnInterstitialLoaded;
+        CrossMauiMTAdmob.Current.ShowInterstitial();
+    }
+
     #endregion
 
     #region IRecipient MessageHandling

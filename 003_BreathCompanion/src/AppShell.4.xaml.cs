@@ -1,18 +1,8 @@
 using BreathCompanion.Helpers;
-using BreathCompanion.Resources.TrainingManual;
 using BreathCompanion.ViewModels;
-using BreathCompanion.ViewModels.Popups;
-using BreathCompanion.ViewModels.Specials;
 using BreathCompanion.Models.Messages;
 using CommunityToolkit.Mvvm.Messaging;
-using BreathCompanion.Engine.Data;
 using BreathCompanion.Repositories;
-using BreathCompanion.Tutorial;
-using BreathCompanion.Views;
-using BreathCompanion.Views.Competitions;
-using BreathCompanion.Views.Popups;
-using BreathCompanion.Views.Shared;
-using BreathCompanion.Views.Specials;
 
 namespace BreathCompanion;
 

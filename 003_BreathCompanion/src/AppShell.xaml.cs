@@ -38,6 +38,11 @@ namespace BreathCompanion
 
         internal static AppShell? InternalCurrent { get; private set; }
 
+        /// <summary>
+        /// The loading page a window shows until this shell replaces it
+        /// </summary>
+        public Page? LoadingPage => Application.Current?.Windows.Select(w => w.Page).OfType<Pages.LoadingPage>().FirstOrDefault();
+
         public AppShell(
             AppShellViewModel viewModel,
             IAppSettings settings,

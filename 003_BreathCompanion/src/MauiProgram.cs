@@ -122,7 +122,7 @@ public static class MauiProgram
             .MinimumLevel.Override("Microsoft", Serilog.Events.LogEventLevel.Warning)
             .Enrich.FromLogContext()
             .WriteTo.File(
-                path: Path.Combine(FileSystem.Current.AppDataDirectory, "Logs", "log.txt"),
+                path: System.IO.Path.Combine(FileSystem.Current.AppDataDirectory, "Logs", "log.txt"),
                 outputTemplate:
                 "{Timestamp:yyyy-MM-dd HH:mm:ss.fff zzz} [{Level:u3}] {Message:lj}{NewLine}{Exception}",
                 fileSizeLimitBytes: 10 * 1024 * 1024,

@@ -66,6 +66,11 @@ internal sealed class MTAdmobImplementation : IMTAdmob
     {
     }
 
+    // No interstitial is ever loaded, so there is none to show.
+    public void ShowInterstitial()
+    {
+    }
+
     public void OnResume()
     {
     }

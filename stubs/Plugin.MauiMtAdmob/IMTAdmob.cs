@@ -31,5 +31,6 @@ public interface IMTAdmob
     ConsentStatus GetConsentStatus();
     void ShowPrivacyOptionsForm();
     void LoadInterstitial(string adUnitId);
+    void ShowInterstitial();
     void OnResume();
 }

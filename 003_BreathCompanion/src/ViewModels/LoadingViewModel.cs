@@ -363,7 +363,7 @@ public partial class LoadingViewModel : Base.BaseViewModel
                     {
                         // The shell and its pages are built on the main thread. The map pages are
                         // set before SetDefaultPage picks one.
-                        var appShell = new AppShell(safeAreaService);
+                        var appShell = new AppShell(Application.Current!.Handler!.GetService<AppShellViewModel>()!, appSettings, safeAreaService, sqliteService);
 
                         // Async page generation
                         await SetUpChecklistPagesAsync();
