@@ -53,6 +53,7 @@ public static class DeviceServices
         Hook(typeof(Browser), "SetDefault", new ShownLauncher());
         Hook(typeof(Share), "SetDefault", new ShownShare());
         Hook(typeof(Clipboard), "SetDefault", new MemoryClipboard());
+        Hook(typeof(FilePicker), "SetDefault", new DeviceFilePicker(Home));
     }
 
     static void Hook(Type type, string setter, params object[] args)
