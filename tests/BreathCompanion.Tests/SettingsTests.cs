@@ -8,7 +8,7 @@ using Xunit;
 namespace BreathCompanion.Tests;
 
 // The settings screen (#13): the save slot, the mode-to-mode copy and the export/import file.
-public class SettingsTests
+public partial class SettingsTests
 {
     /// <summary>
     /// Settings kept in memory: properties by name, the progress texts by key (as AppSettings keeps
