@@ -1,7 +1,7 @@
 // Stand-in for what .NET MAUI's iOS platform layer gives the Essentials and the dispatcher, which
 // plain net10.0 lacks (there they throw): the main-thread dispatcher and its timers, MainThread,
 // FileSystem, Preferences, SecureStorage, AppInfo, DeviceInfo, DeviceDisplay, Connectivity,
-// Launcher, Browser, Share and Clipboard (the ones 003 calls). Set through MAUI's own hooks, whose
+// Launcher, Browser, Share, Clipboard, Email and HapticFeedback (the ones 003 calls). Set through MAUI's own hooks, whose
 // SetCurrent/SetDefault members are internal, as the platform layer sets them; and the sandbox's
 // own temporary folder (TMPDIR). Values come from this machine; the stores keep their files under
 // the app's data folder.
@@ -9,6 +9,7 @@ using System.Globalization;
 using System.Net.NetworkInformation;
 using System.Reflection;
 using Microsoft.Maui.ApplicationModel;
+using Microsoft.Maui.ApplicationModel.Communication;
 using Microsoft.Maui.ApplicationModel.DataTransfer;
 using Microsoft.Maui.Devices;
 using Microsoft.Maui.Dispatching;
@@ -53,6 +54,8 @@ public static class DeviceServices
         Hook(typeof(Browser), "SetDefault", new ShownLauncher());
         Hook(typeof(Share), "SetDefault", new ShownShare());
         Hook(typeof(Clipboard), "SetDefault", new MemoryClipboard());
+        Hook(typeof(Email), "SetDefault", new ShownEmail());
+        Hook(typeof(HapticFeedback), "SetDefault", new ShownHapticFeedback());
     }
 
     static void Hook(Type type, string setter, params object[] args)
@@ -288,5 +291,25 @@ public static class DeviceServices
         }
 
         public Task<string?> GetTextAsync() => Task.FromResult(_text);
+    }
+
+    /// <summary>No mail app runs here: the message that would be composed is shown, nothing is sent.</summary>
+    sealed class ShownEmail : IEmail
+    {
+        public bool IsComposeSupported => true;
+
+        public Task ComposeAsync(EmailMessage? message)
+        {
+            Show($"Mail: to {string.Join(", ", message?.To ?? [])}, subject \"{message?.Subject}\" (nothing is sent from this machine)");
+            return Task.CompletedTask;
+        }
+    }
+
+    /// <summary>The screen says what the hand would feel.</summary>
+    sealed class ShownHapticFeedback : IHapticFeedback
+    {
+        public bool IsSupported => true;
+
+        public void Perform(HapticFeedbackType type) => Show($"Haptic: {type}");
     }
 }
