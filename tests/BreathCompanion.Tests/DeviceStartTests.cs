@@ -1,3 +1,4 @@
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace BreathCompanion.Tests;
@@ -19,7 +20,7 @@ public class DeviceStartTests
 
         var checklist = screen.IndexOf("> go //Checklists", StringComparison.Ordinal);
         var loading = screen.IndexOf("LoadingViewModel_InitializeLoadingSteps_PreparingDatabase", StringComparison.Ordinal);
-        var map = screen.IndexOf("══ MapTitle ══", StringComparison.Ordinal);
+        var map = Regex.Match(screen, "══ [^\n]*Map[^\n]* ══").Index;
         Assert.True(loading >= 0 && loading < map && map < checklist, screen);
         Assert.Contains("(on) DB_MAP_ENTRIES_GREAT_PLATEAU_TOWER_NAME", screen[checklist..]);
     }

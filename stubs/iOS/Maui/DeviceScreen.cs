@@ -123,8 +123,9 @@ public sealed class DeviceScreen
         }
         if (page is null)
             return "(black screen)\n";
-        // A popup's host page has no title: the popup's own type names it.
-        text.AppendLine($"══ {page.Title ?? (page as ContentPage)?.Content?.GetType().Name ?? page.GetType().Name} ══");
+        // A popup's host page has no title: the popup (the first view of the app's own) names it.
+        var named = page.Title ?? Descendants(page).FirstOrDefault(e => e.GetType().Assembly != typeof(Element).Assembly)?.GetType().Name;
+        text.AppendLine($"══ {named ?? page.GetType().Name} ══");
         if (_window?.Page is Shell shell && shell.Navigation.ModalStack.Count == 0)
         {
             var items = shell.Items.Where(i => i.FlyoutItemIsVisible && i.IsVisible).Select(i => FlyoutText(shell, i)).Where(t => !string.IsNullOrWhiteSpace(t)).ToList();
