@@ -1,11 +1,18 @@
+using System.Reflection;
 using System.Security.Cryptography;
 using BreathCompanion.Helpers;
+using BreathCompanion.Models.Data;
+using BreathCompanion.Models.Settings;
+using BreathCompanion.Repositories;
+using BreathCompanion.Services;
+using Microsoft.Extensions.Logging.Abstractions;
 using SQLite;
 using Xunit;
 
 namespace BreathCompanion.Tests;
 
 // The files the app checks or writes: downloaded map files (MapFileValidator) and the export file (StringCipher).
+[Collection("BackendBaseUrl")]
 public class RuleTestsFiles : IDisposable
 {
     private readonly string _dir = Directory.CreateTempSubdirectory("i17-").FullName;
@@ -49,6 +56,46 @@ public class RuleTestsFiles : IDisposable
         var truncated = Path.Combine(_dir, "truncated.mbtiles");
         File.WriteAllBytes(truncated, File.ReadAllBytes(valid)[..(bytes.Length / 2)]);
         Assert.False(await MapFileValidator.IsValidMapFileAsync(truncated));
+    }
+
+    /// <summary>The shipped data file, with the maps in the test's folder.</summary>
+    private sealed class ShippedData(string mapDirectory) : ISQLiteService
+    {
+        private readonly SQLiteAsyncConnection _connection = new(Path.Combine(AppContext.BaseDirectory, "data.db3"), SQLiteOpenFlags.ReadOnly);
+        public SQLiteConnection GetConnection(Database database, string? map = null) => _connection.GetConnection();
+        public SQLiteAsyncConnection GetAsyncConnection(Database database, string? map = null) => _connection;
+        public void CloseAllConnections() => _connection.GetConnection().Close();
+        public void CloseConnection(Database database, string? map = null) => CloseAllConnections();
+        public bool DatabaseExists(Database database, string? map = null) => File.Exists(GetDatabasePath(database, map));
+        public void DeleteDatabase(Database database, string? map = null) => throw new NotSupportedException();
+        public string GetDatabasePath(Database database, string? map = null) => database == Database.Map ? Path.Combine(mapDirectory, $"{map}.mbtiles") : mapDirectory;
+        public string GetDatabaseName(Database database, string? map = null) => Path.GetFileName(GetDatabasePath(database, map));
+    }
+
+    [Fact]
+    public async Task ADamagedDownloadNeitherReplacesTheMapNorStays()
+    {
+        var maps = Directory.CreateDirectory(Path.Combine(_dir, "maps")).FullName;
+        var served = Directory.CreateDirectory(Path.Combine(_dir, "served")).FullName;
+        var good = File.ReadAllBytes(Path.Combine(AppContext.BaseDirectory, "map.mbtiles"));
+        File.WriteAllBytes(Path.Combine(maps, "map_depths.mbtiles"), good);
+        File.WriteAllBytes(Path.Combine(served, "map_depths.mbtiles"), good[..(good.Length / 2)]);
+        await using var server = LocalServer.LocalServerApp.Build(["--port", "0", "--maps", served]);
+        await server.StartAsync();
+        Environment.SetEnvironmentVariable(HttpClientHelper.BackendBaseUrlVariable, server.Urls.First());
+        try
+        {
+            var settings = DispatchProxy.Create<IAppSettings, SettingsTests.MemorySettings>();
+            var download = new FileDownloadService(NullLogger<FileDownloadService>.Instance, new MapDatabaseRepository(settings, new ShippedData(maps)));
+
+            Assert.False(await download.StartDownloadAsync(maps, CancellationToken.None, "OVERWORLD"));
+            Assert.Equal(good, File.ReadAllBytes(Path.Combine(maps, "map_depths.mbtiles")));
+            Assert.Equal(["map_depths.mbtiles"], Directory.GetFiles(maps).Select(Path.GetFileName));
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable(HttpClientHelper.BackendBaseUrlVariable, null);
+        }
     }
 
     [Fact]
