@@ -56,6 +56,7 @@ public static class DeviceServices
         Hook(typeof(Clipboard), "SetDefault", new MemoryClipboard());
         Hook(typeof(Email), "SetDefault", new ShownEmail());
         Hook(typeof(HapticFeedback), "SetDefault", new ShownHapticFeedback());
+        Hook(typeof(FilePicker), "SetDefault", new DeviceFilePicker(Home));
     }
 
     static void Hook(Type type, string setter, params object[] args)
