@@ -100,6 +100,15 @@ public class CustomCollectionView : CollectionView, IDisposable
         set => SetValue(ItemHeightProperty, value);
     }
 
+    // HasUnevenRows: the same property ArmorPage sets through ListView.HasUnevenRowsProperty
+    public static readonly BindableProperty HasUnevenRowsProperty = ListView.HasUnevenRowsProperty;
+
+    public bool HasUnevenRows
+    {
+        get => (bool)GetValue(HasUnevenRowsProperty);
+        set => SetValue(HasUnevenRowsProperty, value);
+    }
+
     #endregion BindableProperties
 
     /// <summary>
