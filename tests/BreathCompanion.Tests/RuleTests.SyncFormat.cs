@@ -14,7 +14,7 @@ public class RuleTestsSyncFormat
     private sealed class SyncData(IAppSettings settings) : DataHandlingBaseViewModel(settings)
     {
         public string Export() => GetData();
-        public void Import(string data) => SetData(data);
+        public void Import(string data) => ApplyData(ParseData(data, ["normal", "master"]));
     }
 
     private static IAppSettings Settings(string mode, int slot)
