@@ -1,7 +1,10 @@
 using System.Reflection;
 using BreathCompanion.Models.Settings;
 using BreathCompanion.Services;
+using Maui.RevenueCat.InAppBilling.Services;
+using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging.Abstractions;
+using Microsoft.Maui;
 using Xunit;
 
 namespace BreathCompanion.Tests;
@@ -39,5 +42,33 @@ public class RuleTestsPurchases
         Assert.True(settings.RemoveAds);
         Assert.True(AppPurchaseConfig.IsPurchased(settings, AppPurchaseConfig.INAPPPURCHASE_SUB_GLOABL_UNLOCKALL_YEARLY_IDENTIFIER));
         Assert.False(AppPurchaseConfig.IsPurchased(settings, "com.zalvavex.zeldabotwmap.recipes.unknown"));
+    }
+
+    [Fact]
+    public async Task ABoughtUnlockOpensOnlyItsPageInTheRunningShell()
+    {
+        XamarinStandIn.DeviceServices.Install();
+        var services = MauiProgram.CreateMauiApp().Services;
+        new DeviceScreen(services, TextWriter.Null).Attach(services.GetRequiredService<IApplication>());
+        var settings = services.GetRequiredService<IAppSettings>();
+        var purchases = services.GetRequiredService<IInAppPurchaseService>();
+        var shell = ActivatorUtilities.CreateInstance<AppShell>(services);
+        shell.SetInAppPurchasingPages([.. await purchases.GetAllAvailableProductsAsync(CancellationToken.None)]);
+        var (unlocks, removeAds) = (settings.PurchasedUnlocks, settings.RemoveAds);
+        try
+        {
+            // The store grants the recipes view model's unlock; the app reads it back and resolves it.
+            RevenueCatBilling.GrantEntitlementForTest(services.GetRequiredService<IRevenueCatBilling>().GetAppUserId(), "viewModel:RecipesViewModel");
+            await purchases.UpdateCustomerInfo();
+
+            await shell.GoToAsync("//RecipesPage");
+            Assert.StartsWith("//RecipesPage", shell.CurrentState.Location.OriginalString);
+            await shell.GoToAsync("//ArmorPage");
+            Assert.StartsWith("//InAppPurchasing", shell.CurrentState.Location.OriginalString);
+        }
+        finally
+        {
+            (settings.PurchasedUnlocks, settings.RemoveAds) = (unlocks, removeAds);
+        }
     }
 }
