@@ -59,7 +59,7 @@ public class RuleTestsFiles : IDisposable
     }
 
     /// <summary>The shipped data file, with the maps in the test's folder.</summary>
-    private sealed class ShippedData(string mapDirectory) : ISQLiteService
+    internal sealed class ShippedData(string mapDirectory) : ISQLiteService
     {
         private readonly SQLiteAsyncConnection _connection = new(Path.Combine(AppContext.BaseDirectory, "data.db3"), SQLiteOpenFlags.ReadOnly);
         public SQLiteConnection GetConnection(Database database, string? map = null) => _connection.GetConnection();
