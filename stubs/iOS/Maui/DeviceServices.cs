@@ -54,9 +54,9 @@ public static class DeviceServices
         Hook(typeof(Browser), "SetDefault", new ShownLauncher());
         Hook(typeof(Share), "SetDefault", new ShownShare());
         Hook(typeof(Clipboard), "SetDefault", new MemoryClipboard());
-        Hook(typeof(FilePicker), "SetDefault", new DeviceFilePicker(Home));
         Hook(typeof(Email), "SetDefault", new ShownEmail());
         Hook(typeof(HapticFeedback), "SetDefault", new ShownHapticFeedback());
+        Hook(typeof(FilePicker), "SetDefault", new DeviceFilePicker(Home));
     }
 
     static void Hook(Type type, string setter, params object[] args)
