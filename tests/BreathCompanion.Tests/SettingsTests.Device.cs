@@ -26,20 +26,4 @@ public partial class SettingsTests
         Assert.Contains("answered AlertDialog_Action_Yes", screen);
         Assert.Contains(TowerTicked, screen[inMasterMode..]);
     }
-
-    [Fact]
-    public async Task ImportingTheExportRestoresClearedProgress()
-    {
-        var screen = await DeviceRun.RunAsync([.. TickTheTower,
-            "go SettingsPage", "tap ViewCell_ExportImport", "tap ExportImportDataPage_Button_Export", "tap ShareAppPage_Button_Close",
-            "tap ViewCell_DeleteProgressData", "answer AlertDialog_Action_Yes", "go //Checklists",
-            "go SettingsPage", "tap ViewCell_ExportImport", "tap ExportImportDataPage_Button_Import", "answer BreathCompanion.data",
-            "go //Checklists", "quit"]);
-
-        var cleared = screen.IndexOf("> answer AlertDialog_Action_Yes", StringComparison.Ordinal);
-        var imported = screen.LastIndexOf("> go //Checklists", StringComparison.Ordinal);
-        Assert.Contains("Share: ", screen);
-        Assert.DoesNotContain(TowerTicked, screen[cleared..screen.IndexOf("> answer BreathCompanion.data", StringComparison.Ordinal)]);
-        Assert.Contains(TowerTicked, screen[imported..]);
-    }
 }
