@@ -142,7 +142,8 @@ public partial class SettingsViewModel : BaseViewModel
         _localizeService.SetLocale(string.IsNullOrEmpty(languages[index])
             ? CultureInfo.InstalledUICulture
             : new CultureInfo(languages[index]));
-        RaisePropertyChanged();
+        // The pages take their texts when built: the app starts again through its loading page.
+        Application.Current!.Windows[0].Page = new Pages.LoadingPage();
     }
 
     public string CurrentAppTheme => ThemeName(_settings.SelectedAppTheme);
@@ -204,9 +205,11 @@ public partial class SettingsViewModel : BaseViewModel
 
         if (previousMode != _settings.ActiveMode)
         {
-            // The lists and maps hold the old mode's entries, not only its progress.
+            // The lists and maps hold the old mode's entries, not only its progress: as after an
+            // import of another mode, the caches go and the app starts again through its loading page.
             DataHelper.ResetRepositoryCaches();
             ProgressSourceChanged();
+            Application.Current!.Windows[0].Page = new Pages.LoadingPage();
         }
     }
 
