@@ -133,7 +133,7 @@ public partial class SettingsViewModel : BaseViewModel
     private async Task ChooseLanguage()
     {
         string[] languages = ["", .. AppConfig.SupportedLanguages];
-        var choice = await Shell.Current.DisplayActionSheetAsync(AppResources.ViewCell_ChooseLanguage,
+        var choice = await AppShell.InternalCurrent.DisplayActionSheetAsync(AppResources.ViewCell_ChooseLanguage,
             AppResources.AlertDialog_Action_Cancel, null, [.. languages.Select(LanguageName)]);
         int index = Array.FindIndex(languages, l => LanguageName(l) == choice);
         if (index < 0) return;
@@ -155,7 +155,7 @@ public partial class SettingsViewModel : BaseViewModel
     private async Task ChooseTheme()
     {
         var themes = Enum.GetValues<Theme>();
-        var choice = await Shell.Current.DisplayActionSheetAsync(AppResources.ViewCell_ChooseTheme,
+        var choice = await AppShell.InternalCurrent.DisplayActionSheetAsync(AppResources.ViewCell_ChooseTheme,
             AppResources.AlertDialog_Action_Cancel, null, [.. themes.Select(ThemeName)]);
         int index = Array.FindIndex(themes, t => ThemeName(t) == choice);
         if (index < 0) return;
@@ -163,7 +163,7 @@ public partial class SettingsViewModel : BaseViewModel
         // Themes other than the default come with any purchase (LoadingViewModel resets them otherwise).
         if (themes[index] != Theme.Default && !_settings.PurchasedUnlocks.Any())
         {
-            await Shell.Current.GoToAsync("//InAppPurchasing");
+            await AppShell.InternalCurrent.GoToAsync("//InAppPurchasing");
             return;
         }
 
@@ -201,7 +201,7 @@ public partial class SettingsViewModel : BaseViewModel
             .Where(m => m.Key != "MasterMode" || _settings.EnabledExpansions.HasFlag(Expansion.ExpansionPass))
             .ToList();
 
-        await Shell.Current.ShowPopupAsync(new ActiveModeSelectionPopup(_settings, modes));
+        await AppShell.InternalCurrent.ShowPopupAsync(new ActiveModeSelectionPopup(_settings, modes));
 
         if (previousMode != _settings.ActiveMode)
         {
@@ -221,7 +221,7 @@ public partial class SettingsViewModel : BaseViewModel
     private async Task ChangeActiveSaveSlot()
     {
         var slots = Enumerable.Range(1, SaveSlotCount).ToArray();
-        var choice = await Shell.Current.DisplayActionSheetAsync(AppResources.ViewCell_ActiveSaveSlot,
+        var choice = await AppShell.InternalCurrent.DisplayActionSheetAsync(AppResources.ViewCell_ActiveSaveSlot,
             AppResources.AlertDialog_Action_Cancel, null, [.. slots.Select(SaveSlotName)]);
         int index = Array.FindIndex(slots, s => SaveSlotName(s) == choice);
         if (index < 0) return;
@@ -250,7 +250,7 @@ public partial class SettingsViewModel : BaseViewModel
     }
 
     [RelayCommand]
-    private Task ModeSaveSync() => Shell.Current.GoToAsync("ModeSaveSyncPage");
+    private Task ModeSaveSync() => AppShell.InternalCurrent.GoToAsync("ModeSaveSyncPage");
 
     #endregion
 
@@ -261,7 +261,7 @@ public partial class SettingsViewModel : BaseViewModel
     [RelayCommand]
     private async Task ChangeDoneMarkerOpacity()
     {
-        var choice = await Shell.Current.DisplayActionSheetAsync(AppResources.ViewCell_DoneMarkerOpacity,
+        var choice = await AppShell.InternalCurrent.DisplayActionSheetAsync(AppResources.ViewCell_DoneMarkerOpacity,
             AppResources.AlertDialog_Action_Cancel, null, [.. DoneMarkerOpacities.Select(o => o.ToString("P0"))]);
         int index = Array.FindIndex(DoneMarkerOpacities, o => o.ToString("P0") == choice);
         if (index < 0) return;
@@ -279,7 +279,7 @@ public partial class SettingsViewModel : BaseViewModel
     private static async Task<MapInteraction?> ChooseMapInteraction(string title)
     {
         var interactions = Enum.GetValues<MapInteraction>();
-        var choice = await Shell.Current.DisplayActionSheetAsync(title, AppResources.AlertDialog_Action_Cancel, null,
+        var choice = await AppShell.InternalCurrent.DisplayActionSheetAsync(title, AppResources.AlertDialog_Action_Cancel, null,
             [.. interactions.Select(MapInteractionName)]);
         int index = Array.FindIndex(interactions, i => MapInteractionName(i) == choice);
         return index < 0 ? null : interactions[index];
@@ -309,7 +309,7 @@ public partial class SettingsViewModel : BaseViewModel
     [RelayCommand]
     private async Task ChangeMapLevelSelector()
     {
-        var choice = await Shell.Current.DisplayActionSheetAsync(AppResources.ViewCell_MapLevelSelector,
+        var choice = await AppShell.InternalCurrent.DisplayActionSheetAsync(AppResources.ViewCell_MapLevelSelector,
             AppResources.AlertDialog_Action_Cancel, null, [.. MapLevelSelectors.Select(MapLevelSelectorName)]);
         int index = Array.FindIndex(MapLevelSelectors, s => MapLevelSelectorName(s) == choice);
         if (index < 0) return;
@@ -332,13 +332,13 @@ public partial class SettingsViewModel : BaseViewModel
     #region Sync, purchases, delete
 
     [RelayCommand]
-    private Task CrossPlatformSync() => Shell.Current.GoToAsync("CrossPlatformSyncPage");
+    private Task CrossPlatformSync() => AppShell.InternalCurrent.GoToAsync("CrossPlatformSyncPage");
 
     [RelayCommand]
-    private Task ExportImport() => Shell.Current.GoToAsync("ExportImportDataPage");
+    private Task ExportImport() => AppShell.InternalCurrent.GoToAsync("ExportImportDataPage");
 
     [RelayCommand]
-    private Task ShowInAppPurchases() => Shell.Current.GoToAsync("//InAppPurchasing");
+    private Task ShowInAppPurchases() => AppShell.InternalCurrent.GoToAsync("//InAppPurchasing");
 
     [RelayCommand]
     private async Task RestorePurchases()
@@ -346,20 +346,20 @@ public partial class SettingsViewModel : BaseViewModel
         try
         {
             bool restored = await _purchaseService.RestoreUnlockAsync();
-            await Shell.Current.DisplayAlertAsync(restored ? AppResources.AlertDialog_Title_Success : AppResources.AlertDialog_Title_Error,
+            await AppShell.InternalCurrent.DisplayAlertAsync(restored ? AppResources.AlertDialog_Title_Success : AppResources.AlertDialog_Title_Error,
                 restored ? AppResources.InAppPurchase_RestoreSuccessful : AppResources.InAppPurchase_ErrorRestoringProducts,
                 AppResources.AlertDialog_Action_OK);
         }
         catch (Exception ex)
         {
             _logger.LogError(ex, ex.Message);
-            await Shell.Current.DisplayAlertAsync(AppResources.AlertDialog_Title_Error, ex.Message, AppResources.AlertDialog_Action_OK);
+            await AppShell.InternalCurrent.DisplayAlertAsync(AppResources.AlertDialog_Title_Error, ex.Message, AppResources.AlertDialog_Action_OK);
         }
         RaisePropertyChanged();
     }
 
     /// <summary>Asks before a delete; true when the user agreed.</summary>
-    private static Task<bool> ConfirmDelete(string what) => Shell.Current.DisplayAlertAsync(
+    private static Task<bool> ConfirmDelete(string what) => AppShell.InternalCurrent.DisplayAlertAsync(
         AppResources.AlertDialog_Title_SecurityQuestion, what, AppResources.AlertDialog_Action_Yes, AppResources.AlertDialog_Action_No);
 
     [RelayCommand]
@@ -407,7 +407,7 @@ public partial class SettingsViewModel : BaseViewModel
     [RelayCommand]
     private async Task ShowSignIn()
     {
-        await Shell.Current.ShowPopupAsync(new SignInPopup(_settings, _signInService, async data =>
+        await AppShell.InternalCurrent.ShowPopupAsync(new SignInPopup(_settings, _signInService, async data =>
         {
             if (data.Service != SignInPopup.GuestService)
                 await _purchaseService.SignIn(data);
@@ -418,7 +418,7 @@ public partial class SettingsViewModel : BaseViewModel
     [RelayCommand]
     private async Task DeleteAccount()
     {
-        if (!await Shell.Current.DisplayAlertAsync(AppResources.AlertDialog_Title_SecurityQuestion,
+        if (!await AppShell.InternalCurrent.DisplayAlertAsync(AppResources.AlertDialog_Title_SecurityQuestion,
                 AppResources.SettingsViewModel_DeleteAccount_Confirm, AppResources.AlertDialog_Action_Yes, AppResources.AlertDialog_Action_No))
             return;
 
@@ -441,7 +441,7 @@ public partial class SettingsViewModel : BaseViewModel
             _logger.LogError(ex, ex.Message);
         }
 
-        await Shell.Current.DisplayAlertAsync(deleted ? AppResources.AlertDialog_Title_Success : AppResources.AlertDialog_Title_Error,
+        await AppShell.InternalCurrent.DisplayAlertAsync(deleted ? AppResources.AlertDialog_Title_Success : AppResources.AlertDialog_Title_Error,
             deleted ? AppResources.SettingsViewModel_DeleteAccount_Success : AppResources.SettingsViewModel_DeleteAccount_Error,
             AppResources.AlertDialog_Action_OK);
         RaisePropertyChanged();
@@ -462,9 +462,9 @@ public partial class SettingsViewModel : BaseViewModel
     }
 
     [RelayCommand]
-    private Task ShowContact() => Shell.Current.GoToAsync("HelpPage");
+    private Task ShowContact() => AppShell.InternalCurrent.GoToAsync("HelpPage");
 
-    private static Task ShowLegalContent(string title, string content) => Shell.Current.GoToAsync("LegalContentPage",
+    private static Task ShowLegalContent(string title, string content) => AppShell.InternalCurrent.GoToAsync("LegalContentPage",
         new Dictionary<string, object> { { "Title", title }, { "Content", content } });
 
     [RelayCommand]
