@@ -45,6 +45,8 @@ public class SQLiteService : ISQLiteService, IDisposable
 			SQLiteConnection syncConnection = connection.GetConnection();
 			syncConnection.Close();
 			syncConnection.Dispose();
+			// sqlite-net's pool would hand the closed connection out again; this drops it from the pool.
+			connection.CloseAsync().Wait();
 		}
 	}
 
