@@ -12,6 +12,7 @@ using CommunityToolkit.Maui.Extensions;
 using Maui.RevenueCat.InAppBilling.Services;
 using Mapsui;
 using Mapsui.Layers;
+using Mapsui.Manipulations;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging.Abstractions;
 using Microsoft.Maui;
@@ -22,16 +23,30 @@ using Xunit;
 namespace BreathCompanion.Tests;
 
 /// <summary>
-/// The tests the issues' "Done when" asks for, on the app built in-process as StartChainTests builds
-/// it (its data folder is this user's, as for the other in-process tests).
+/// The tests the issues' "Done when" asks for, on the app built in-process as StartChainTests builds it.
 /// </summary>
 public class IssueTests
 {
-    private static IServiceProvider StartApp()
+    /// <summary>
+    /// The in-process app's data folder (LocalApplicationData lies under XDG_DATA_HOME) is one of this
+    /// test run's own, as DeviceRun gives the started app one, not this user's shared one.
+    /// </summary>
+    [System.Runtime.CompilerServices.ModuleInitializer]
+    internal static void UseASandbox()
+    {
+        var sandbox = Directory.CreateTempSubdirectory("breathcompanion-tests").FullName;
+        Environment.SetEnvironmentVariable("XDG_DATA_HOME", sandbox);
+        AppDomain.CurrentDomain.ProcessExit += (_, _) => Directory.Delete(sandbox, true);
+    }
+
+    private static IServiceProvider StartApp() => StartApp(out _);
+
+    private static IServiceProvider StartApp(out DeviceScreen screen)
     {
         XamarinStandIn.DeviceServices.Install();
         var services = MauiProgram.CreateMauiApp().Services;
-        new DeviceScreen(services, TextWriter.Null).Attach(services.GetRequiredService<IApplication>());
+        screen = new DeviceScreen(services, TextWriter.Null);
+        screen.Attach(services.GetRequiredService<IApplication>());
         return services;
     }
 
@@ -68,6 +83,35 @@ public class IssueTests
         Assert.IsType<ItemImportantItemView>(((DelayedView)switcher.Children[1]).Content);
     }
 
+    // #6
+    [Fact]
+    public async Task ATapOnAMarkerReachesItsEntryAndATapAwayFromTheMarkersNothing()
+    {
+        StartApp();
+        var viewModel = MapTests.CreateMap();
+        var map = new MapsuiMap { MapCoreSetup = viewModel.MapCoreSetup, MapMarkers = viewModel.MapMarkers, MapEntries = viewModel.MapEntries };
+        map.Layout(new Rect(0, 0, 390, 844));
+        MemoryLayer? layer = null;
+        for (var i = 0; i < 100 && (layer = map.Map.Layers.OfType<MemoryLayer>().FirstOrDefault(l => l.Tag is MapLayerData { Popup: true })) is null; i++)
+            await Task.Delay(50);
+        var entry = (MapEntry)layer!.Features.First()["Entry"]!;
+        map.NavigateToPoint(entry.Longitude, entry.Latitude, Math.Clamp(map.Map.Navigator.Viewport.Resolution, layer.MinVisible, layer.MaxVisible));
+        List<MapEntry>? tapped = null;
+        map.MapEntryTappedCommand = new Command<List<MapEntry>>(entries => tapped = entries);
+        map.RegisterEvents(MapInteraction.SingleTap, MapInteraction.LongTap);
+
+        map.Tap(map.Map.Navigator.Viewport.WorldToScreen(new MPoint(entry.Longitude, entry.Latitude)));
+        Assert.Contains(entry, tapped!);
+
+        // A screen corner at least 100 points away from every entry.
+        tapped = null;
+        var markers = viewModel.MapEntries.Select(e => map.Map.Navigator.Viewport.WorldToScreen(new MPoint(e.Longitude, e.Latitude))).ToList();
+        var away = new[] { new ScreenPosition(0, 0), new ScreenPosition(390, 0), new ScreenPosition(0, 844), new ScreenPosition(390, 844) }
+            .First(p => markers.All(m => Math.Abs(m.X - p.X) + Math.Abs(m.Y - p.Y) > 100));
+        map.Tap(away);
+        Assert.Null(tapped);
+    }
+
     // #8
     [Fact]
     public void AppSettingsKeepsAProgressValueForANewInstance()
@@ -75,17 +119,50 @@ public class IssueTests
         var services = StartApp();
         var cloudSync = services.GetRequiredService<ICloudSyncService>();
         var first = new AppSettings(NullLogger<AppSettings>.Instance, cloudSync);
-        var before = first.GetProgress("ArmorProgress");
+        var before = first.GetProgress("AmiiboProgress");
         try
         {
-            first.SetProgress("ArmorProgress", """{"armor_hylian_hood":true}""");
+            first.SetProgress("AmiiboProgress", """{"amiibo_wolf_link":true}""");
 
             var second = new AppSettings(NullLogger<AppSettings>.Instance, cloudSync);
-            Assert.Equal("""{"armor_hylian_hood":true}""", second.GetProgress("ArmorProgress"));
+            Assert.Equal("""{"amiibo_wolf_link":true}""", second.GetProgress("AmiiboProgress"));
         }
         finally
         {
-            first.RestoreProgress("ArmorProgress", before, 0);
+            first.RestoreProgress("AmiiboProgress", before, 0);
+        }
+    }
+
+    // #11
+    [Fact]
+    public async Task ArmorAndItemsPagesOpenThroughTheShellWithTheirShippedListsOnceUnlocked()
+    {
+        var services = StartApp(out var screen);
+        await CopyDatabases(services.GetRequiredService<LoadingViewModel>());
+        var settings = services.GetRequiredService<IAppSettings>();
+        var purchases = services.GetRequiredService<IInAppPurchaseService>();
+        var shell = ActivatorUtilities.CreateInstance<AppShell>(services);
+        shell.SetInAppPurchasingPages([.. await purchases.GetAllAvailableProductsAsync(CancellationToken.None)]);
+        screen.Show(new Window(shell));
+        var (unlocks, removeAds) = (settings.PurchasedUnlocks, settings.RemoveAds);
+        try
+        {
+            RevenueCatBilling.GrantEntitlementForTest(services.GetRequiredService<IRevenueCatBilling>().GetAppUserId(), AppPurchaseConfig.INAPPPURCHASE_UNLOCKCONTENT_TOKEN);
+            await purchases.UpdateCustomerInfo();
+
+            foreach (var (route, row) in new[] { ("//ArmorPage", "DB_ARMOR_HYLIAN_HOOD_NAME"), ("//ItemsPage", "DB_MATERIALS_APPLE_NAME") })
+            {
+                await shell.GoToAsync(route);
+                var text = screen.Render();
+                for (var i = 0; i < 100 && !text.Contains(row); i++, text = screen.Render())
+                    await Task.Delay(50);
+                Assert.StartsWith(route, shell.CurrentState.Location.OriginalString);
+                Assert.Contains(row, text);
+            }
+        }
+        finally
+        {
+            (settings.PurchasedUnlocks, settings.RemoveAds) = (unlocks, removeAds);
         }
     }
 

@@ -58,7 +58,7 @@ public class MapTests
         public string GetDatabaseName(Database database, string? map = null) => Path.GetFileName(GetDatabasePath(database, map));
     }
 
-    private static MapViewModel CreateMap()
+    internal static MapViewModel CreateMap()
     {
         var settings = DispatchProxy.Create<IAppSettings, MemorySettings>();
         var data = new ShippedData(AppContext.BaseDirectory);
