@@ -1,7 +1,8 @@
 // Stand-in for what .NET MAUI's iOS platform layer gives the Essentials and the dispatcher, which
 // plain net10.0 lacks (there they throw): the main-thread dispatcher and its timers, MainThread,
 // FileSystem, Preferences, SecureStorage, AppInfo, DeviceInfo, DeviceDisplay, Connectivity,
-// Launcher, Browser, Share, Clipboard, Email and HapticFeedback (the ones 003 calls). Set through MAUI's own hooks, whose
+// Launcher, Browser, Share, Clipboard, Email and HapticFeedback (the ones 003 calls), and the
+// named font sizes of iOS's text styles (Device.GetNamedSize). Set through MAUI's own hooks, whose
 // SetCurrent/SetDefault members are internal, as the platform layer sets them; and the sandbox's
 // own temporary folder (TMPDIR). Values come from this machine; the stores keep their files under
 // the app's data folder.
@@ -57,6 +58,24 @@ public static class DeviceServices
         Hook(typeof(Email), "SetDefault", new ShownEmail());
         Hook(typeof(HapticFeedback), "SetDefault", new ShownHapticFeedback());
         Hook(typeof(FilePicker), "SetDefault", new DeviceFilePicker(Home));
+#pragma warning disable CS0612, CS0618 // Device.GetNamedSize still asks the DependencyService
+        Microsoft.Maui.Controls.DependencyService.Register<Microsoft.Maui.Controls.Internals.IFontNamedSizeService, PhoneFontNamedSizes>();
+#pragma warning restore CS0612, CS0618
+    }
+
+    /// <summary>The point sizes of iOS's text styles at the standard text size.</summary>
+#pragma warning disable CS0612, CS0618
+    sealed class PhoneFontNamedSizes : Microsoft.Maui.Controls.Internals.IFontNamedSizeService
+#pragma warning restore CS0612, CS0618
+    {
+        public double GetNamedSize(Microsoft.Maui.Controls.NamedSize size, Type targetElementType, bool useOldSizes) => size switch
+        {
+            Microsoft.Maui.Controls.NamedSize.Micro or Microsoft.Maui.Controls.NamedSize.Caption => 12,
+            Microsoft.Maui.Controls.NamedSize.Small => 15,
+            Microsoft.Maui.Controls.NamedSize.Large or Microsoft.Maui.Controls.NamedSize.Subtitle => 22,
+            Microsoft.Maui.Controls.NamedSize.Title => 28,
+            _ => 17,
+        };
     }
 
     static void Hook(Type type, string setter, params object[] args)
