@@ -266,6 +266,7 @@ public sealed class DeviceScreen
             Slider slider => $"<{slider.Value:0.##} of {slider.Maximum:0.##}>",
             ActivityIndicator { IsRunning: true } => "(busy)",
             ProgressBar bar => $"<{bar.Progress:P0}>",
+            WebView { Source: HtmlWebViewSource html } => html.Html,
             _ => null,
         };
         if (line is not null)

@@ -1,0 +1,108 @@
+using Xunit;
+
+namespace BreathCompanion.Tests;
+
+// One test a job (shared/jobs.md J21–J31) on the text device (see DeviceStartTests): a first start
+// answers the terms and sign-in popups, and the support request after the first navigation.
+public class JobTestsC
+{
+    private static readonly string[] FirstStart = ["tap TermsOfServicePage_Button_Accept", "tap SignInPopup_Button_Skip"];
+
+    private static async Task<string> Run(params string[] commands) => await DeviceRun.RunAsync([.. FirstStart, .. commands, "quit"]);
+
+    /// <summary>The screen printed after the last time the command was typed.</summary>
+    private static string After(string screen, string command) => screen[screen.LastIndexOf("> " + command, StringComparison.Ordinal)..];
+
+    [Fact]
+    public async Task J21_SettingsKeepTheChosenSaveSlotModeAndMapOption()
+    {
+        var screen = await Run("go SettingsPage", "tap SupportRequest_Button_Dismiss",
+            "tap ViewCell_ActiveSaveSlot", "answer SettingsViewModel_SaveSlotText 3", "tap ViewCell_ActiveMode", "tap DB_MODES_MASTERMODE_NAME",
+            "tap ViewCell_MapInteraction", "answer MapInteraction_LongTap_Name", "go //Checklists", "go SettingsPage");
+
+        var settings = After(screen, "go SettingsPage");
+        Assert.Contains("SettingsViewModel_SaveSlotText 3", settings);
+        Assert.Contains("ViewCell_ActiveMode\nDB_MODES_MASTERMODE_NAME", settings);
+        Assert.Contains("ViewCell_MapInteraction\nMapInteraction_LongTap_Name", settings);
+    }
+
+    [Fact]
+    public async Task J22_PurchasesListTheProductsButABuyUnlocksNothing()
+    {
+        var screen = await Run("go //InAppPurchasing", "tap SupportRequest_Button_Dismiss", "tap InAppPurchasingTab_Unlocks",
+            "tap InAppPurchasingPage_Button_Buy", "go //RecipesPage");
+
+        Assert.Contains("PURCHASE_RECIPES_NAME\nPURCHASE_RECIPES_DESCRIPTION\n1.99 EUR\n[InAppPurchasingPage_Button_Buy]", screen);
+        Assert.Contains("= went to //InAppPurchasing", After(screen, "go //RecipesPage"));
+    }
+
+    [Fact]
+    public async Task J23_SponsorWallListsThisAppsSponsorsFromTheServer()
+    {
+        var screen = await Run("go //Sponsoring/SponsorApp", "tap SupportRequest_Button_Dismiss");
+
+        Assert.Contains("• Stand-in Sponsor | sponsor_rank1.png | 1", After(screen, "tap SupportRequest_Button_Dismiss"));
+    }
+
+    [Fact]
+    public async Task J24_HelpContactComposesAMailWithTheSupportID()
+    {
+        var screen = await Run("go //HelpPage", "tap SupportRequest_Button_Dismiss", "tap HelpPage_UploadExtendedReport", "tap ViewCell_Contact");
+
+        Assert.Matches("» Mail: to , subject \"BreathCompanion [0-9a-f]{32}\"", After(screen, "tap ViewCell_Contact"));
+    }
+
+    [Fact]
+    public async Task J25_TermsOfServiceOpenInTheLegalContentPage()
+    {
+        var screen = await Run("go SettingsPage", "tap SupportRequest_Button_Dismiss", "tap ViewCell_TermsOfService");
+
+        var legal = After(screen, "tap ViewCell_TermsOfService");
+        Assert.Contains("══ ViewCell_TermsOfService ══", legal);
+        Assert.Contains("<h2>TermsOfService</h2>", legal);
+    }
+
+    [Fact]
+    public async Task J26_ImageViewerShowsTheImagesTitleAndCaption()
+    {
+        var screen = await Run("go //HelpPage", "tap SupportRequest_Button_Dismiss",
+            "go ImageViewerPage?Image=tower.png&Title=DB_MAP_ENTRIES_GREAT_PLATEAU_TOWER_NAME&Caption=DB_MAP_ENTRIES_GREAT_PLATEAU_REGION", "back");
+
+        Assert.Contains("DB_MAP_ENTRIES_GREAT_PLATEAU_TOWER_NAME\nDB_MAP_ENTRIES_GREAT_PLATEAU_REGION", After(screen, "go ImageViewerPage"));
+        Assert.Contains("══ HelpPage_Title ══", After(screen, "back"));
+    }
+
+    [Fact]
+    public async Task J27_QuickActionsOpenChecklistsSettingsAndTheRecentMapEntry()
+    {
+        var screen = await Run("go //HelpPage", "tap SupportRequest_Button_Dismiss", "go //MapPage_map?MapEntryKey=tower_great_plateau",
+            "shortcut com.ZalvaVex.ZeldaBotWMap.Checklists", "shortcut com.ZalvaVex.ZeldaBotWMap.Settings", "shortcut MapEntry",
+            "go //HelpPage", "shortcut Map");
+
+        Assert.Contains("══ CollectablePage_towers_Title ══", After(screen, "shortcut com.ZalvaVex.ZeldaBotWMap.Checklists"));
+        Assert.Contains("══ SettingsPage_Title ══", After(screen, "shortcut com.ZalvaVex.ZeldaBotWMap.Settings"));
+        Assert.Contains("══ MapPage_Title ══", After(screen, "shortcut MapEntry"));
+        Assert.Contains("══ MapPage_Title ══", After(screen, "shortcut Map"));
+    }
+
+    [Fact]
+    public async Task J28_SpotlightItemsOpenTheirMapGuideOrThePurchases()
+    {
+        var screen = await Run("go //HelpPage", "tap SupportRequest_Button_Dismiss",
+            "open map_tower_great_plateau", "open guide_1", "open guide_2");
+
+        Assert.Contains("══ MapPage_Title ══", After(screen, "open map_tower_great_plateau"));
+        Assert.Contains("══ DB_GUIDES_STARFRAGMENT_TITLE ══", After(screen, "open guide_1"));
+        Assert.Contains("tabs: [InAppPurchasingTab_Subscriptions]", After(screen, "open guide_2"));
+    }
+
+    [Fact]
+    public async Task J30_AFailedSignInLeavesTheGuestPath()
+    {
+        var screen = await DeviceRun.RunAsync("tap TermsOfServicePage_Button_Accept", "tap SignInPopup_Button_SignInApple", "answer AlertDialog_Action_OK",
+            "tap SignInPopup_Button_Skip", "go SettingsPage", "tap SupportRequest_Button_Dismiss", "quit");
+
+        Assert.Contains("│ SignInPopup_SignInWith_Error", screen);
+        Assert.Contains("TableSection_Account\nSettingsPage_Label_Guest\nViewCell_SignIn", After(screen, "tap SupportRequest_Button_Dismiss"));
+    }
+}
