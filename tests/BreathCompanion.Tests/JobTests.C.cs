@@ -1,3 +1,6 @@
+using BreathCompanion.Models.Settings;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Maui;
 using Xunit;
 
 namespace BreathCompanion.Tests;
@@ -104,5 +107,42 @@ public class JobTestsC
 
         Assert.Contains("│ SignInPopup_SignInWith_Error", screen);
         Assert.Contains("TableSection_Account\nSettingsPage_Label_Guest\nViewCell_SignIn", After(screen, "tap SupportRequest_Button_Dismiss"));
+    }
+}
+
+// J31 in-process: the Shell as the loader builds it (see RuleTests.Purchases), RemoveAds set by the test and restored.
+public class JobTestsCAds
+{
+    /// <summary>The page of the Shell's current content, made as the Shell makes it when it shows it.</summary>
+    private static ContentPage Shown(Shell shell) => (ContentPage)((IShellContentController)shell.CurrentItem.CurrentItem.CurrentItem).GetOrCreateContent();
+
+    [Fact]
+    public async Task J31_AFailedBannerShowsTheHouseAdAndRemoveAdsTakesTheAdRowAway()
+    {
+        XamarinStandIn.DeviceServices.Install();
+        var services = MauiProgram.CreateMauiApp().Services;
+        var screen = new DeviceScreen(services, TextWriter.Null);
+        screen.Attach(services.GetRequiredService<IApplication>());
+        var settings = services.GetRequiredService<IAppSettings>();
+        var shell = ActivatorUtilities.CreateInstance<AppShell>(services);
+        screen.Show(new Window(shell));
+        var removeAds = settings.RemoveAds;
+        try
+        {
+            settings.RemoveAds = false;
+            await shell.GoToAsync("//HelpPage");
+            var adRow = (Grid)((Grid)Shown(shell).Content).Children[^1];
+            for (var i = 0; i < 100 && adRow.Children[^1] is not Image; i++)
+                await Task.Delay(100);
+            Assert.Equal("FallbackAd", Assert.IsType<Image>(adRow.Children[^1]).AutomationId);
+
+            settings.RemoveAds = true;
+            await shell.GoToAsync("//Sponsoring/SponsorAll");
+            Assert.Single(((Grid)Shown(shell).Content).Children);
+        }
+        finally
+        {
+            settings.RemoveAds = removeAds;
+        }
     }
 }
