@@ -21,7 +21,7 @@ public class JobTestsC
     {
         var screen = await Run("go SettingsPage", "tap SupportRequest_Button_Dismiss",
             "tap ViewCell_ActiveSaveSlot", "answer SettingsViewModel_SaveSlotText 3", "tap ViewCell_ActiveMode", "tap DB_MODES_MASTERMODE_NAME",
-            "tap ViewCell_MapInteraction", "answer MapInteraction_LongTap_Name", "go //Checklists", "go SettingsPage");
+            "go SettingsPage", "tap SupportRequest_Button_Dismiss", "tap ViewCell_MapInteraction", "answer MapInteraction_LongTap_Name", "go //Checklists", "go SettingsPage");
 
         var settings = After(screen, "go SettingsPage");
         Assert.Contains("SettingsViewModel_SaveSlotText 3", settings);

@@ -3,7 +3,6 @@
 // FileSystem, Preferences, SecureStorage, AppInfo, DeviceInfo, DeviceDisplay, Connectivity,
 // Launcher, Browser, Share, Clipboard, Email and HapticFeedback (the ones 003 calls), and the
 // named font sizes of iOS's text styles (Device.GetNamedSize). Set through MAUI's own hooks, whose
-// Launcher, Browser, Share, Clipboard, Email and HapticFeedback (the ones 003 calls), and the named font sizes. Set through MAUI's own hooks, whose
 // SetCurrent/SetDefault members are internal, as the platform layer sets them; and the sandbox's
 // own temporary folder (TMPDIR). Values come from this machine; the stores keep their files under
 // the app's data folder.
@@ -77,7 +76,6 @@ public static class DeviceServices
             Microsoft.Maui.Controls.NamedSize.Title => 28,
             _ => 17,
         };
-        Microsoft.Maui.Controls.DependencyService.Register<Microsoft.Maui.Controls.Internals.IFontNamedSizeService, PhoneFontSizes>();
     }
 
     static void Hook(Type type, string setter, params object[] args)
@@ -325,19 +323,6 @@ public static class DeviceServices
             Show($"Mail: to {string.Join(", ", message?.To ?? [])}, subject \"{message?.Subject}\" (nothing is sent from this machine)");
             return Task.CompletedTask;
         }
-    }
-
-    /// <summary>The phone's text sizes in points for Device.GetNamedSize (body text 17, as iOS sets it).</summary>
-    sealed class PhoneFontSizes : Microsoft.Maui.Controls.Internals.IFontNamedSizeService
-    {
-        public double GetNamedSize(Microsoft.Maui.Controls.NamedSize size, Type targetElementType, bool useOldSizes) => size switch
-        {
-            Microsoft.Maui.Controls.NamedSize.Micro or Microsoft.Maui.Controls.NamedSize.Caption => 12,
-            Microsoft.Maui.Controls.NamedSize.Small => 14,
-            Microsoft.Maui.Controls.NamedSize.Large or Microsoft.Maui.Controls.NamedSize.Subtitle => 22,
-            Microsoft.Maui.Controls.NamedSize.Title => 28,
-            _ => 17,
-        };
     }
 
     /// <summary>The screen says what the hand would feel.</summary>
