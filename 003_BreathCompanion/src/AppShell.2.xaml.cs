@@ -70,6 +70,7 @@ public partial class AppShell : Shell, IRecipient<AppEvent>
         {
             return;
         }
+        _ = SetEnemyStrategyVisibilityAsync();
         Task.Run(async () =>
         {
             try
