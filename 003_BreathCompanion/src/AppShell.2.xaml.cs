@@ -57,6 +57,10 @@ public partial class AppShell : Shell, IRecipient<AppEvent>
 
     public void SetEnemyVisibility(bool isVisible)
     {
+        if (isVisible)
+        {
+            _ = SetEnemyStrategyVisibilityAsync();
+        }
         if (!MainThread.IsMainThread)
         {
             MainThread.BeginInvokeOnMainThread(()=>
@@ -70,7 +74,6 @@ public partial class AppShell : Shell, IRecipient<AppEvent>
         {
             return;
         }
-        _ = SetEnemyStrategyVisibilityAsync();
         Task.Run(async () =>
         {
             try

@@ -29,7 +29,8 @@ public class JobTestsB
         XamarinStandIn.DeviceServices.Install();
         var services = MauiProgram.CreateMauiApp().Services;
         var screen = new DeviceScreen(services, TextWriter.Null);
-        screen.Attach(services.GetRequiredService<IApplication>());
+        var application = services.GetRequiredService<IApplication>();
+        screen.Attach(application);
         var sqlite = services.GetRequiredService<ISQLiteService>();
         if (!sqlite.DatabaseExists(Database.Data))
             File.Copy(Path.Combine(AppContext.BaseDirectory, "data.db3"), sqlite.GetDatabasePath(Database.Data));
@@ -37,7 +38,9 @@ public class JobTestsB
         var purchases = services.GetRequiredService<IInAppPurchaseService>();
         var shell = ActivatorUtilities.CreateInstance<AppShell>(services);
         shell.SetInAppPurchasingPages([.. await purchases.GetAllAvailableProductsAsync(CancellationToken.None)]);
-        screen.Show(new Window(shell));
+        var window = new Window(shell);
+        screen.Show(window);
+        window.Parent = (Element)application; // in the app's window list, so its pages appear (the app is not started again)
         var (unlocks, removeAds) = (settings.PurchasedUnlocks, settings.RemoveAds);
         return (screen, shell, async product =>
         {
@@ -95,7 +98,7 @@ public class JobTestsB
 
             await shell.GoToAsync("//EnemyPage/EnemyBoss");
             Assert.Contains("DB_MONSTERS_BLUE_HINOX_NAME", await Shown(screen, "DB_MONSTERS_BLUE_HINOX_NAME"));
-            await Shown(screen, "EnemyStrategyPage_Title");
+            await Shown(screen, "EnemyStrategyPage_Title"); // the tab shows once the strategies are read
             await shell.GoToAsync("//EnemyPage/EnemyStrategy");
             await Shown(screen, "DB_STRATEGIES_LYNELS_NAME");
             await screen.Run("tap DB_STRATEGIES_LYNELS_NAME");
@@ -108,9 +111,9 @@ public class JobTestsB
     }
 
     [Fact]
-    public async Task J12_GuidesOpenAndADragonGuideIsLocked()
+    public async Task J12_GuidesOpenAndADragonGuideOnlyOnceBought()
     {
-        var (screen, shell, _, restore) = await StartLocked();
+        var (screen, shell, buy, restore) = await StartLocked();
         try
         {
             shell.SetGuideVisibility(true);
@@ -121,9 +124,13 @@ public class JobTestsB
             await shell.GoToAsync("//GuideSelectionPage");
             var dragon = (await Shown(screen, "DB_GUIDES_DRAGON_TITLE")).Split('\n').First(l => l.Contains("DB_GUIDES_DRAGON_TITLE"))[2..];
             await screen.Run($"tap {dragon}");
-            for (var waited = 0; !shell.CurrentState.Location.OriginalString.StartsWith("//InAppPurchasing") && waited < 50; waited++)
-                await Task.Delay(100);
-            Assert.StartsWith("//InAppPurchasing", shell.CurrentState.Location.OriginalString);
+            Assert.Contains("══ InAppPurchasingPage_Title ══", await Shown(screen, "══ InAppPurchasingPage_Title ══"));
+            await buy("guide:Dragon");
+
+            await shell.GoToAsync("//GuideSelectionPage");
+            await Shown(screen, "DB_GUIDES_DRAGON_TITLE\n");
+            await screen.Run("tap DB_GUIDES_DRAGON_TITLE");
+            Assert.Contains("══ DB_GUIDES_DRAGON_TITLE ══", await Shown(screen, "══ DB_GUIDES_DRAGON_TITLE ══"));
         }
         finally
         {
@@ -181,6 +188,33 @@ public class JobTestsB
         finally
         {
             restore();
+        }
+    }
+
+    [Fact]
+    public async Task J17_SpeedrunLeaderboardsShowTheRunsOfTheirCategoryOnceBought()
+    {
+        var store = Directory.CreateTempSubdirectory("leaderboard-job").FullName;
+        await using var server = LocalServer.LocalServerApp.Build(["--port", "0", "--store", store]);
+        await server.StartAsync();
+        Environment.SetEnvironmentVariable(BreathCompanion.Helpers.HttpClientHelper.BackendBaseUrlVariable, server.Urls.First());
+        var (screen, shell, buy, restore) = await StartLocked();
+        try
+        {
+            var categories = await Application.Current!.Handler!.MauiContext!.Services.GetRequiredService<BreathCompanion.Repositories.ISpeedrunCategoryDatabaseRepository>().GetAllAsync();
+            shell.SetSpeedrunLeaderboardPages([.. categories]);
+            await shell.GoToAsync("//SpeedrunLeaderboard/any");
+            Assert.StartsWith("//InAppPurchasing", shell.CurrentState.Location.OriginalString);
+            await buy("viewModel:SpeedrunViewModel");
+
+            await shell.GoToAsync("//SpeedrunLeaderboard/any");
+            Assert.Contains("StandInRunner", await Shown(screen, "StandInRunner"));
+        }
+        finally
+        {
+            restore();
+            Environment.SetEnvironmentVariable(BreathCompanion.Helpers.HttpClientHelper.BackendBaseUrlVariable, null);
+            Directory.Delete(store, true);
         }
     }
 
