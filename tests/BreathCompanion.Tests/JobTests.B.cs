@@ -181,9 +181,14 @@ public class JobTestsB
             await screen.Run("tap SpeedrunPage_Button_SelectRun");
             await Shown(screen, "DB_SPEEDRUN_STEPS_BOMBS");
             await screen.Run("tap SpeedrunViewModel_NextStepText_StartRun");
+            await Task.Delay(300);
             _ = shell.GoToAsync("//DogRewardPage");
             Assert.Contains("AlertDialog_Title_SecurityQuestion", await Shown(screen, "AlertDialog_Title_SecurityQuestion"));
+            await screen.Run("answer AlertDialog_Action_No");
+
             Assert.StartsWith("//SpeedrunPage", shell.CurrentState.Location.OriginalString);
+            Assert.Matches(@"DB_SPEEDRUN_STEPS_BOMBS \| 0:0\d\.[1-9]", screen.Render());
+            await screen.Run("tap SpeedrunViewModel_PlayPauseText_Pause");
         }
         finally
         {
@@ -236,11 +241,13 @@ public class JobTestsB
     }
 
     [Fact]
-    public async Task J20_ANewNoteIsListedInTheNotes()
+    public async Task J20_ANoteGetsATagInItsEditorAndIsListed()
     {
-        var screen = await Run("//NotesPage", "tap New note", "back");
+        // The editor's tag button shows its icon glyph; the tags popup adds a typed tag.
+        var screen = await Run("//NotesPage", "tap New note", "tap \uF02C", "type Notes_NewTag Lynels", "tap Notes_Done", "back");
 
-        Assert.Contains("No notes yet.", screen);
-        Assert.DoesNotContain("No notes yet.", After(screen, "back"));
+        Assert.Contains("══ NoteTagsPopup ══", screen);
+        Assert.Contains("Notes_RootFolder\nLynels\n", After(screen, "tap Notes_Done"));
+        Assert.Matches(@"• [^\n]*\d{4}", After(screen, "back"));
     }
 }
