@@ -57,6 +57,10 @@ public partial class AppShell : Shell, IRecipient<AppEvent>
 
     public void SetEnemyVisibility(bool isVisible)
     {
+        if (isVisible)
+        {
+            _ = SetEnemyStrategyVisibilityAsync();
+        }
         if (!MainThread.IsMainThread)
         {
             MainThread.BeginInvokeOnMainThread(()=>
