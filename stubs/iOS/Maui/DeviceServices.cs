@@ -3,7 +3,6 @@
 // FileSystem, Preferences, SecureStorage, AppInfo, DeviceInfo, DeviceDisplay, Connectivity,
 // Launcher, Browser, Share, Clipboard, Email and HapticFeedback (the ones 003 calls), and the
 // named font sizes of iOS's text styles (Device.GetNamedSize). Set through MAUI's own hooks, whose
-// Launcher, Browser, Share, Clipboard, Email, HapticFeedback and the named font sizes (the ones 003 calls). Set through MAUI's own hooks, whose
 // SetCurrent/SetDefault members are internal, as the platform layer sets them; and the sandbox's
 // own temporary folder (TMPDIR). Values come from this machine; the stores keep their files under
 // the app's data folder.
@@ -332,20 +331,5 @@ public static class DeviceServices
         public bool IsSupported => true;
 
         public void Perform(HapticFeedbackType type) => Show($"Haptic: {type}");
-    }
-
-    /// <summary>The phone's text sizes in points for Device.GetNamedSize.</summary>
-    sealed class PhoneFontNamedSizes : Microsoft.Maui.Controls.Internals.IFontNamedSizeService
-    {
-        public double GetNamedSize(Microsoft.Maui.Controls.NamedSize size, Type targetElementType, bool useOldSizes) => size switch
-        {
-            Microsoft.Maui.Controls.NamedSize.Micro or Microsoft.Maui.Controls.NamedSize.Caption => 12,
-            Microsoft.Maui.Controls.NamedSize.Small => 14,
-            Microsoft.Maui.Controls.NamedSize.Large => 22,
-            Microsoft.Maui.Controls.NamedSize.Subtitle => 20,
-            Microsoft.Maui.Controls.NamedSize.Header => 23,
-            Microsoft.Maui.Controls.NamedSize.Title => 28,
-            _ => 17,
-        };
     }
 }
