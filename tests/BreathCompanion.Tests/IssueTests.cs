@@ -51,7 +51,7 @@ public class IssueTests
     }
 
     // The loading page's database step (its first-start copy), as the loading page runs it.
-    private static Task CopyDatabases(LoadingViewModel loading) => (Task)typeof(LoadingViewModel)
+    internal static Task CopyDatabases(LoadingViewModel loading) => (Task)typeof(LoadingViewModel)
         .GetMethod("CopyResourceDatabasesToLocalIfNotExistOrOutdated", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(loading, [3])!;
 
     // #4

@@ -31,9 +31,7 @@ public class JobTestsB
         var screen = new DeviceScreen(services, TextWriter.Null);
         var application = services.GetRequiredService<IApplication>();
         screen.Attach(application);
-        var sqlite = services.GetRequiredService<ISQLiteService>();
-        if (!sqlite.DatabaseExists(Database.Data))
-            File.Copy(Path.Combine(AppContext.BaseDirectory, "data.db3"), sqlite.GetDatabasePath(Database.Data));
+        await IssueTests.CopyDatabases(services.GetRequiredService<ViewModels.LoadingViewModel>());
         var settings = services.GetRequiredService<IAppSettings>();
         var purchases = services.GetRequiredService<IInAppPurchaseService>();
         var shell = ActivatorUtilities.CreateInstance<AppShell>(services);
