@@ -109,6 +109,15 @@ public class CustomCollectionView : CollectionView, IDisposable
         set => SetValue(HasUnevenRowsProperty, value);
     }
 
+    // SeparatorVisibility: the ListView property CompendiumPage.xaml sets
+    public static readonly BindableProperty SeparatorVisibilityProperty = ListView.SeparatorVisibilityProperty;
+
+    public SeparatorVisibility SeparatorVisibility
+    {
+        get => (SeparatorVisibility)GetValue(SeparatorVisibilityProperty);
+        set => SetValue(SeparatorVisibilityProperty, value);
+    }
+
     #endregion BindableProperties
 
     /// <summary>

@@ -76,7 +76,7 @@ namespace BreathCompanion.Pages
                 parentValues = new object[] { groupHeaderTemplate, ContentCollection, this },
             };
             groupHeaderTemplate.LoadTemplate = groupHeaderLoader.LoadDataTemplate;
-            ContentCollection.SetValue(ListView.GroupHeaderTemplateProperty, groupHeaderTemplate);
+            ContentCollection.SetValue(CustomCollectionView.GroupHeaderTemplateProperty, groupHeaderTemplate);
 
             var itemTemplate = new DataTemplate();
             var itemLoader = new ItemTemplateLoader
@@ -85,7 +85,7 @@ namespace BreathCompanion.Pages
                 parentValues = new object[] { itemTemplate, ContentCollection, this },
             };
             itemTemplate.LoadTemplate = itemLoader.LoadDataTemplate;
-            ContentCollection.SetValue(ItemsView<Cell>.ItemTemplateProperty, itemTemplate);
+            ContentCollection.SetValue(CustomCollectionView.ItemTemplateProperty, itemTemplate);
 
             CustomContent = ContentCollection;
         }

@@ -57,6 +57,7 @@ public static class DeviceServices
         Hook(typeof(Email), "SetDefault", new ShownEmail());
         Hook(typeof(HapticFeedback), "SetDefault", new ShownHapticFeedback());
         Hook(typeof(FilePicker), "SetDefault", new DeviceFilePicker(Home));
+        Microsoft.Maui.Controls.DependencyService.Register<Microsoft.Maui.Controls.Internals.IFontNamedSizeService, FontNamedSizes>();
     }
 
     static void Hook(Type type, string setter, params object[] args)
