@@ -1,0 +1,189 @@
+using BreathCompanion.Helpers;
+using BreathCompanion.Models.Data;
+using BreathCompanion.Models.Settings;
+using BreathCompanion.Repositories;
+using BreathCompanion.Services;
+using BreathCompanion.ViewModels;
+using Maui.RevenueCat.InAppBilling.Services;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Maui;
+using BreathCompanion.Controls;
+using Microsoft.Maui.Controls;
+using Xunit;
+
+namespace BreathCompanion.Tests;
+
+/// <summary>
+/// Jobs J1–J9 (shared/jobs.md), each as a user does it. J0 and J2's ticking are DeviceStartTests'.
+/// The locked jobs run in-process, where the test's own call may grant the unlock through the
+/// billing stand-in: the lock is seen first, then the page after the grant.
+/// </summary>
+public class JobTestsA
+{
+    /// <summary>Starts the app's Shell on the text device, as the loading page builds it.</summary>
+    private static async Task<(AppShell Shell, DeviceScreen Screen, IServiceProvider Services)> StartAsync()
+    {
+        XamarinStandIn.DeviceServices.Install();
+        var services = MauiProgram.CreateMauiApp().Services;
+        var screen = new DeviceScreen(services, TextWriter.Null);
+        screen.Attach(services.GetRequiredService<IApplication>());
+        var shell = ActivatorUtilities.CreateInstance<AppShell>(services);
+        shell.SetInAppPurchasingPages([.. await services.GetRequiredService<IInAppPurchaseService>().GetAllAvailableProductsAsync(CancellationToken.None)]);
+        screen.Show(new Window(shell));
+        return (shell, screen, services);
+    }
+
+    /// <summary>The screen once it settles (pages load their rows in the background).</summary>
+    private static async Task<string> SettledAsync(DeviceScreen screen)
+    {
+        string last = string.Empty, now;
+        for (var i = 0; i < 40 && ((now = screen.Render()) != last || i < 6); i++, last = now)
+            await Task.Delay(250);
+        return last;
+    }
+
+    /// <summary>Checks that the first command's route is locked, grants the unlock through the
+    /// billing stand-in, runs the commands and returns the screens they left.</summary>
+    private static async Task<(string Shown, AppShell Shell, DeviceScreen Screen)> UnlockedAsync(string unlock, params string[] commands)
+    {
+        var (shell, screen, services) = await StartAsync();
+        var settings = services.GetRequiredService<IAppSettings>();
+        var purchases = services.GetRequiredService<IInAppPurchaseService>();
+        var (unlocks, removeAds) = (settings.PurchasedUnlocks.ToHashSet(), settings.RemoveAds);
+        try
+        {
+            if (commands[0] != "go //AiAssistantPage") // the assistant has no lock; it asks for any purchase
+                Assert.Contains("//InAppPurchasing", await screen.Run(commands[0]));
+            RevenueCatBilling.GrantEntitlementForTest(services.GetRequiredService<IRevenueCatBilling>().GetAppUserId(), unlock);
+            await purchases.UpdateCustomerInfo();
+            var shown = string.Empty;
+            foreach (var command in commands)
+                shown += $"> {command}\n{await screen.Run(command)}\n{await SettledAsync(screen)}";
+            return (shown, shell, screen);
+        }
+        finally
+        {
+            (settings.PurchasedUnlocks, settings.RemoveAds) = (unlocks, removeAds);
+        }
+    }
+
+    /// <summary>The map pages the loader sets: the overworld maps of the mode, with the download
+    /// item while a map file is missing.</summary>
+    private static async Task SetMapPagesAsync(AppShell shell, IServiceProvider services)
+    {
+        var maps = services.GetRequiredService<IMapDatabaseRepository>().GetAll().ToArray();
+        await shell.SetMapPages(maps, [.. maps.Where(m => m.Key == "map")]);
+    }
+
+    [Fact]
+    public async Task J1b_ChooseAMap()
+    {
+        var screen = await DeviceRun.RunAsync("tap TermsOfServicePage_Button_Accept", "tap SignInPopup_Button_Skip",
+            "go MapSelectionPage", "tap SupportRequest_Button_Dismiss", "tap MapName_map", "quit");
+        Assert.Contains("• MapName_map", screen);
+        Assert.Contains("══ MapPage_Title ══", screen[screen.IndexOf("> tap MapName_map")..]);
+    }
+
+    [Fact]
+    public async Task J1c_DownloadExtraMapData()
+    {
+        // The download host (the local server) serves the missing map file.
+        var maps = Directory.CreateTempSubdirectory("maps-job").FullName;
+        File.Copy(Path.Combine(AppContext.BaseDirectory, "map.mbtiles"), Path.Combine(maps, "map_depths.mbtiles"));
+        var server = LocalServer.LocalServerApp.Build(["--port", "0", "--maps", maps, "--store", maps]);
+        await server.StartAsync();
+        Environment.SetEnvironmentVariable(HttpClientHelper.BackendBaseUrlVariable, server.Urls.First());
+        var (shell, screen, services) = await StartAsync();
+        try
+        {
+            services.GetRequiredService<ISQLiteService>().DeleteDatabase(Database.Map, "map_depths"); // not downloaded yet
+            await SetMapPagesAsync(shell, services);
+            var before = await screen.Run("go //MapDownloadPage") + await SettledAsync(screen);
+            await ((MapDownloadViewModel)shell.CurrentPage.BindingContext).DownloadMapDataCommand.ExecuteAsync(null); // the download button
+            var after = await SettledAsync(screen);
+            Assert.Contains("map_depths", before);
+            Assert.True(services.GetRequiredService<ISQLiteService>().DatabaseExists(Database.Map, "map_depths"), after);
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable(HttpClientHelper.BackendBaseUrlVariable, null);
+            await server.DisposeAsync();
+        }
+    }
+
+    [Fact]
+    public async Task J3_SearchTheWholeApp()
+    {
+        var (shell, screen, services) = await StartAsync();
+        await SetMapPagesAsync(shell, services);
+        await screen.Run("go //SearchPage");
+        await SettledAsync(screen);
+        var search = (CustomTitleView)Shell.GetTitleView(shell.CurrentPage); // the search bar in the title
+        search.SearchText = "GREAT_PLATEAU";
+        search.SearchCommand.Execute(null);
+        var results = await SettledAsync(screen);
+        var opened = await screen.Run("tap DB_MAP_ENTRIES_GREAT_PLATEAU_TOWER_NAME") + await SettledAsync(screen);
+        Assert.Contains("DB_MAP_ENTRIES_GREAT_PLATEAU_TOWER_NAME", results);
+        Assert.Contains("══ MapPage_Title ══", opened);
+    }
+
+    [Fact]
+    public async Task J5_AoCMissionsDetailAndImageViewer()
+    {
+        var (shown, shell, screen) = await UnlockedAsync("viewModel:AoCMissionViewModel", "go //AoCMissionPage", "tap DB_AOC_MISSIONS_C1M1_NAME");
+        var detail = (AoCMissionDetailViewModel)shell.CurrentPage.BindingContext;
+        await detail.ShowImageViewerCommand.ExecuteAsync(detail.Data.Koroks[0]); // a tap on the korok's picture
+        Assert.Contains("• DB_AOC_MISSIONS_C1M1_NAME | 0 / 2", shown);
+        Assert.Contains("DB_AOC_MISSIONS_C1M1_NAME", shown[shown.IndexOf("> tap")..]); // the detail page
+        Assert.Contains("ImageViewerPage", shell.CurrentState.Location.OriginalString);
+    }
+
+    [Fact]
+    public async Task J6_CookingRecipes()
+    {
+        var (shown, shell, screen) = await UnlockedAsync("viewModel:RecipesViewModel", "go //RecipesPage");
+        Assert.Contains("• DB_RECIPE_BAKED_APPLE_NAME | 0.75x | DB_RECIPE_BAKED_APPLE_EFFECT", shown);
+    }
+
+    [Fact]
+    public async Task J7_CompendiumAndWhereEntriesAreFound()
+    {
+        var (shown, shell, screen) = await UnlockedAsync("viewModel:CompendiumViewModel", "go //CompendiumPage");
+        var compendium = (CompendiumViewModel)shell.CurrentPage.BindingContext;
+        await compendium.ShowCompendiumMapCommand.ExecuteAsync(compendium.AllData!.First(e => e.HasMapEntries)); // the entry's map icon
+        Assert.Contains("• (off) #001 DB_COMPENDIUM_HORSE_NAME", shown);
+        Assert.Contains("CompendiumMapPage", shell.CurrentState.Location.OriginalString);
+    }
+
+    [Fact]
+    public async Task J8_ArmorUpgradesCostsBonuses()
+    {
+        var (shown, shell, screen) = await UnlockedAsync("viewModel:ArmorViewModel", "go //ArmorPage");
+        Assert.Contains("DB_ARMOR_HYLIAN_HOOD_NAME", shown);
+    }
+
+    [Fact]
+    public async Task J9_WeaponsShieldsBowsArrows()
+    {
+        var (shown, shell, screen) = await UnlockedAsync("viewModel:WeaponDetailsRootViewModel", "go //WeaponDetailsPage/WeaponDetailsWeapon", "tap WeaponDetailsArrowPage_Title");
+        Assert.Contains("DB_WEAPONS_KNIGHTS_BROADSWORD_NAME", shown);
+    }
+
+    [Fact]
+    public async Task J4_AskTheAiAssistant()
+    {
+        var server = LocalServer.LocalServerApp.Build(["--port", "0", "--store", Directory.CreateTempSubdirectory("ai-job").FullName]);
+        await server.StartAsync();
+        Environment.SetEnvironmentVariable(HttpClientHelper.BackendBaseUrlVariable, server.Urls.First());
+        try
+        {
+            var (shown, shell, screen) = await UnlockedAsync("viewModel:RecipesViewModel", "go //AiAssistantPage", "type AiAssistantPage_Entry_AskAnyQuestion Where is the Great Plateau tower?");
+            Assert.Contains("Great Plateau tower", shown);
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable(HttpClientHelper.BackendBaseUrlVariable, null);
+            await server.DisposeAsync();
+        }
+    }
+}
