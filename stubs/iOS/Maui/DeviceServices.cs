@@ -76,7 +76,6 @@ public static class DeviceServices
             Microsoft.Maui.Controls.NamedSize.Title => 28,
             _ => 17,
         };
-        Microsoft.Maui.Controls.DependencyService.Register<Microsoft.Maui.Controls.Internals.IFontNamedSizeService, FontNamedSizes>();
     }
 
     static void Hook(Type type, string setter, params object[] args)
