@@ -39,9 +39,9 @@ public class IssueTests
         AppDomain.CurrentDomain.ProcessExit += (_, _) => Directory.Delete(sandbox, true);
     }
 
-    private static IServiceProvider StartApp() => StartApp(out _);
+    internal static IServiceProvider StartApp() => StartApp(out _);
 
-    private static IServiceProvider StartApp(out DeviceScreen screen)
+    internal static IServiceProvider StartApp(out DeviceScreen screen)
     {
         XamarinStandIn.DeviceServices.Install();
         var services = MauiProgram.CreateMauiApp().Services;

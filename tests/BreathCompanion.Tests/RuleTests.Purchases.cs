@@ -47,9 +47,7 @@ public class RuleTestsPurchases
     [Fact]
     public async Task ABoughtUnlockOpensOnlyItsPageInTheRunningShell()
     {
-        XamarinStandIn.DeviceServices.Install();
-        var services = MauiProgram.CreateMauiApp().Services;
-        new DeviceScreen(services, TextWriter.Null).Attach(services.GetRequiredService<IApplication>());
+        var services = IssueTests.StartApp();
         var settings = services.GetRequiredService<IAppSettings>();
         var purchases = services.GetRequiredService<IInAppPurchaseService>();
         var shell = ActivatorUtilities.CreateInstance<AppShell>(services);

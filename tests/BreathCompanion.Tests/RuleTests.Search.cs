@@ -16,9 +16,7 @@ public class RuleTestsSearch
     [Fact]
     public async Task NameHitsRankFirstAndWeakHitsAreDropped()
     {
-        XamarinStandIn.DeviceServices.Install();
-        var services = MauiProgram.CreateMauiApp().Services;
-        new DeviceScreen(services, TextWriter.Null).Attach(services.GetRequiredService<IApplication>());
+        var services = IssueTests.StartApp();
         ActivatorUtilities.CreateInstance<AppShell>(services); // the loading popup shows on the Shell
         var settings = DispatchProxy.Create<IAppSettings, SettingsTests.MemorySettings>();
         settings.ActiveMode = "Normal";

@@ -14,9 +14,7 @@ public class StartChainTests
     [Fact]
     public async Task AppBuildsAndItsShellRedirectsALockedPageToThePurchases()
     {
-        XamarinStandIn.DeviceServices.Install();
-        var services = MauiProgram.CreateMauiApp().Services;
-        new DeviceScreen(services, TextWriter.Null).Attach(services.GetRequiredService<IApplication>());
+        var services = IssueTests.StartApp();
 
         Assert.NotNull(services.GetRequiredService<AppShellViewModel>());
         Assert.NotNull(services.GetRequiredService<RecipesViewModel>());
