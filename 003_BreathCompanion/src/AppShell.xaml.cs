@@ -252,11 +252,9 @@ namespace BreathCompanion
                 var flyoutTitle = relevantMaps.Length > 1
                     ? $"{AppResources.MapPage_Title} ({DataResources.ResourceManager.GetString($"MapName_{map.Key}")})"
                     : AppResources.MapPage_Title;
+                // The item's route, MapPage_{key}, is what SetDefaultPage searches for. No global
+                // route of that name is registered: Shell could not tell the two apart when going back.
                 var route = $"MapPage_{map.Key}";
-
-                // The global route and the item route share the same name, MapPage_{key}, which
-                // SetDefaultPage searches for.
-                Routing.RegisterRoute(route, MapPages.Resolve(map.Key));
 
                 var item = new FlyoutItem
                 {
@@ -281,8 +279,6 @@ namespace BreathCompanion
             foreach (var map in allMaps.Where(m => relevantMaps.All(r => r.Key != m.Key)))
             {
                 var route = $"MapPage_{map.Key}";
-
-                Routing.RegisterRoute(route, MapPages.Resolve(map.Key));
 
                 var shell = new ShellContent
                 {

@@ -5,16 +5,28 @@ namespace BreathCompanion.Tests;
 /// <summary>
 /// Starts the app as the README's command does (run.sh at the root: the local server on a loopback
 /// port, then Program.Main on the iOS stand-in's text device), in a sandbox of its own, pipes it
-/// the typed commands and returns what the device printed once it exits.
+/// the typed commands and returns what the device printed once it exits. Given several lists of
+/// commands, it starts the app once for each, in the same sandbox (a restart between them).
 /// </summary>
 internal static class DeviceRun
 {
-    internal static async Task<string> RunAsync(params string[] commands)
+    internal static Task<string> RunAsync(params string[] commands) => RunAsync([commands]);
+
+    internal static async Task<string> RunAsync(params string[][] runs)
+    {
+        var sandbox = Directory.CreateTempSubdirectory("device-run").FullName;
+        var screens = string.Empty;
+        foreach (var commands in runs)
+            screens += await RunAsync(sandbox, commands);
+        Directory.Delete(sandbox, true);
+        return screens;
+    }
+
+    static async Task<string> RunAsync(string sandbox, string[] commands)
     {
         var root = AppContext.BaseDirectory;
         while (!File.Exists(Path.Combine(root, "run.sh")))
             root = Path.GetDirectoryName(root) ?? throw new FileNotFoundException("run.sh");
-        var sandbox = Directory.CreateTempSubdirectory("device-run").FullName;
         var start = new ProcessStartInfo("bash", [Path.Combine(root, "run.sh")])
         {
             RedirectStandardInput = true,
@@ -40,7 +52,6 @@ internal static class DeviceRun
             process.Kill(true);
             throw new TimeoutException($"The app did not exit:\n{await output}\n{await errors}");
         }
-        Directory.Delete(sandbox, true);
         return await output;
     }
 }

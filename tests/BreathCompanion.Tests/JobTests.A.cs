@@ -20,13 +20,15 @@ namespace BreathCompanion.Tests;
 /// </summary>
 public class JobTestsA
 {
-    /// <summary>Starts the app's Shell on the text device, as the loading page builds it.</summary>
+    /// <summary>Starts the app's Shell on the text device, as the loading page builds it, with the
+    /// shipped data where the first start copies it.</summary>
     private static async Task<(AppShell Shell, DeviceScreen Screen, IServiceProvider Services)> StartAsync()
     {
         XamarinStandIn.DeviceServices.Install();
         var services = MauiProgram.CreateMauiApp().Services;
         var screen = new DeviceScreen(services, TextWriter.Null);
         screen.Attach(services.GetRequiredService<IApplication>());
+        await IssueTests.CopyDatabases(services.GetRequiredService<LoadingViewModel>());
         var shell = ActivatorUtilities.CreateInstance<AppShell>(services);
         shell.SetInAppPurchasingPages([.. await services.GetRequiredService<IInAppPurchaseService>().GetAllAvailableProductsAsync(CancellationToken.None)]);
         screen.Show(new Window(shell));
@@ -76,6 +78,20 @@ public class JobTestsA
     }
 
     [Fact]
+    public async Task J1_AMarkerTappedOnTheMapIsMarkedDoneInItsPopupAndStaysDoneAfterARestart()
+    {
+        // The Central tower lies at (195,397) on the map's first screen; the app is started twice.
+        var screen = await DeviceRun.RunAsync(
+            ["tap TermsOfServicePage_Button_Accept", "tap SignInPopup_Button_Skip", "tap 195,397", "tap SupportRequest_Button_Dismiss", "tap (off)", "tap close.png", "quit"],
+            ["tap 195,397", "tap SupportRequest_Button_Dismiss", "quit"]);
+        var restarted = screen.LastIndexOf("> tap 195,397", StringComparison.Ordinal);
+        Assert.Contains("◆ tower (195,397)", screen);
+        Assert.Contains("══ MapEntryPopup ══\n[tower.png]\nDB_MAP_ENTRIES_CENTRAL_TOWER_NAME", screen);
+        Assert.Contains("◆ tower_done (dimmed) (195,397)", screen[..restarted]);
+        Assert.Contains("DB_MAP_ENTRIES_CENTRAL_TOWER_DESCRIPTION\n(on)", screen[restarted..]);
+    }
+
+    [Fact]
     public async Task J1b_ChooseAMap()
     {
         var screen = await DeviceRun.RunAsync("tap TermsOfServicePage_Button_Accept", "tap SignInPopup_Button_Skip",
@@ -99,8 +115,7 @@ public class JobTestsA
             services.GetRequiredService<ISQLiteService>().DeleteDatabase(Database.Map, "map_depths"); // not downloaded yet
             await SetMapPagesAsync(shell, services);
             var before = await screen.Run("go //MapDownloadPage") + await SettledAsync(screen);
-            await ((MapDownloadViewModel)shell.CurrentPage.BindingContext).DownloadMapDataCommand.ExecuteAsync(null); // the download button
-            var after = await SettledAsync(screen);
+            var after = await screen.Run("tap MapDownloadPage_Button_Download") + await SettledAsync(screen);
             Assert.Contains("map_depths", before);
             Assert.True(services.GetRequiredService<ISQLiteService>().DatabaseExists(Database.Map, "map_depths"), after);
         }

@@ -241,8 +241,8 @@ public class JobTestsB
     [Fact]
     public async Task J20_ANoteGetsATagInItsEditorAndIsListed()
     {
-        // The editor's tag button shows its icon glyph; the tags popup adds a typed tag.
-        var screen = await Run("//NotesPage", "tap New note", "tap \uF02C", "type Notes_NewTag Lynels", "tap Notes_Done", "back");
+        // The editor's tag button shows its icon glyph (U+F02C); the tags popup adds a typed tag.
+        var screen = await Run("//NotesPage", "tap New note", "tap U+F02C", "type Notes_NewTag Lynels", "tap Notes_Done", "back");
 
         Assert.Contains("══ NoteTagsPopup ══", screen);
         Assert.Contains("Notes_RootFolder\nLynels\n", After(screen, "tap Notes_Done"));

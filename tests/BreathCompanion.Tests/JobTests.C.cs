@@ -71,7 +71,7 @@ public class JobTestsC
         var screen = await Run("go //HelpPage", "tap SupportRequest_Button_Dismiss",
             "go ImageViewerPage?Image=tower.png&Title=DB_MAP_ENTRIES_GREAT_PLATEAU_TOWER_NAME&Caption=DB_MAP_ENTRIES_GREAT_PLATEAU_REGION", "back");
 
-        Assert.Contains("DB_MAP_ENTRIES_GREAT_PLATEAU_TOWER_NAME\nDB_MAP_ENTRIES_GREAT_PLATEAU_REGION", After(screen, "go ImageViewerPage"));
+        Assert.Contains("DB_MAP_ENTRIES_GREAT_PLATEAU_TOWER_NAME\n[close.png]\nDB_MAP_ENTRIES_GREAT_PLATEAU_REGION", After(screen, "go ImageViewerPage"));
         Assert.Contains("══ HelpPage_Title ══", After(screen, "back"));
     }
 

@@ -32,7 +32,16 @@ public partial class MapViewModel
             return;
         WeakReferenceMessenger.Default.Send(new MapEntryViewedMessage(entry));
         bool isCollectable = MapMarkers.Any(m => m.Type == entry.Type && m.Collectable);
+        // The popup's switch sets entry.Progress; it is stored at once, because the map page
+        // reappearing as the popup closes reads its entries' progress anew.
+        void OnEntryChanged(object? sender, System.ComponentModel.PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName == nameof(MapEntry.Progress))
+                SetProgress(entry, entry.Progress);
+        }
+        entry.PropertyChanged += OnEntryChanged;
         var result = await AppShell.InternalCurrent.ShowPopupAsync<MapEntryPopupResult>(new MapEntryPopup(MapEntryPopup.MapEntryPopupMode.InfoIcon, entry, isCollectable));
+        entry.PropertyChanged -= OnEntryChanged;
         if (result.Result == MapEntryPopupResult.Delete)
             RemoveUserMarker(entry);
         else

@@ -13,6 +13,10 @@ internal static class DeviceInput
 {
     static readonly TimeSpan Quiet = TimeSpan.FromMilliseconds(700);
 
+    // A screen that stays the same this long, with the main thread quiet, is read although timers
+    // still tick in the background (e.g. buttons that hide themselves after a few seconds).
+    static readonly TimeSpan Still = TimeSpan.FromSeconds(2);
+
     /// <summary>Connects the app's scene delegate, then reads commands on a thread of its own.</summary>
     internal static void Start(UIApplication application, MauiUIApplicationDelegate appDelegate)
     {
@@ -96,11 +100,14 @@ internal static class DeviceInput
         UserInfo = new NSDictionary(new Dictionary<NSObject, NSObject> { [CoreSpotlight.CSSearchableItem.ActivityIdentifier] = new NSString(identifier) }),
     };
 
-    /// <summary>Prints each new screen until the app has been quiet (no main-thread or pool work) for a while.</summary>
+    /// <summary>Prints each new screen until the app has been quiet (no main-thread or pool work) for a
+    /// while, or the screen has been still with the main thread quiet.</summary>
     static void Settle(DeviceScreen screen, TimeSpan limit)
     {
         var end = DateTime.UtcNow + limit;
         var quietSince = DateTime.UtcNow;
+        var mainQuietSince = quietSince;
+        var stillSince = quietSince;
         var ran = MainLoop.Ran;
         var pool = ThreadPool.CompletedWorkItemCount;
         while (DateTime.UtcNow < end)
@@ -109,17 +116,21 @@ internal static class DeviceInput
             var printed = new ManualResetEventSlim();
             MainLoop.Post(() =>
             {
-                screen.PrintIfChanged();
+                if (screen.PrintIfChanged())
+                    stillSince = DateTime.UtcNow;
                 printed.Set();
             });
             printed.Wait(TimeSpan.FromSeconds(5));
             var nowRan = MainLoop.Ran - 1;
             var nowPool = ThreadPool.CompletedWorkItemCount;
+            if (nowRan != ran || MainLoop.Waiting > 0)
+                mainQuietSince = DateTime.UtcNow;
             if (nowRan != ran || nowPool != pool || MainLoop.Waiting > 0 || ThreadPool.PendingWorkItemCount > 0)
                 quietSince = DateTime.UtcNow;
             ran = MainLoop.Ran;
             pool = nowPool;
-            if (DateTime.UtcNow - quietSince > Quiet)
+            var now = DateTime.UtcNow;
+            if (now - quietSince > Quiet || now - stillSince > Still && now - mainQuietSince > Quiet)
                 break;
         }
     }

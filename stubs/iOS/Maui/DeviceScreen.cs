@@ -3,11 +3,16 @@
 // window is created and activated (the app's OnStart, OnResume), the current Shell page is made
 // from its template and gets Appearing/Disappearing, alerts and action sheets wait for an answer.
 // The screen is printed as text (page title, flyout items, visible labels, buttons, entries,
-// switches and list items with their bound values) and typed commands stand for the user's touches.
+// switches and list items with their bound values, the map's symbols with their screen positions)
+// and typed commands stand for the user's touches.
 using System.Collections;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Text;
+using Mapsui.Layers;
+using Mapsui.Manipulations;
+using Mapsui.Styles;
+using Mapsui.UI.Maui;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Internals;
@@ -19,6 +24,9 @@ namespace Microsoft.Maui;
 public sealed class DeviceScreen
 {
     const int VisibleListItems = 25;
+
+    /// <summary>The phone's screen in points (DeviceServices' display: 1170 x 2532 pixels at density 3).</summary>
+    static readonly Rect Screen = new(0, 0, 390, 844);
 
     readonly TextWriter _out;
     readonly List<string> _shown = [];
@@ -138,11 +146,20 @@ public sealed class DeviceScreen
                 text.AppendLine($"tabs: {string.Join(" · ", section.Items.Where(c => c.IsVisible).Select(c => ReferenceEquals(c, section.CurrentItem) ? $"[{c.Title}]" : c.Title))}");
         }
         foreach (var item in page.ToolbarItems)
-            text.AppendLine($"[{item.Text}]");
+            text.AppendLine($"[{ToolbarText(item)}]");
+        if (TitleView(page) is { } title)
+            foreach (var line in Describe(title, 0))
+                text.AppendLine(line);
         foreach (var line in Describe(page, 0))
             text.AppendLine(line);
         return text.ToString();
     }
+
+    /// <summary>A toolbar item's text, else its icon's name.</summary>
+    static string ToolbarText(ToolbarItem item) => string.IsNullOrEmpty(item.Text) ? ImageName(item.IconImageSource) : Glyphs(item.Text)!;
+
+    /// <summary>The view the page puts in the navigation bar in place of its title, if any.</summary>
+    static View? TitleView(Page page) => Shell.GetTitleView(page) ?? NavigationPage.GetTitleView(page);
 
     /// <summary>A flyout item as the flyout shows it: its item template's texts (e.g. the lock label), else its title.</summary>
     static string FlyoutText(Shell shell, ShellItem item)
@@ -168,17 +185,20 @@ public sealed class DeviceScreen
                 yield return t;
     }
 
-    static string? LabelText(Label label) => label.FormattedText is { } formatted ? string.Concat(formatted.Spans.Select(s => s.Text)) : label.Text;
+    static string? LabelText(Label label) => Glyphs(label.FormattedText is { } formatted ? string.Concat(formatted.Spans.Select(s => s.Text)) : label.Text);
+
+    /// <summary>An icon font's glyphs (private-use characters, which a text screen cannot draw) as their code points, e.g. U+F002.</summary>
+    static string? Glyphs(string? text) => text is null || !text.Any(c => c is >= '\uE000' and <= '\uF8FF') ? text
+        : string.Concat(text.Select(c => c is >= '\uE000' and <= '\uF8FF' ? $"U+{(int)c:X4}" : c.ToString()));
 
     /// <summary>The children a renderer would show: layout children, content, and the items of a list made from its template.</summary>
     static IEnumerable<Element> Children(Element element)
     {
         switch (element)
         {
-            case ItemsView items:
-                return ListItems(items).Select(pair => (Element)pair.View);
-            case ListView list:
-                return ListItems(list).Select(pair => (Element)pair.View);
+            case ItemsView or ListView:
+                return ListItems(element).Select(pair => (Element)pair.View)
+                    .Concat(new[] { "Header", "Footer" }.Select(name => DecorationView(element, name)).OfType<Element>());
             case ContentPage page:
                 return page.Content is { } c ? [c] : [];
             case ContentView view:
@@ -254,8 +274,9 @@ public sealed class DeviceScreen
         string? line = element switch
         {
             Label label => LabelText(label) is { Length: > 0 } text ? text : null,
-            Button button => $"[{(string.IsNullOrEmpty(button.Text) ? ImageName(button.ImageSource) : button.Text)}]",
+            Button button => $"[{(string.IsNullOrEmpty(button.Text) ? ImageName(button.ImageSource) : Glyphs(button.Text))}]",
             ImageButton image => $"[{ImageName(image.Source)}]",
+            Image picture when IconOnly(picture) => $"[{ImageName(picture.Source)}]",
             Entry entry => $"<{entry.Placeholder}: {entry.Text}>",
             SearchBar search => $"<{search.Placeholder}: {search.Text}>",
             Editor editor => $"<{editor.Placeholder}: {editor.Text}>",
@@ -271,6 +292,12 @@ public sealed class DeviceScreen
         };
         if (line is not null)
             yield return pad + line;
+        if (element is MapControl map)
+        {
+            foreach (var (name, at) in Symbols(map))
+                yield return $"{pad}◆ {name} ({at.X:0},{at.Y:0})";
+            yield break;
+        }
         if (element is ItemsView or ListView)
         {
             var any = false;
@@ -282,7 +309,8 @@ public sealed class DeviceScreen
                 var texts = Texts(view).ToList();
                 var boxes = Descendants(view).OfType<CheckBox>().Select(b => b.IsChecked ? "[x] " : "[ ] ").FirstOrDefault()
                     ?? Descendants(view).OfType<Switch>().Select(s => s.IsToggled ? "(on) " : "(off) ").FirstOrDefault() ?? string.Empty;
-                yield return $"{pad}• {boxes}{string.Join(" | ", texts)}";
+                var images = Descendants(view).OfType<Image>().Where(i => i.IsVisible && IconOnly(i)).Select(i => $" [{ImageName(i.Source)}]");
+                yield return $"{pad}• {boxes}{string.Join(" | ", texts)}{string.Concat(images)}";
             }
             foreach (var l in Decoration(element, any ? "Footer" : "EmptyView", depth))
                 yield return l;
@@ -299,29 +327,60 @@ public sealed class DeviceScreen
         var value = list.GetType().GetProperty(name)?.GetValue(list);
         if (value is null)
             yield break;
-        var view = value as View ?? (list.GetType().GetProperty(name + "Template")?.GetValue(list) as DataTemplate)?.CreateContent() as View;
-        if (view is null)
+        if (DecorationView(list, name) is not { } view)
         {
             yield return new string(' ', depth * 2) + value;
             yield break;
         }
-        if (!ReferenceEquals(view, value))
-            view.BindingContext = value;
         foreach (var line in Describe(view, depth))
             yield return line;
+    }
+
+    /// <summary>A list's header, footer or empty view as a view: the value itself, or its template made once for it.</summary>
+    static View? DecorationView(Element list, string name)
+    {
+        var value = list.GetType().GetProperty(name)?.GetValue(list);
+        return value as View ?? (list.GetType().GetProperty(name + "Template")?.GetValue(list) is DataTemplate template && value is not null
+            ? ItemView(list, value, template) : null);
     }
 
     /// <summary>An icon as its file (or font glyph) name, the way a button with no text is told apart.</summary>
     static string ImageName(ImageSource? source) => source switch
     {
         FileImageSource file => file.File,
-        FontImageSource font => font.Glyph,
+        FontImageSource font => Glyphs(font.Glyph) ?? "image",
         UriImageSource uri => uri.Uri?.ToString() ?? "image",
         _ => "image",
     };
 
     static IEnumerable<Element> Descendants(Element element)
         => Children(element).SelectMany(c => Descendants(c).Prepend(c));
+
+    /// <summary>What a finger can reach on the page: the title view's shown controls, then the page's.</summary>
+    static IEnumerable<Element> Reachable(Page page)
+        => (TitleView(page) is { } title ? Shown(title).Prepend(title) : []).Concat(Shown(page));
+
+    static IEnumerable<Element> Shown(Element element)
+        => Children(element).Where(c => c is not VisualElement { IsVisible: false }).SelectMany(c => Shown(c).Prepend(c));
+
+    /// <summary>The map's symbols on the screen, topmost layer first: a label by its text, an icon by
+    /// its image's name (dimmed on a see-through layer), each at its screen position. The map first
+    /// gets the screen's size.</summary>
+    static IEnumerable<(string Name, ScreenPosition At)> Symbols(MapControl map)
+    {
+        if (map.Width <= 0)
+            map.Layout(Screen);
+        var viewport = map.Map.Navigator.Viewport;
+        return map.Map.Layers.Reverse().OfType<MemoryLayer>()
+            .Where(layer => layer.Opacity > 0 && viewport.Resolution >= layer.MinVisible && viewport.Resolution <= layer.MaxVisible)
+            .SelectMany(layer => layer.Features.OfType<PointFeature>().Select(feature =>
+                (Name: feature.Styles.OfType<LabelStyle>().FirstOrDefault()?.Text
+                    ?? Path.GetFileNameWithoutExtension((feature.Styles.OfType<ImageStyle>().FirstOrDefault() ?? layer.Style as ImageStyle)?.Image ?? layer.Name)
+                        .Split('.')[^1] + (layer.Opacity < 1 ? " (dimmed)" : string.Empty),
+                 At: viewport.WorldToScreen(feature.Point))))
+            .Where(symbol => Screen.Contains(symbol.At.X, symbol.At.Y))
+            .Take(VisibleListItems);
+    }
 
     /// <summary>Runs one typed command on the main thread; returns what happened.</summary>
     public async Task<string> Run(string command)
@@ -361,10 +420,16 @@ public sealed class DeviceScreen
     string Tap(string text)
     {
         var page = CurrentPage ?? throw new InvalidOperationException("nothing is shown");
-        if (page.ToolbarItems.FirstOrDefault(t => Matches(t.Text, text)) is { } toolbar)
+        if (page.ToolbarItems.FirstOrDefault(t => Matches(ToolbarText(t), text)) is { } toolbar)
         {
             ((IMenuItemController)toolbar).Activate();
-            return $"tapped toolbar item {toolbar.Text}";
+            return $"tapped toolbar item {ToolbarText(toolbar)}";
+        }
+        if (text.Split(',') is [var x, var y] && double.TryParse(x, out var atX) && double.TryParse(y, out var atY)
+            && Reachable(page).OfType<MapControl>().FirstOrDefault(m => m.IsVisible) is { } map)
+        {
+            map.Tap(new ScreenPosition(atX, atY));
+            return $"tapped the map at {atX},{atY}";
         }
         if (_window?.Page is Shell shell && shell.CurrentItem is { } current)
         {
@@ -379,7 +444,7 @@ public sealed class DeviceScreen
                 return $"tapped tab {tab.Title}";
             }
         }
-        foreach (var element in Descendants(page))
+        foreach (var element in Reachable(page))
         {
             if (element is ItemsView or ListView)
             {
@@ -396,12 +461,24 @@ public sealed class DeviceScreen
                 ((IButtonController)image).SendClicked();
                 return $"tapped {text}";
             }
-            if (element is Button button && button.IsVisible && (Matches(button.Text, text) || string.IsNullOrEmpty(button.Text) && Matches(ImageName(button.ImageSource), text)))
+            if (element is Switch toggle && toggle.IsVisible && toggle.IsEnabled && Matches(toggle.IsToggled ? "(on)" : "(off)", text))
+            {
+                toggle.IsToggled = !toggle.IsToggled;
+                return $"switched {(toggle.IsToggled ? "on" : "off")}";
+            }
+            if (element is CheckBox box && box.IsVisible && box.IsEnabled && Matches(box.IsChecked ? "[x]" : "[ ]", text))
+            {
+                box.IsChecked = !box.IsChecked;
+                return box.IsChecked ? "ticked" : "unticked";
+            }
+            if (element is Image picture && picture.IsVisible && Matches(ImageName(picture.Source), text) && TapGesture(picture) is { } tapImage)
+                return tapImage();
+            if (element is Button button && button.IsVisible && (Matches(Glyphs(button.Text), text) || string.IsNullOrEmpty(button.Text) && Matches(ImageName(button.ImageSource), text)))
             {
                 if (!button.IsEnabled)
                     return $"{button.Text} is disabled";
                 ((IButtonController)button).SendClicked();
-                return $"tapped {button.Text}";
+                return $"tapped {Glyphs(button.Text)}";
             }
             if (element is Label label && label.IsVisible && Matches(LabelText(label), text) && TapGesture(label) is { } gesture)
                 return gesture();
@@ -442,13 +519,23 @@ public sealed class DeviceScreen
         return $"{label} does not respond to a tap";
     }
 
+    /// <summary>The view, or the nearest of its parents, that takes taps.</summary>
+    static View? Tappable(View view)
+    {
+        for (Element? element = view; element is View v; element = element.Parent)
+            if (v.GestureRecognizers.OfType<TapGestureRecognizer>().Any())
+                return v;
+        return null;
+    }
+
+    /// <summary>An image that is all a tappable thing shows (no text beside it to tap instead), e.g. a close icon.</summary>
+    static bool IconOnly(Image picture) => Tappable(picture) is { } tappable && !Texts(tappable).Any();
+
     /// <summary>The view's (or its parents') tap gesture, ready to run.</summary>
     static Func<string>? TapGesture(View view)
     {
-        for (Element? element = view; element is View v; element = element.Parent)
+        if (Tappable(view) is { } v && v.GestureRecognizers.OfType<TapGestureRecognizer>().First() is { } tap)
         {
-            if (v.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is not { } tap)
-                continue;
             return () =>
             {
                 var sendTapped = typeof(TapGestureRecognizer).GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
@@ -457,7 +544,7 @@ public sealed class DeviceScreen
                     sendTapped.Invoke(tap, sendTapped.GetParameters().Select((p, i) => i == 0 ? v : null).ToArray());
                 else if (tap.Command?.CanExecute(tap.CommandParameter) == true)
                     tap.Command.Execute(tap.CommandParameter);
-                return $"tapped {Texts(view).FirstOrDefault() ?? view.GetType().Name}";
+                return $"tapped {Texts(view).FirstOrDefault() ?? (view is Image picture ? ImageName(picture.Source) : view.GetType().Name)}";
             };
         }
         return null;
@@ -466,25 +553,31 @@ public sealed class DeviceScreen
     string TypeText(string arg)
     {
         var page = CurrentPage ?? throw new InvalidOperationException("nothing is shown");
-        var fields = Descendants(page).OfType<InputView>().Where(f => f.IsVisible).ToList();
+        var fields = Reachable(page).OfType<InputView>().Where(f => f.IsVisible).ToList();
         foreach (var field in fields)
         {
             var name = field switch { Entry e => e.Placeholder, SearchBar s => s.Placeholder, Editor e => e.Placeholder, _ => null } ?? field.AutomationId;
             if (string.IsNullOrEmpty(name) || !arg.StartsWith(name + " ", StringComparison.OrdinalIgnoreCase))
                 continue;
-            field.Text = arg[(name.Length + 1)..];
-            if (field is Entry entry)
-                entry.SendCompleted();
-            else if (field is SearchBar search)
-                ((ISearchBarController)search).OnSearchButtonPressed();
+            Submit(field, arg[(name.Length + 1)..]);
             return $"typed into {name}";
         }
         if (fields.Count == 1)
         {
-            fields[0].Text = arg;
+            Submit(fields[0], arg);
             return "typed into the only field";
         }
         return $"no field for \"{arg}\"";
+    }
+
+    /// <summary>The text typed into the field, then Return.</summary>
+    static void Submit(InputView field, string text)
+    {
+        field.Text = text;
+        if (field is Entry entry)
+            entry.SendCompleted();
+        else if (field is SearchBar search)
+            ((ISearchBarController)search).OnSearchButtonPressed();
     }
 
     async Task<string> Back()
@@ -494,6 +587,12 @@ public sealed class DeviceScreen
             return "nothing is shown";
         if (root.Navigation.ModalStack.Count > 0)
         {
+            // A popup lies on a dimmed layer that closes it when tapped beside it.
+            if (root.Navigation.ModalStack[^1] is ContentPage { Content: Layout { Children: [BoxView layer, ..] } } && TapGesture(layer) is { } beside)
+            {
+                beside();
+                return "tapped beside the popup";
+            }
             await root.Navigation.PopModalAsync();
             return "closed the top page";
         }
@@ -505,8 +604,8 @@ public sealed class DeviceScreen
         return "nowhere to go back to";
     }
 
-    /// <summary>Prints the screen when it changed, and what the device showed outside the pages.</summary>
-    public void PrintIfChanged()
+    /// <summary>Prints the screen when it changed, and what the device showed outside the pages; tells whether it did.</summary>
+    public bool PrintIfChanged()
     {
         string[] shown;
         lock (_shown)
@@ -518,10 +617,11 @@ public sealed class DeviceScreen
             _out.WriteLine($"» {line}");
         var screen = Render();
         if (screen == _lastScreen)
-            return;
+            return shown.Length > 0;
         _lastScreen = screen;
         _out.Write(screen);
         _out.Flush();
+        return true;
     }
 
     sealed record PendingQuestion(string Title, string? Message, string[] Choices, Action<string> Answer);
