@@ -12,7 +12,7 @@ namespace BreathCompanion.Tests;
 public class DeviceStartTests
 {
     [Fact]
-    public async Task LoadingStepsThenMapThenATickedChecklistItem()
+    public async Task J0_J2_LoadingStepsThenMapThenATickedChecklistItem()
     {
         var screen = await DeviceRun.RunAsync(
             "tap TermsOfServicePage_Button_Accept", "tap SignInPopup_Button_Skip",

@@ -17,7 +17,7 @@ public partial class SettingsTests
     private const string TowerTicked = "(on) DB_MAP_ENTRIES_GREAT_PLATEAU_TOWER_NAME";
 
     [Fact]
-    public async Task ModeSaveSyncCopiesTheProgressIntoTheOtherMode()
+    public async Task J21a_ModeSaveSyncCopiesTheProgressIntoTheOtherMode()
     {
         var screen = await DeviceRun.RunAsync([.. TickTheTower,
             "go SettingsPage", "tap ViewCell_ModeSaveSync", "tap ModeSaveSyncPage_Button_Copy", "answer AlertDialog_Action_Yes",

@@ -6,7 +6,7 @@ namespace BreathCompanion.Tests;
 public partial class SettingsTests
 {
     [Fact]
-    public async Task ImportingTheExportRestoresClearedProgress()
+    public async Task J21c_ImportingTheExportRestoresClearedProgress()
     {
         var screen = await DeviceRun.RunAsync([.. TickTheTower,
             "go SettingsPage", "tap ViewCell_ExportImport", "tap ExportImportDataPage_Button_Export", "tap ShareAppPage_Button_Close",
