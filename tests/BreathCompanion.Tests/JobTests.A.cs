@@ -7,7 +7,6 @@ using BreathCompanion.ViewModels;
 using Maui.RevenueCat.InAppBilling.Services;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui;
-using BreathCompanion.Controls;
 using Microsoft.Maui.Controls;
 using Xunit;
 
@@ -133,9 +132,8 @@ public class JobTestsA
         await SetMapPagesAsync(shell, services);
         await screen.Run("go //SearchPage");
         await SettledAsync(screen);
-        var search = (CustomTitleView)Shell.GetTitleView(shell.CurrentPage); // the search bar in the title
-        search.SearchText = "GREAT_PLATEAU";
-        search.SearchCommand.Execute(null);
+        await screen.Run("tap U+F002"); // the search icon in the title bar opens its search bar
+        await screen.Run("type SearchBar_Placeholder GREAT_PLATEAU");
         var results = await SettledAsync(screen);
         var opened = await screen.Run("tap DB_MAP_ENTRIES_GREAT_PLATEAU_TOWER_NAME") + await SettledAsync(screen);
         Assert.Contains("DB_MAP_ENTRIES_GREAT_PLATEAU_TOWER_NAME", results);
