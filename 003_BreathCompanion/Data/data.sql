@@ -19,8 +19,7 @@ CREATE TABLE maps (id INTEGER PRIMARY KEY AUTOINCREMENT, type TEXT, "key" TEXT, 
 INSERT INTO maps (type, "key", file, level, mode, tag, start_longitude, start_latitude, start_resolution, rotation,
  top_bot_offset_long, top_bot_offset_lat, level_down, level_up, extension, "primary") VALUES
  ('Overworld', 'map', 'map', 0, 'Normal;MasterMode', NULL, 0, 0, 20000, 0, 0, 0, NULL, 'map_sky', NULL, 1),
- ('Sky', 'map_sky', 'map', 1, 'Normal;MasterMode', NULL, 0, 0, 20000, 0, 0, 0, 'map', NULL,
-  '{"TargetMap":"map","TargetPosition":{"Longitude":0,"Latitude":0,"Resolution":20000},"Condition":{"Identifier":"MultipleCondition","Operation":"None","Children":[]}}', 0),
+ ('Sky', 'map_sky', 'map', 1, 'Normal;MasterMode', NULL, 0, 0, 20000, 0, 0, 0, 'map', NULL, NULL, 0),
  ('Underground', 'map_depths', 'map_depths', -1, 'Normal;MasterMode', 'OVERWORLD', 0, 0, 20000, 0, 0, 0, NULL, NULL, NULL, 0);
 
 CREATE TABLE map_theme_colors (id INTEGER PRIMARY KEY AUTOINCREMENT, theme TEXT, map TEXT, color TEXT);

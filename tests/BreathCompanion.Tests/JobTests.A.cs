@@ -77,17 +77,21 @@ public class JobTestsA
     }
 
     [Fact]
-    public async Task J1_AMarkerTappedOnTheMapIsMarkedDoneInItsPopupAndStaysDoneAfterARestart()
+    public async Task J1_AMarkerTappedOnTheMapIsMarkedDoneInItsPopupAndStaysDoneAfterARestartAndTheSkyLevelShowsItsOwn()
     {
-        // The Central tower lies at (195,397) on the map's first screen; the app is started twice.
+        // The Central tower lies at (195,397) on the map's first screen; the app is started twice,
+        // then the level above (the sky) is chosen.
         var screen = await DeviceRun.RunAsync(
             ["tap TermsOfServicePage_Button_Accept", "tap SignInPopup_Button_Skip", "tap 195,397", "tap SupportRequest_Button_Dismiss", "tap (off)", "tap close.png", "quit"],
-            ["tap 195,397", "tap SupportRequest_Button_Dismiss", "quit"]);
+            ["tap 195,397", "tap SupportRequest_Button_Dismiss", "tap close.png", "tap maplevel_1.png", "quit"]);
         var restarted = screen.LastIndexOf("> tap 195,397", StringComparison.Ordinal);
         Assert.Contains("◆ tower (195,397)", screen);
         Assert.Contains("══ MapEntryPopup ══\n[tower.png]\nDB_MAP_ENTRIES_CENTRAL_TOWER_NAME", screen);
         Assert.Contains("◆ tower_done (dimmed) (195,397)", screen[..restarted]);
         Assert.Contains("DB_MAP_ENTRIES_CENTRAL_TOWER_DESCRIPTION\n(on)", screen[restarted..]);
+        var sky = screen[screen.LastIndexOf("> tap maplevel_1.png", StringComparison.Ordinal)..];
+        Assert.Contains("◆ shrine (245,372)", sky);
+        Assert.DoesNotContain("◆ tower", sky);
     }
 
     [Fact]
