@@ -19,8 +19,6 @@ namespace BreathCompanion.Tests;
 [Collection("BackendBaseUrl")]
 public class MapTests
 {
-    private static readonly string DataPath = Path.Combine(AppContext.BaseDirectory, "data.db3");
-
     public class MemorySettings : DispatchProxy
     {
         private string _mapSettings = "{}";
@@ -40,28 +38,10 @@ public class MapTests
         }
     }
 
-    private sealed class ShippedData(string mapDirectory) : ISQLiteService
-    {
-        private readonly SQLiteAsyncConnection _connection = new(DataPath, SQLiteOpenFlags.ReadOnly);
-        public SQLiteConnection GetConnection(Database database, string? map = null) => _connection.GetConnection();
-        public SQLiteAsyncConnection GetAsyncConnection(Database database, string? map = null) => _connection;
-        public void CloseAllConnections() => _connection.GetConnection().Close();
-        public void CloseConnection(Database database, string? map = null) => CloseAllConnections();
-        public bool DatabaseExists(Database database, string? map = null) => File.Exists(GetDatabasePath(database, map));
-        public void DeleteDatabase(Database database, string? map = null) => throw new NotSupportedException();
-        public string GetDatabasePath(Database database, string? map = null) => database switch
-        {
-            Database.Map => Path.Combine(mapDirectory, $"{map}.mbtiles"),
-            Database.MapDirectory => mapDirectory,
-            _ => DataPath
-        };
-        public string GetDatabaseName(Database database, string? map = null) => Path.GetFileName(GetDatabasePath(database, map));
-    }
-
     internal static MapViewModel CreateMap()
     {
         var settings = DispatchProxy.Create<IAppSettings, MemorySettings>();
-        var data = new ShippedData(AppContext.BaseDirectory);
+        var data = new RuleTestsFiles.ShippedData(AppContext.BaseDirectory);
         var viewModel = new MapViewModel(NullLogger<MapViewModel>.Instance, settings, data,
             new MapDatabaseRepository(settings, data), new MapEntryDatabaseRepository(settings, data),
             new MapLineDatabaseRepository(settings, data), new MapLabelDatabaseRepository(data),
@@ -121,7 +101,7 @@ public class MapTests
         try
         {
             var settings = DispatchProxy.Create<IAppSettings, MemorySettings>();
-            var data = new ShippedData(target);
+            var data = new RuleTestsFiles.ShippedData(target);
             var maps = new MapDatabaseRepository(settings, data);
             var download = new MapDownloadViewModel(NullLogger<MapDownloadViewModel>.Instance, data, maps,
                 new FileDownloadService(NullLogger<FileDownloadService>.Instance, maps));

@@ -68,7 +68,12 @@ public class RuleTestsFiles : IDisposable
         public void CloseConnection(Database database, string? map = null) => CloseAllConnections();
         public bool DatabaseExists(Database database, string? map = null) => File.Exists(GetDatabasePath(database, map));
         public void DeleteDatabase(Database database, string? map = null) => throw new NotSupportedException();
-        public string GetDatabasePath(Database database, string? map = null) => database == Database.Map ? Path.Combine(mapDirectory, $"{map}.mbtiles") : mapDirectory;
+        public string GetDatabasePath(Database database, string? map = null) => database switch
+        {
+            Database.Map => Path.Combine(mapDirectory, $"{map}.mbtiles"),
+            Database.MapDirectory => mapDirectory,
+            _ => Path.Combine(AppContext.BaseDirectory, "data.db3"),
+        };
         public string GetDatabaseName(Database database, string? map = null) => Path.GetFileName(GetDatabasePath(database, map));
     }
 

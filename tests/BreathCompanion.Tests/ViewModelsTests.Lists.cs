@@ -22,19 +22,6 @@ public partial class ViewModelsTests
                 : method.ReturnType.IsValueType && method.ReturnType != typeof(void) ? Activator.CreateInstance(method.ReturnType) : null;
     }
 
-    private sealed class ShippedData : ISQLiteService
-    {
-        private readonly SQLiteAsyncConnection _connection = new(DataPath, SQLiteOpenFlags.ReadOnly);
-        public SQLiteConnection GetConnection(Database database, string? map = null) => _connection.GetConnection();
-        public SQLiteAsyncConnection GetAsyncConnection(Database database, string? map = null) => _connection;
-        public void CloseAllConnections() => _connection.GetConnection().Close();
-        public void CloseConnection(Database database, string? map = null) => CloseAllConnections();
-        public bool DatabaseExists(Database database, string? map = null) => File.Exists(DataPath);
-        public void DeleteDatabase(Database database, string? map = null) => throw new NotSupportedException();
-        public string GetDatabasePath(Database database, string? map = null) => DataPath;
-        public string GetDatabaseName(Database database, string? map = null) => Path.GetFileName(DataPath);
-    }
-
     private static async Task WaitFor(Func<bool> loaded)
     {
         for (var i = 0; i < 100 && !loaded(); i++)
@@ -47,7 +34,7 @@ public partial class ViewModelsTests
     public async Task MasterTrialTabsListTheEntriesOfTheirSet()
     {
         var settings = DispatchProxy.Create<IAppSettings, NoStoredSettings>();
-        var repository = new MasterTrialGuideEntryDatabaseRepository(new ShippedData());
+        var repository = new MasterTrialGuideEntryDatabaseRepository(new RuleTestsFiles.ShippedData(AppContext.BaseDirectory));
         var beginner = new MasterTrialBeginnerViewModel(NullLogger<MasterTrialBeginnerViewModel>.Instance, settings, repository);
         var advanced = new MasterTrialAdvancedViewModel(NullLogger<MasterTrialAdvancedViewModel>.Instance, settings, repository);
         var master = new MasterTrialMasterViewModel(NullLogger<MasterTrialMasterViewModel>.Instance, settings, repository);
@@ -63,7 +50,7 @@ public partial class ViewModelsTests
     {
         var settings = DispatchProxy.Create<IAppSettings, NoStoredSettings>();
         var viewModel = new MinigameViewModel(NullLogger<MinigameViewModel>.Instance, settings,
-            new MinigameDatabaseRepository(new ShippedData()), new MapEntryDatabaseRepository(settings, new ShippedData()));
+            new MinigameDatabaseRepository(new RuleTestsFiles.ShippedData(AppContext.BaseDirectory)), new MapEntryDatabaseRepository(settings, new RuleTestsFiles.ShippedData(AppContext.BaseDirectory)));
         await WaitFor(() => viewModel.Data?.Length > 0);
 
         Assert.Equal(["tower_akkala", "village_hateno"], viewModel.Data.Select(m => m.LocationKey).Order());

@@ -22,7 +22,7 @@ public class MasterTrialAdvancedViewModel : SearchableDirectDataViewModel<Master
     /// Used by the container: reads the entries of this tab's set from the repository.
     /// </summary>
     public MasterTrialAdvancedViewModel(ILogger<MasterTrialAdvancedViewModel> logger, IAppSettings appSettings, IMasterTrialGuideEntryDatabaseRepository databaseRepository)
-        : this(logger, appSettings, databaseRepository.GetAll().Where(t => t.Set == DataResources.DB_MASTER_TRIAL_GUIDE_MIDDLE_TRIALS_SET).ToArray())
+        : this(logger, appSettings, Pages.MasterTrials.Load(databaseRepository, DataResources.DB_MASTER_TRIAL_GUIDE_MIDDLE_TRIALS_SET))
     {
     }
 

@@ -22,7 +22,7 @@ public class MasterTrialBeginnerViewModel : SearchableDirectDataViewModel<Master
     /// Used by the container: reads the entries of this tab's set from the repository.
     /// </summary>
     public MasterTrialBeginnerViewModel(ILogger<MasterTrialBeginnerViewModel> logger, IAppSettings appSettings, IMasterTrialGuideEntryDatabaseRepository databaseRepository)
-        : this(logger, appSettings, databaseRepository.GetAll().Where(t => t.Set == DataResources.DB_MASTER_TRIAL_GUIDE_BEGINNING_TRIALS_SET).ToArray())
+        : this(logger, appSettings, Pages.MasterTrials.Load(databaseRepository, DataResources.DB_MASTER_TRIAL_GUIDE_BEGINNING_TRIALS_SET))
     {
     }
 

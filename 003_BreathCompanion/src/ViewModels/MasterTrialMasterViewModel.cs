@@ -22,7 +22,7 @@ public class MasterTrialMasterViewModel : SearchableDirectDataViewModel<MasterTr
     /// Used by the container: reads the entries of this tab's set from the repository.
     /// </summary>
     public MasterTrialMasterViewModel(ILogger<MasterTrialMasterViewModel> logger, IAppSettings appSettings, IMasterTrialGuideEntryDatabaseRepository databaseRepository)
-        : this(logger, appSettings, databaseRepository.GetAll().Where(t => t.Set == DataResources.DB_MASTER_TRIAL_GUIDE_FINAL_TRIALS_SET).ToArray())
+        : this(logger, appSettings, Pages.MasterTrials.Load(databaseRepository, DataResources.DB_MASTER_TRIAL_GUIDE_FINAL_TRIALS_SET))
     {
     }
 
