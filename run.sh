@@ -9,7 +9,7 @@ for project in stubs/LocalServer 003_BreathCompanion; do
   built=$(dotnet build "$project" -v q -nologo 2>&1) || { echo "$built" >&2; exit 1; }
 done
 log=$(mktemp)
-dotnet stubs/LocalServer/bin/Debug/net10.0/LocalServer.dll --port 0 --maps 003_BreathCompanion/Data >"$log" 2>&1 &
+dotnet stubs/LocalServer/bin/Debug/net10.0/LocalServer.dll --port 0 --maps 003_BreathCompanion/Data/maps >"$log" 2>&1 &
 server=$!
 trap 'kill $server 2>/dev/null; rm -f "$log"' EXIT
 url=

@@ -18,9 +18,9 @@ CREATE TABLE maps (id INTEGER PRIMARY KEY AUTOINCREMENT, type TEXT, "key" TEXT, 
  top_bot_offset_long REAL, top_bot_offset_lat REAL, level_down TEXT, level_up TEXT, extension TEXT, "primary" INTEGER);
 INSERT INTO maps (type, "key", file, level, mode, tag, start_longitude, start_latitude, start_resolution, rotation,
  top_bot_offset_long, top_bot_offset_lat, level_down, level_up, extension, "primary") VALUES
- ('Overworld', 'map', 'map', 0, 'Normal;MasterMode', NULL, 0, 0, 20000, 0, 0, 0, NULL, 'map_sky', NULL, 1),
+ ('Overworld', 'map', 'map', 0, 'Normal;MasterMode', NULL, 0, 0, 20000, 0, 0, 0, 'map_depths', 'map_sky', NULL, 1),
  ('Sky', 'map_sky', 'map', 1, 'Normal;MasterMode', NULL, 0, 0, 20000, 0, 0, 0, 'map', NULL, NULL, 0),
- ('Underground', 'map_depths', 'map_depths', -1, 'Normal;MasterMode', 'OVERWORLD', 0, 0, 20000, 0, 0, 0, NULL, NULL, NULL, 0);
+ ('Underground', 'map_depths', 'map_depths', -1, 'Normal;MasterMode', 'OVERWORLD', 0, 0, 20000, 0, 0, 0, NULL, 'map', NULL, 0);
 
 CREATE TABLE map_theme_colors (id INTEGER PRIMARY KEY AUTOINCREMENT, theme TEXT, map TEXT, color TEXT);
 INSERT INTO map_theme_colors (theme, map, color) VALUES
@@ -38,6 +38,7 @@ INSERT INTO map_entries ("key", name, description, map, map_group, type, mode, i
  ('shrine_bosh_kala', 'DB_MAP_ENTRIES_BOSH_KALA_SHRINE_NAME', NULL, 'map', 'shrines', 'shrine', 'Normal;MasterMode', 'shrine.png', 2000000, -1000000, NULL, NULL, NULL, 0, NULL),
  ('shrine_dah_hesho', 'DB_MAP_ENTRIES_DAH_HESHO_SHRINE_NAME', NULL, 'map', 'shrines', 'shrine', 'Normal;MasterMode', 'shrine.png', 11000000, 4000000, NULL, NULL, NULL, 0, NULL),
  ('shrine_chaas_qeta_sky', 'DB_MAP_ENTRIES_CHAAS_QETA_SHRINE_NAME', NULL, 'map_sky', 'shrines', 'shrine', 'Normal;MasterMode', 'shrine.png', 1000000, 1000000, NULL, NULL, NULL, 0, NULL),
+ ('mine_abandoned_north_depths', 'DB_MAP_ENTRIES_ABANDONED_NORTH_MINE_NAME', 'DB_MAP_ENTRIES_ABANDONED_NORTH_MINE_DESCRIPTION', 'map_depths', 'locations', 'stable', 'Normal;MasterMode', NULL, -1000000, 1000000, NULL, NULL, NULL, 0, NULL),
  ('hinox_007', 'DB_MAP_ENTRIES_HINOX007_NAME', 'DB_MAP_ENTRIES_HINOX001_DESCRIPTION', 'map', 'minibosses', 'hinox', 'Normal;MasterMode', 'hinox.png', 3000000, 2000000, NULL, NULL, NULL, 0, NULL),
  ('lynel_001', 'DB_MONSTERS_LYNEL_NAME', 'DB_MAP_ENTRIES_LYNEL001_DESCRIPTION', 'map', 'minibosses', 'lynel', 'Normal;MasterMode', 'lynel.png', 12000000, 8000000, NULL, NULL, NULL, 0, NULL),
  ('lynel_mm_022', 'DB_MONSTERS_WHITE_MANED_LYNEL_NAME', 'DB_MAP_ENTRIES_LYNEL022_DESCRIPTION', 'map', 'minibosses', 'lynel', 'MasterMode', 'lynel.png', -3000000, -3000000, NULL, NULL, NULL, 0, NULL),

@@ -76,12 +76,18 @@ public partial class MapDownloadViewModel : BaseViewModel
         if (tags.Length == 0 || _fileDownloadService.IsRunning)
             return false;
         DownloadProgressChangedEventArgs onProgress = (_, progress) => Progress = progress;
+        string message = string.Empty;
+        DownloadFinishedEventArgs onFinished = (_, done, response) => message = done ? string.Empty : response[0];
         _fileDownloadService.DownloadProgressChanged += onProgress;
+        _fileDownloadService.DownloadFinished += onFinished;
         try
         {
             bool success = await _fileDownloadService.StartDownloadAsync(_databaseService.GetDatabasePath(Database.MapDirectory), tags);
             LoadOptions();
             WeakReferenceMessenger.Default.Send(new AppEvent(AppEvent.OccuredEvent.DownloadedMapsChanged));
+            // A failure's message (network error, incomplete download; none when cancelled) is shown.
+            if (message.Length > 0)
+                await AppShell.InternalCurrent.DisplayAlertAsync(AppResources.AlertDialog_Title_Error, message, AppResources.AlertDialog_Action_OK);
             return success;
         }
         catch (Exception e)
@@ -92,6 +98,7 @@ public partial class MapDownloadViewModel : BaseViewModel
         finally
         {
             _fileDownloadService.DownloadProgressChanged -= onProgress;
+            _fileDownloadService.DownloadFinished -= onFinished;
         }
     }
 }

@@ -107,9 +107,14 @@ public partial class MapViewModel : BaseViewModel, IQueryAttributable
             _logger.LogWarning($"Map '{mapKey}' not found.");
             return;
         }
+        MapLevels = [.. GetLevelMaps(map, maps).Select(m => new MapLevel($"maplevel_{m.Level}.png", m.Key == map.Key))];
+        OnPropertyChanged(nameof(ShowMapLevel));
+        OnPropertyChanged(nameof(ShowMapLevelButtons));
+        OnPropertyChanged(nameof(ShowMapLevelIcon));
         if (SelectedMap?.Key == map.Key && MapCoreSetup != null)
         {
-            // The same map again (the page reappearing): only the entries and their state are read anew.
+            // The same map again (the page reappearing): only the levels (a map downloaded since), the
+            // entries and their state are read anew.
             LoadMapEntries();
             return;
         }
@@ -140,19 +145,24 @@ public partial class MapViewModel : BaseViewModel, IQueryAttributable
             if (mapSettings.Filter.TryGetValue(filterEntry.Key, out object? value) && value != null)
                 filterEntry.CurrentValue = filterEntry.IsSpecial ? value.ToString()! : Convert.ToBoolean(value);
         }
-        MapLevels = [.. GetLevelMaps(map, maps).Select(m => new MapLevel($"maplevel_{m.Level}.png", m.Key == map.Key))];
-        OnPropertyChanged(nameof(ShowMapLevel));
-        OnPropertyChanged(nameof(ShowMapLevelButtons));
-        OnPropertyChanged(nameof(ShowMapLevelIcon));
         LoadMapEntries();
         WeakReferenceMessenger.Default.Send(new MapViewedMessage(map));
     }
 
     /// <summary>
-    /// The maps linked to the given one by LevelDown/LevelUp, from the lowest to the highest.
+    /// The selected map's key when it is a level of the given map (chosen by a query or the level
+    /// buttons), else the given key: a map page's own key keeps the level chosen on it.
     /// </summary>
-    private static List<Map> GetLevelMaps(Map map, Map[] maps)
+    public string? KeepLevelOf(string? mapKey)
+        => SelectedMap != null && GetLevelMaps(SelectedMap, [.. _mapDatabaseRepository.GetAll()]).Any(m => m.Key == mapKey) ? SelectedMap.Key : mapKey;
+
+    /// <summary>
+    /// The maps linked to the given one by LevelDown/LevelUp whose map file is there, from the
+    /// lowest to the highest.
+    /// </summary>
+    private List<Map> GetLevelMaps(Map map, Map[] maps)
     {
+        maps = [.. maps.Where(m => m == map || _databaseService.DatabaseExists(Database.Map, m.File))];
         Map lowest = map;
         while (maps.FirstOrDefault(m => m.Key == lowest.LevelDown) is Map down && down != map)
             lowest = down;
