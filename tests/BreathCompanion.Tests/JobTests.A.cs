@@ -80,17 +80,18 @@ public class JobTestsA
     public async Task J1_AMarkerTappedOnTheMapIsMarkedDoneInItsPopupAndStaysDoneAfterARestartAndTheSkyLevelShowsItsOwn()
     {
         // The Central tower lies at (195,397) on the map's first screen; the app is started twice,
-        // then the level above (the sky) is chosen.
+        // then the level above (the sky) is chosen and its shrine's popup opened and closed.
         var screen = await DeviceRun.RunAsync(
             ["tap TermsOfServicePage_Button_Accept", "tap SignInPopup_Button_Skip", "tap 195,397", "tap SupportRequest_Button_Dismiss", "tap (off)", "tap close.png", "quit"],
-            ["tap 195,397", "tap SupportRequest_Button_Dismiss", "tap close.png", "tap maplevel_1.png", "quit"]);
+            ["tap 195,397", "tap SupportRequest_Button_Dismiss", "tap close.png", "tap maplevel_1.png", "tap 245,372", "tap close.png", "quit"]);
         var restarted = screen.LastIndexOf("> tap 195,397", StringComparison.Ordinal);
         Assert.Contains("◆ tower (195,397)", screen);
         Assert.Contains("══ MapEntryPopup ══\n[tower.png]\nDB_MAP_ENTRIES_CENTRAL_TOWER_NAME", screen);
         Assert.Contains("◆ tower_done (dimmed) (195,397)", screen[..restarted]);
         Assert.Contains("DB_MAP_ENTRIES_CENTRAL_TOWER_DESCRIPTION\n(on)", screen[restarted..]);
         var sky = screen[screen.LastIndexOf("> tap maplevel_1.png", StringComparison.Ordinal)..];
-        Assert.Contains("◆ shrine (245,372)", sky);
+        Assert.Contains("══ MapEntryPopup ══\n[shrine.png]\nDB_MAP_ENTRIES_CHAAS_QETA_SHRINE_NAME", sky);
+        Assert.Contains("◆ shrine (245,372)", sky[sky.LastIndexOf("> tap close.png", StringComparison.Ordinal)..]);
         Assert.DoesNotContain("◆ tower", sky);
     }
 
@@ -106,27 +107,25 @@ public class JobTestsA
     [Fact]
     public async Task J1c_DownloadExtraMapData()
     {
-        // The download host (the local server) serves the missing map file.
-        var maps = Directory.CreateTempSubdirectory("maps-job").FullName;
-        File.Copy(Path.Combine(AppContext.BaseDirectory, "map.mbtiles"), Path.Combine(maps, "map_depths.mbtiles"));
-        var server = LocalServer.LocalServerApp.Build(["--port", "0", "--maps", maps, "--store", maps]);
-        await server.StartAsync();
-        Environment.SetEnvironmentVariable(HttpClientHelper.BackendBaseUrlVariable, server.Urls.First());
+        // run.sh's local server serves Data/maps; the downloaded map is the level below the overworld.
+        var screen = await DeviceRun.RunAsync("tap TermsOfServicePage_Button_Accept", "tap SignInPopup_Button_Skip", "go //MapDownloadPage",
+            "tap SupportRequest_Button_Dismiss", "tap MapDownloadPage_Button_Download", "go //MapPage_map", "tap maplevel_-1.png", "quit");
+        Assert.Contains("• [x] map_depths", screen);
+        var depths = screen[screen.IndexOf("> tap maplevel_-1.png", StringComparison.Ordinal)..];
+        Assert.Contains("◆ DB_MAP_ENTRIES_ABANDONED_NORTH_MINE_NAME", depths);
+        Assert.DoesNotContain("◆ tower", depths);
+    }
+
+    [Fact]
+    public async Task J1c_OfflineTheDownloadShowsItsFailure()
+    {
+        Environment.SetEnvironmentVariable(HttpClientHelper.BackendBaseUrlVariable, null); // offline
         var (shell, screen, services) = await StartAsync();
-        try
-        {
-            services.GetRequiredService<ISQLiteService>().DeleteDatabase(Database.Map, "map_depths"); // not downloaded yet
-            await SetMapPagesAsync(shell, services);
-            var before = await screen.Run("go //MapDownloadPage") + await SettledAsync(screen);
-            var after = await screen.Run("tap MapDownloadPage_Button_Download") + await SettledAsync(screen);
-            Assert.Contains("map_depths", before);
-            Assert.True(services.GetRequiredService<ISQLiteService>().DatabaseExists(Database.Map, "map_depths"), after);
-        }
-        finally
-        {
-            Environment.SetEnvironmentVariable(HttpClientHelper.BackendBaseUrlVariable, null);
-            await server.DisposeAsync();
-        }
+        services.GetRequiredService<ISQLiteService>().DeleteDatabase(Database.Map, "map_depths"); // not downloaded yet
+        await SetMapPagesAsync(shell, services);
+        await screen.Run("go //MapDownloadPage");
+        var after = await screen.Run("tap MapDownloadPage_Button_Download") + await SettledAsync(screen);
+        Assert.Contains("┌ AlertDialog_Title_Error\n│ FileDownloadService_NetworkError", after);
     }
 
     [Fact]
