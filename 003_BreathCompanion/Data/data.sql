@@ -67,13 +67,15 @@ INSERT INTO compendium_map_entries ("key", name, map, type, mode, longitude, lat
 
 CREATE TABLE collectable_groups_display (id INTEGER PRIMARY KEY AUTOINCREMENT, group_key TEXT, display INTEGER, group_by TEXT,
  group_order INTEGER, header TEXT, footer TEXT, filter_by TEXT, filter_value TEXT, sort_by TEXT);
--- display: 0 = List, 1 = Grouped (GroupDisplay). Five groups with entries: four tabs plus "more".
+-- display: 0 = List, 1 = Grouped (GroupDisplay). Six groups with entries: four tabs plus two in "more"
+-- (CollectablePage.SplitGroups makes five or fewer all tabs).
 INSERT INTO collectable_groups_display (group_key, display, group_by, group_order, header, footer, filter_by, filter_value, sort_by) VALUES
  ('towers', 0, NULL, 1, NULL, NULL, NULL, NULL, NULL),
  ('shrines', 1, 'region', 2, NULL, NULL, 'map', 'map|map_sky', NULL),
  ('minibosses', 1, 'type', 3, NULL, NULL, NULL, NULL, NULL),
  ('treasures', 0, NULL, 4, NULL, 'DB_COLLECTABLE_EXTREASURES_FOOTER', 'map', 'map', NULL),
- ('locations', 1, 'map_group', 5, NULL, NULL, NULL, NULL, NULL);
+ ('locations', 1, 'map_group', 5, NULL, NULL, NULL, NULL, NULL),
+ ('treasures_ex', 0, NULL, 6, NULL, NULL, NULL, NULL, NULL);
 
 CREATE TABLE collectable_groups (id INTEGER PRIMARY KEY AUTOINCREMENT, group_key TEXT, type TEXT, type_order INTEGER, combine_keys INTEGER DEFAULT 0);
 INSERT INTO collectable_groups (group_key, type, type_order, combine_keys) VALUES
@@ -81,7 +83,8 @@ INSERT INTO collectable_groups (group_key, type, type_order, combine_keys) VALUE
  ('shrines', 'shrine', 1, 0),
  ('minibosses', 'hinox', 1, 0), ('minibosses', 'lynel', 2, 0),
  ('treasures', 'ex_treasure', 1, 0),
- ('locations', 'stable', 1, 0), ('locations', 'village', 2, 1);
+ ('locations', 'stable', 1, 0), ('locations', 'village', 2, 1),
+ ('treasures_ex', 'ex_treasure', 1, 0);
 
 CREATE TABLE map_filter_groups (id INTEGER PRIMARY KEY AUTOINCREMENT, group_key TEXT, type TEXT, type_order INTEGER, default_value INTEGER);
 INSERT INTO map_filter_groups (group_key, type, type_order, default_value) VALUES

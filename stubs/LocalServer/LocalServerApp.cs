@@ -1,6 +1,7 @@
 // Stand-in for the app's outside servers (see Program.cs): the handlers, one group per host the
 // app names. Progress, devices, support requests and sponsoring reports are kept in the store
-// folder; speedrun.com answers and sponsors come from the data file; maps from the maps folder.
+// folder; speedrun.com answers, sponsors and the house ad come from the data file; maps from the
+// maps folder.
 using System.Security.Cryptography;
 using System.Text.Json.Nodes;
 using System.Text.RegularExpressions;
@@ -91,8 +92,14 @@ public static class LocalServerApp
             return "true";
         });
 
-        // Fallback ad: none.
-        app.MapGet("/api.adserver.example/AdMobFallback/", () => Results.Text(new JsonObject { ["Image"] = "", ["Url"] = "" }.ToJsonString(), "application/json"));
+        // Fallback ad: the house ad of the data file, its image (a blank placeholder) served here.
+        var ad = data["fallbackAd"]!;
+        app.MapGet("/api.adserver.example/AdMobFallback/", (HttpRequest request) => Results.Text(new JsonObject
+        {
+            ["Image"] = $"{request.Scheme}://{request.Host}/www.adserver.example/images/{ad["Image"]}",
+            ["Url"] = (string?)ad["Url"],
+        }.ToJsonString(), "application/json"));
+        app.MapGet($"/www.adserver.example/images/{ad["Image"]}", () => Results.File(Path.Combine(AppContext.BaseDirectory, (string)ad["Image"]!), "image/png"));
 
         // Map download host.
         app.MapGet("/downloads.example/botw-map/{file}", (string file) =>

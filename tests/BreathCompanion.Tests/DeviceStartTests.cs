@@ -16,12 +16,19 @@ public class DeviceStartTests
     {
         var screen = await DeviceRun.RunAsync(
             "tap TermsOfServicePage_Button_Accept", "tap SignInPopup_Button_Skip",
-            "go //Checklists", "tap SupportRequest_Button_Dismiss", "tap DB_MAP_ENTRIES_GREAT_PLATEAU_TOWER_NAME", "quit");
+            "go //Checklists", "tap SupportRequest_Button_Dismiss", "tap DB_MAP_ENTRIES_GREAT_PLATEAU_TOWER_NAME",
+            "tap CollectablePage_shrines_Title", "tap SettingsPage_Title", "tap MapFilterEntry_region_filter_Central",
+            "tap CollectablePage_Popup_Settings_Button_Close", "go //Checklists/ChecklistMore", "tap CollectablePage_locations_Title", "quit");
 
         var checklist = screen.IndexOf("> go //Checklists", StringComparison.Ordinal);
         var loading = screen.IndexOf("LoadingViewModel_InitializeLoadingSteps_PreparingDatabase", StringComparison.Ordinal);
         var map = Regex.Match(screen, "══ [^\n]*Map[^\n]* ══").Index;
         Assert.True(loading >= 0 && loading < map && map < checklist, screen);
         Assert.Contains("(on) DB_MAP_ENTRIES_GREAT_PLATEAU_TOWER_NAME", screen[checklist..]);
+        // Only the switched-on region's shrines stay listed; the "more" tab's tile opens its group.
+        var filtered = screen[screen.IndexOf("> tap CollectablePage_Popup_Settings_Button_Close", StringComparison.Ordinal)..screen.IndexOf("> go //Checklists/ChecklistMore", StringComparison.Ordinal)];
+        Assert.Contains("DB_MAP_ENTRIES_BOSH_KALA_SHRINE_NAME", filtered);
+        Assert.DoesNotContain("DB_MAP_ENTRIES_DAH_HESHO_SHRINE_NAME", filtered);
+        Assert.Contains("══ CollectablePage_locations_Title ══", screen[screen.IndexOf("> tap CollectablePage_locations_Title", StringComparison.Ordinal)..]);
     }
 }

@@ -239,13 +239,14 @@ public class JobTestsB
     }
 
     [Fact]
-    public async Task J20_ANoteGetsATagInItsEditorAndIsListed()
+    public async Task J20_ANoteGetsATagInItsEditorIsListedAndIsPinnedFromItsRow()
     {
         // The editor's tag button shows its icon glyph (U+F02C); the tags popup adds a typed tag.
-        var screen = await Run("//NotesPage", "tap New note", "tap U+F02C", "type Notes_NewTag Lynels", "tap Notes_Done", "back");
+        var screen = await Run("//NotesPage", "tap New note", "tap U+F02C", "type Notes_NewTag Lynels", "tap Notes_Done", "back", "tap ⋯", "answer Notes_Pin");
 
         Assert.Contains("══ NoteTagsPopup ══", screen);
         Assert.Contains("Notes_RootFolder\nLynels\n", After(screen, "tap Notes_Done"));
         Assert.Matches(@"• [^\n]*\d{4}", After(screen, "back"));
+        Assert.Contains("• U+F054 | U+F08D | Notes_Pinned | 1", After(screen, "answer Notes_Pin")); // the row's ⋯ action sheet pinned it
     }
 }

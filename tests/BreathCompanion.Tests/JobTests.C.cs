@@ -1,3 +1,4 @@
+using BreathCompanion.Helpers;
 using BreathCompanion.Models.Settings;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui;
@@ -56,13 +57,14 @@ public class JobTestsC
     }
 
     [Fact]
-    public async Task J25_TermsOfServiceOpenInTheLegalContentPage()
+    public async Task J25_TermsOfServiceAndImprintOpenInTheLegalContentPage()
     {
-        var screen = await Run("go SettingsPage", "tap SupportRequest_Button_Dismiss", "tap ViewCell_TermsOfService");
+        var screen = await Run("go SettingsPage", "tap SupportRequest_Button_Dismiss", "tap ViewCell_TermsOfService", "back", "tap ViewCell_Imprint");
 
         var legal = After(screen, "tap ViewCell_TermsOfService");
         Assert.Contains("══ ViewCell_TermsOfService ══", legal);
         Assert.Contains("<h2>TermsOfService</h2>", legal);
+        Assert.Contains("<h2>Imprint</h2>", After(screen, "tap ViewCell_Imprint"));
     }
 
     [Fact]
@@ -110,7 +112,7 @@ public class JobTestsC
     }
 }
 
-// J31 in-process: the Shell as the loader builds it (see RuleTests.Purchases), RemoveAds set by the test and restored.
+// J31 in-process: the Shell as the loader builds it (see RuleTests.Purchases) with a local server of its own, RemoveAds set by the test and restored.
 public class JobTestsCAds
 {
     /// <summary>The page of the Shell's current content, made as the Shell makes it when it shows it.</summary>
@@ -119,9 +121,14 @@ public class JobTestsCAds
     [Fact]
     public async Task J31_AFailedBannerShowsTheHouseAdAndRemoveAdsTakesTheAdRowAway()
     {
+        // The house ad is the local server's (its data file), whatever an earlier test left set.
+        var server = LocalServer.LocalServerApp.Build(["--port", "0", "--store", Directory.CreateTempSubdirectory("ads-job").FullName]);
+        await server.StartAsync();
+        Environment.SetEnvironmentVariable(HttpClientHelper.BackendBaseUrlVariable, server.Urls.First());
         XamarinStandIn.DeviceServices.Install();
         var services = MauiProgram.CreateMauiApp().Services;
-        var screen = new DeviceScreen(services, TextWriter.Null);
+        var shown = new StringWriter();
+        var screen = new DeviceScreen(services, shown);
         screen.Attach(services.GetRequiredService<IApplication>());
         var settings = services.GetRequiredService<IAppSettings>();
         var shell = ActivatorUtilities.CreateInstance<AppShell>(services);
@@ -134,7 +141,13 @@ public class JobTestsCAds
             var adRow = (Grid)((Grid)Shown(shell).Content).Children[^1];
             for (var i = 0; i < 100 && adRow.Children[^1] is not Image; i++)
                 await Task.Delay(100);
-            Assert.Equal("FallbackAd", Assert.IsType<Image>(adRow.Children[^1]).AutomationId);
+            var ad = Assert.IsType<Image>(adRow.Children[^1]);
+            Assert.Equal("FallbackAd", ad.AutomationId);
+            var image = Assert.IsType<UriImageSource>(ad.Source).Uri.ToString();
+            Assert.StartsWith(server.Urls.First(), image);
+            await screen.Run($"tap {image}");
+            screen.PrintIfChanged();
+            Assert.Contains("» Open: https://shop.adserver.example/house-ad", shown.ToString());
 
             settings.RemoveAds = true;
             await shell.GoToAsync("//Sponsoring/SponsorAll");
@@ -143,6 +156,8 @@ public class JobTestsCAds
         finally
         {
             settings.RemoveAds = removeAds;
+            Environment.SetEnvironmentVariable(HttpClientHelper.BackendBaseUrlVariable, null);
+            await server.DisposeAsync();
         }
     }
 }
