@@ -110,7 +110,7 @@ public class JobTestsA
         // run.sh's local server serves Data/maps; the downloaded map is the level below the overworld.
         var screen = await DeviceRun.RunAsync("tap TermsOfServicePage_Button_Accept", "tap SignInPopup_Button_Skip", "go //MapDownloadPage",
             "tap SupportRequest_Button_Dismiss", "tap MapDownloadPage_Button_Download", "go //MapPage_map", "tap maplevel_-1.png", "quit");
-        Assert.Contains("• [x] map_depths", screen);
+        Assert.Contains("• [x] MapName_map_depths", screen);
         var depths = screen[screen.IndexOf("> tap maplevel_-1.png", StringComparison.Ordinal)..];
         Assert.Contains("◆ DB_MAP_ENTRIES_ABANDONED_NORTH_MINE_NAME", depths);
         Assert.DoesNotContain("◆ tower", depths);
