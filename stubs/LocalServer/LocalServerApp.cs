@@ -32,7 +32,7 @@ public static class LocalServerApp
 
         // The app's own backend (HttpClientService).
         var backend = app.MapGroup("/api.app-vendor.example");
-        backend.MapGet("/authavailable", () => Results.Json(Array.Empty<object>())); // no sign-in services; the guest path stays
+        backend.MapGet("/authavailable", () => Results.Json(Array.Empty<object>())); // no sign-in services beyond the popup's Apple and Google
         backend.MapGet("/affiliates/{id}", (string id) => "0"); // no affiliate programme here
         backend.MapGet("/subscription/showinfo", () => "false");
         backend.MapGet("/uniqueid/{id}/verify", (string id) =>
@@ -82,13 +82,31 @@ public static class LocalServerApp
             log.LogInformation("Support logs {ID} received", id);
             return Results.Ok();
         });
-        // Sign-in service stand-in: no Apple token exchange; nothing is stored about accounts.
-        backend.MapPost("/auth/apple/token", () => Results.Text("No Apple sign-in in the stand-in.", statusCode: 501));
+        // Sign-in service stand-in: the sign-in host's page (the web flow) sends the account typed on
+        // the device's sign-in sheet back to the app's callback with a refresh token; each token given
+        // (also for an Apple code) is kept in accounts.txt until the account deletion revokes it.
+        var accounts = Path.Combine(store, "accounts.txt");
+        var accountsLock = new object();
+        app.MapGet("/auth.example/auth/{service}/breathcompanion", (string service, string email, string redirect_uri) =>
+            Results.Redirect($"{redirect_uri}#" + string.Join("&", new Dictionary<string, string>
+            {
+                ["email"] = email,
+                ["name"] = email.Split('@')[0],
+                ["id_token"] = RandomNumberGenerator.GetHexString(32, true),
+                ["refresh_token"] = Issue(service, email),
+            }.Select(p => $"{p.Key}={Uri.EscapeDataString(p.Value)}"))));
+        backend.MapPost("/auth/apple/token", async (HttpRequest request) => Issue("Apple", (await request.ReadFormAsync())["code"].ToString()));
         backend.MapPost("/account/delete", async (HttpRequest request) =>
         {
             var form = await request.ReadFormAsync();
             log.LogInformation("Account deletion for {Service}", form["service"].ToString());
-            return "true";
+            lock (accountsLock)
+            {
+                var issued = File.Exists(accounts) ? File.ReadAllLines(accounts) : [];
+                var kept = issued.Where(line => line.Split(' ')[0] != form["refresh_token"].ToString()).ToArray();
+                File.WriteAllLines(accounts, kept);
+                return kept.Length < issued.Length ? "true" : "false";
+            }
         });
 
         // Fallback ad: none.
@@ -136,6 +154,15 @@ public static class LocalServerApp
             await File.WriteAllTextAsync(SyncFile(code)!, text);
             log.LogInformation("Progress stored under {Code} ({Length} characters)", code, text.Length);
             return Results.Text(code);
+        }
+
+        string Issue(string service, string account)
+        {
+            var token = RandomNumberGenerator.GetHexString(32, true);
+            lock (accountsLock)
+                File.AppendAllLines(accounts, [$"{token} {service} {account}"]);
+            log.LogInformation("Signed in {Account} with {Service}", account, service);
+            return token;
         }
 
         string? SyncFile(string code) => Regex.IsMatch(code, SyncIDPattern) ? Path.Combine(store, "sync", $"{code.ToUpperInvariant()}.txt") : null;

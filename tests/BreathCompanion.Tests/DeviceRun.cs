@@ -12,14 +12,19 @@ internal static class DeviceRun
 {
     internal static Task<string> RunAsync(params string[] commands) => RunAsync([commands]);
 
-    internal static async Task<string> RunAsync(params string[][] runs)
+    internal static async Task<string> RunAsync(params string[][] runs) => (await RunWithLogAsync(runs)).Screens;
+
+    /// <summary>As RunAsync, and what the app wrote to its log files in the sandbox.</summary>
+    internal static async Task<(string Screens, string Log)> RunWithLogAsync(params string[][] runs)
     {
         var sandbox = Directory.CreateTempSubdirectory("device-run").FullName;
         var screens = string.Empty;
         foreach (var commands in runs)
             screens += await RunAsync(sandbox, commands);
+        var logs = Path.Combine(sandbox, "BreathCompanion", "Library", "Logs");
+        var log = Directory.Exists(logs) ? string.Concat(Directory.EnumerateFiles(logs).Order().Select(File.ReadAllText)) : string.Empty;
         Directory.Delete(sandbox, true);
-        return screens;
+        return (screens, log);
     }
 
     static async Task<string> RunAsync(string sandbox, string[] commands)

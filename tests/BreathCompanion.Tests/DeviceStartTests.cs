@@ -12,16 +12,23 @@ namespace BreathCompanion.Tests;
 public class DeviceStartTests
 {
     [Fact]
-    public async Task J0_J2_LoadingStepsThenMapThenATickedChecklistItem()
+    public async Task J0_J2_LoadingStepsThenMapThenATickedChecklistItemStillTickedAfterQuitAndRestart()
     {
-        var screen = await DeviceRun.RunAsync(
-            "tap TermsOfServicePage_Button_Accept", "tap SignInPopup_Button_Skip",
-            "go //Checklists", "tap SupportRequest_Button_Dismiss", "tap DB_MAP_ENTRIES_GREAT_PLATEAU_TOWER_NAME", "quit");
+        var (screen, log) = await DeviceRun.RunWithLogAsync(
+            ["tap TermsOfServicePage_Button_Accept", "tap SignInPopup_Button_Skip",
+             "go //Checklists", "tap SupportRequest_Button_Dismiss", "tap DB_MAP_ENTRIES_GREAT_PLATEAU_TOWER_NAME", "quit"],
+            ["go //Checklists", "tap SupportRequest_Button_Dismiss", "quit"]);
 
         var checklist = screen.IndexOf("> go //Checklists", StringComparison.Ordinal);
         var loading = screen.IndexOf("LoadingViewModel_InitializeLoadingSteps_PreparingDatabase", StringComparison.Ordinal);
         var map = Regex.Match(screen, "══ [^\n]*Map[^\n]* ══").Index;
         Assert.True(loading >= 0 && loading < map && map < checklist, screen);
-        Assert.Contains("(on) DB_MAP_ENTRIES_GREAT_PLATEAU_TOWER_NAME", screen[checklist..]);
+        var nextStart = screen.LastIndexOf("> go //Checklists", StringComparison.Ordinal);
+        Assert.Contains("(on) DB_MAP_ENTRIES_GREAT_PLATEAU_TOWER_NAME", screen[checklist..nextStart]);
+        // The tick is stored one second after the tap; quit sends the app to the background first
+        // (OnSleep stores it), so the next start shows it and finds the session ended there.
+        Assert.Contains("(on) DB_MAP_ENTRIES_GREAT_PLATEAU_TOWER_NAME", screen[nextStart..]);
+        Assert.Contains("Previous session ended in background", log);
+        Assert.DoesNotContain("Previous session ended unexpectedly", log);
     }
 }

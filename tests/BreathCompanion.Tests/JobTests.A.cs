@@ -175,8 +175,12 @@ public class JobTestsA
     [Fact]
     public async Task J8_ArmorUpgradesCostsBonuses()
     {
-        var (shown, shell, screen) = await UnlockedAsync("viewModel:ArmorViewModel", "go //ArmorPage");
-        Assert.Contains("DB_ARMOR_HYLIAN_HOOD_NAME", shown);
+        var (shown, shell, screen) = await UnlockedAsync("viewModel:ArmorViewModel", "go //ArmorPage", "tap DB_ARMOR_HYLIAN_HOOD_NAME [+]");
+        // The row's + raises the hood to collected: its defense per upgrade level and its first
+        // upgrade's cost come from the shipped data.
+        var hood = shown[shown.IndexOf("> tap", StringComparison.Ordinal)..].Split('\n').Single(l => l.StartsWith("• DB_ARMOR_HYLIAN_HOOD_NAME", StringComparison.Ordinal));
+        Assert.Contains("ArmorProgress_Collected | DB_ARMOR_HYLIAN_HOOD_SOURCE | Armor_HtmlContent_Defense | 3 | > | 5 | > | 8 | > | 12 | > | 20", hood);
+        Assert.Contains("Armor_HtmlContent_1stUpgrade | DB_ARMOR_HYLIAN_HOOD_1ST UPGRADE", hood);
     }
 
     [Fact]

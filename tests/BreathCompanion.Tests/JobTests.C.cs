@@ -100,13 +100,18 @@ public class JobTestsC
     }
 
     [Fact]
-    public async Task J30_AFailedSignInLeavesTheGuestPath()
+    public async Task J30_GoogleSignInShowsTheAccountItsDeletionAndAClosedSignInSheetLeaveTheGuestPath()
     {
-        var screen = await DeviceRun.RunAsync("tap TermsOfServicePage_Button_Accept", "tap SignInPopup_Button_SignInApple", "answer AlertDialog_Action_OK",
-            "tap SignInPopup_Button_Skip", "go SettingsPage", "tap SupportRequest_Button_Dismiss", "quit");
+        var screen = await DeviceRun.RunAsync("tap TermsOfServicePage_Button_Accept", "tap SignInPopup_Button_SignInApple", "answer", "answer AlertDialog_Action_OK",
+            "tap SignInPopup_Button_SignInGoogle", "answer player@example.com", "go SettingsPage", "tap SupportRequest_Button_Dismiss",
+            "tap ViewCell_DeleteAccount", "answer AlertDialog_Action_Yes", "answer AlertDialog_Action_OK", "quit");
 
-        Assert.Contains("│ SignInPopup_SignInWith_Error", screen);
-        Assert.Contains("TableSection_Account\nSettingsPage_Label_Guest\nViewCell_SignIn", After(screen, "tap SupportRequest_Button_Dismiss"));
+        var closed = screen.IndexOf("> answer\n", StringComparison.Ordinal); // an empty answer on the sign-in sheet
+        Assert.Contains("│ SignInPopup_SignInWith_Error", screen[closed..screen.IndexOf("> tap SignInPopup_Button_SignInGoogle", StringComparison.Ordinal)]);
+        Assert.Contains("» Sign in: https://auth.example/auth/Google/breathcompanion", screen);
+        Assert.Contains("TableSection_Account\nSettingsViewModel_CurrentUserSignInServiceText\nViewCell_SignIn\nViewCell_DeleteAccount", After(screen, "tap SupportRequest_Button_Dismiss"));
+        Assert.Contains("│ SettingsViewModel_DeleteAccount_Success", After(screen, "answer AlertDialog_Action_Yes"));
+        Assert.Contains("TableSection_Account\nSettingsPage_Label_Guest\nViewCell_SignIn\nTableSection_Legal", After(screen, "answer AlertDialog_Action_OK"));
     }
 }
 

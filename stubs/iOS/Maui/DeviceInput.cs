@@ -1,7 +1,8 @@
 // Stand-in for the user's hands on the iPhone (touches, the home screen's quick actions, Spotlight
 // results, leaving and reopening the app): commands typed on standard input, one a line, run on the
 // main thread; after each, once the app has settled, the changed screen is printed. With no
-// terminal the piped commands run and the program exits at their end.
+// terminal the piped commands run and the program exits at their end; on `quit` or at the end the
+// app first goes to the background.
 using Foundation;
 using Microsoft.Maui.LifecycleEvents;
 using UIKit;
@@ -49,6 +50,10 @@ internal static class DeviceInput
             Console.WriteLine($"= {Run(line, application, appDelegate, screen, scene)}");
             Settle(screen, TimeSpan.FromSeconds(15));
         }
+        // As on an iPhone, the app goes to the background (OnSleep) and its pending work finishes
+        // before the process ends.
+        MainLoop.Post(screen.Sleep);
+        Settle(screen, TimeSpan.FromSeconds(15));
         Console.Out.Flush();
         Environment.Exit(0);
     }

@@ -1,7 +1,8 @@
 // Stand-in for the iPhone's screen and touch input, and for what .NET MAUI's iOS renderers do for the
 // app's pages, which plain net10.0 lacks: elements get handlers in the app's MAUI context, the
 // window is created and activated (the app's OnStart, OnResume), the current Shell page is made
-// from its template and gets Appearing/Disappearing, alerts and action sheets wait for an answer.
+// from its template and gets Appearing/Disappearing, alerts, action sheets, prompts and pickers wait
+// for an answer.
 // The screen is printed as text (page title, flyout items, visible labels, buttons, entries,
 // switches and list items with their bound values, the map's symbols with their screen positions)
 // and typed commands stand for the user's touches.
@@ -58,13 +59,21 @@ public sealed class DeviceScreen
         Refresh();
     }
 
-    /// <summary>The app goes to the background and comes back (the app resumes).</summary>
-    public void Resume()
+    /// <summary>The app goes to the background (the app sleeps).</summary>
+    public void Sleep()
     {
         if (_window is not IWindow window)
             return;
         window.Deactivated();
         window.Stopped();
+    }
+
+    /// <summary>The app goes to the background and comes back (the app resumes).</summary>
+    public void Resume()
+    {
+        if (_window is not IWindow window)
+            return;
+        Sleep();
         window.Resumed();
         window.Activated();
     }
@@ -126,7 +135,9 @@ public sealed class DeviceScreen
             text.AppendLine($"┌ {question.Title}");
             if (!string.IsNullOrEmpty(question.Message))
                 text.AppendLine($"│ {question.Message}");
-            text.AppendLine($"└ answer: {string.Join(" | ", question.Choices)}");
+            if (question.Field is not null)
+                text.AppendLine($"│ {question.Field}");
+            text.AppendLine($"└ answer: {string.Join(" | ", (question.Field is null ? [] : new[] { "<text>" }).Concat(question.Choices))}");
             return text.ToString();
         }
         if (page is null)
@@ -147,6 +158,8 @@ public sealed class DeviceScreen
         }
         foreach (var item in page.ToolbarItems)
             text.AppendLine($"[{ToolbarText(item)}]");
+        if (SearchBox(page) is { } search)
+            text.AppendLine($"<{search.Placeholder}: {search.Query}>");
         if (TitleView(page) is { } title)
             foreach (var line in Describe(title, 0))
                 text.AppendLine(line);
@@ -157,6 +170,9 @@ public sealed class DeviceScreen
 
     /// <summary>A toolbar item's text, else its icon's name.</summary>
     static string ToolbarText(ToolbarItem item) => string.IsNullOrEmpty(item.Text) ? ImageName(item.IconImageSource) : Glyphs(item.Text)!;
+
+    /// <summary>The Shell's search box the page puts in the navigation bar, while it is shown.</summary>
+    static SearchHandler? SearchBox(Page page) => Shell.GetSearchHandler(page) is { IsSearchEnabled: true, SearchBoxVisibility: not SearchBoxVisibility.Hidden } search ? search : null;
 
     /// <summary>The view the page puts in the navigation bar in place of its title, if any.</summary>
     static View? TitleView(Page page) => Shell.GetTitleView(page) ?? NavigationPage.GetTitleView(page);
@@ -274,16 +290,12 @@ public sealed class DeviceScreen
         string? line = element switch
         {
             Label label => LabelText(label) is { Length: > 0 } text ? text : null,
-            Button button => $"[{(string.IsNullOrEmpty(button.Text) ? ImageName(button.ImageSource) : Glyphs(button.Text))}]",
-            ImageButton image => $"[{ImageName(image.Source)}]",
-            Image picture when IconOnly(picture) => $"[{ImageName(picture.Source)}]",
-            Entry entry => $"<{entry.Placeholder}: {entry.Text}>",
-            SearchBar search => $"<{search.Placeholder}: {search.Text}>",
-            Editor editor => $"<{editor.Placeholder}: {editor.Text}>",
+            Button or ImageButton or Image when ControlText(element) is { } control => $"[{control}]",
+            Entry or SearchBar or Editor => $"<{FieldName((InputView)element)}: {((InputView)element).Text}>",
             Switch toggle => $"({(toggle.IsToggled ? "on" : "off")})",
             CheckBox box => box.IsChecked ? "[x]" : "[ ]",
             RadioButton radio => $"({(radio.IsChecked ? "•" : " ")}) {radio.Content}",
-            Picker picker => $"<{picker.Title}: {picker.SelectedItem}>",
+            Picker picker => $"<{picker.Title}: {PickedText(picker)}>",
             Slider slider => $"<{slider.Value:0.##} of {slider.Maximum:0.##}>",
             ActivityIndicator { IsRunning: true } => "(busy)",
             ProgressBar bar => $"<{bar.Progress:P0}>",
@@ -309,8 +321,8 @@ public sealed class DeviceScreen
                 var texts = Texts(view).ToList();
                 var boxes = Descendants(view).OfType<CheckBox>().Select(b => b.IsChecked ? "[x] " : "[ ] ").FirstOrDefault()
                     ?? Descendants(view).OfType<Switch>().Select(s => s.IsToggled ? "(on) " : "(off) ").FirstOrDefault() ?? string.Empty;
-                var images = Descendants(view).OfType<Image>().Where(i => i.IsVisible && IconOnly(i)).Select(i => $" [{ImageName(i.Source)}]");
-                yield return $"{pad}• {boxes}{string.Join(" | ", texts)}{string.Concat(images)}";
+                var controls = Shown(view).Select(ControlText).OfType<string>().Select(c => $" [{c}]");
+                yield return $"{pad}• {boxes}{string.Join(" | ", texts)}{string.Concat(controls)}";
             }
             foreach (var l in Decoration(element, any ? "Footer" : "EmptyView", depth))
                 yield return l;
@@ -320,6 +332,31 @@ public sealed class DeviceScreen
             foreach (var l in Describe(child, line is null ? depth : depth + 1))
                 yield return l;
     }
+
+    /// <summary>A button, image button or icon-only tappable image as the screen shows it (in brackets).</summary>
+    static string? ControlText(Element element) => element switch
+    {
+        Button button => string.IsNullOrEmpty(button.Text) ? ImageName(button.ImageSource) : Glyphs(button.Text),
+        ImageButton image => ImageName(image.Source),
+        Image picture when IconOnly(picture) => ImageName(picture.Source),
+        _ => null,
+    };
+
+    /// <summary>A field as the screen names it: its placeholder, else #n, its place among the page's fields that have none.</summary>
+    static string FieldName(InputView field)
+    {
+        if (Placeholder(field) is { Length: > 0 } placeholder)
+            return placeholder;
+        Element? page = field;
+        while (page is not null and not Page)
+            page = page.Parent;
+        return $"#{(page is Page p ? Reachable(p).OfType<InputView>().Where(f => f is Entry or SearchBar or Editor && string.IsNullOrEmpty(Placeholder(f))).ToList().IndexOf(field) : 0) + 1}";
+    }
+
+    static string? Placeholder(InputView field) => field switch { Entry e => e.Placeholder, SearchBar s => s.Placeholder, Editor e => e.Placeholder, _ => null };
+
+    /// <summary>A picker's selected item as the picker shows it (its display binding's text).</summary>
+    static string? PickedText(Picker picker) => picker.SelectedIndex >= 0 && picker.SelectedIndex < picker.Items.Count ? picker.Items[picker.SelectedIndex] : picker.SelectedItem?.ToString();
 
     /// <summary>A list's header, footer or empty view: text, a view, or its template filled with the value.</summary>
     static IEnumerable<string> Decoration(Element list, string name, int depth)
@@ -403,7 +440,8 @@ public sealed class DeviceScreen
             case "answer":
                 if (_question is not { } question)
                     return "no alert is shown";
-                var choice = question.Choices.FirstOrDefault(c => string.Equals(c, arg, StringComparison.OrdinalIgnoreCase));
+                // A question with a field (a prompt) takes any text; an empty answer is text too.
+                var choice = question.Choices.FirstOrDefault(c => string.Equals(c, arg, StringComparison.OrdinalIgnoreCase)) ?? (question.Field is null ? null : arg);
                 if (choice is null)
                     return $"no choice \"{arg}\"";
                 _question = null;
@@ -450,40 +488,55 @@ public sealed class DeviceScreen
             {
                 foreach (var (item, view) in ListItems(element))
                 {
-                    if (!Texts(view).Any(t => Matches(t, text)))
-                        continue;
-                    return TapItem(element, item, view);
+                    if (Texts(view).Any(t => Matches(t, text)))
+                        return TapItem(element, item, view);
+                    // "<row text> [<control>]": a button, switch or tappable image inside the row.
+                    if (text.LastIndexOf(" [", StringComparison.Ordinal) is > 0 and var at && text.EndsWith(']') && Texts(view).Any(t => Matches(t, text[..at])))
+                        return Shown(view).Select(e => TapElement(e, text[(at + 2)..^1])).FirstOrDefault(r => r is not null) ?? $"no [{text[(at + 2)..^1]}] in the row {text[..at]}";
                 }
                 continue;
             }
-            if (element is ImageButton image && image.IsVisible && Matches(ImageName(image.Source), text))
-            {
-                ((IButtonController)image).SendClicked();
-                return $"tapped {text}";
-            }
-            if (element is Switch toggle && toggle.IsVisible && toggle.IsEnabled && Matches(toggle.IsToggled ? "(on)" : "(off)", text))
-            {
-                toggle.IsToggled = !toggle.IsToggled;
-                return $"switched {(toggle.IsToggled ? "on" : "off")}";
-            }
-            if (element is CheckBox box && box.IsVisible && box.IsEnabled && Matches(box.IsChecked ? "[x]" : "[ ]", text))
-            {
-                box.IsChecked = !box.IsChecked;
-                return box.IsChecked ? "ticked" : "unticked";
-            }
-            if (element is Image picture && picture.IsVisible && Matches(ImageName(picture.Source), text) && TapGesture(picture) is { } tapImage)
-                return tapImage();
-            if (element is Button button && button.IsVisible && (Matches(Glyphs(button.Text), text) || string.IsNullOrEmpty(button.Text) && Matches(ImageName(button.ImageSource), text)))
-            {
-                if (!button.IsEnabled)
-                    return $"{button.Text} is disabled";
-                ((IButtonController)button).SendClicked();
-                return $"tapped {Glyphs(button.Text)}";
-            }
-            if (element is Label label && label.IsVisible && Matches(LabelText(label), text) && TapGesture(label) is { } gesture)
-                return gesture();
+            if (TapElement(element, text) is { } tapped)
+                return tapped;
         }
         return $"nothing to tap named \"{text}\"";
+    }
+
+    /// <summary>A tap on the control that shows that text, if it is one; null otherwise.</summary>
+    string? TapElement(Element element, string text)
+    {
+        if (element is Picker picker && picker.IsVisible && picker.IsEnabled && (Matches($"<{picker.Title}: {PickedText(picker)}>", text) || Matches(picker.Title, text)))
+        {
+            Ask(new PendingQuestion(string.IsNullOrEmpty(picker.Title) ? text : picker.Title, null, [.. picker.Items], choice => picker.SelectedIndex = picker.Items.IndexOf(choice)));
+            return $"opened the picker {text}";
+        }
+        if (element is ImageButton image && image.IsVisible && Matches(ImageName(image.Source), text))
+        {
+            ((IButtonController)image).SendClicked();
+            return $"tapped {text}";
+        }
+        if (element is Switch toggle && toggle.IsVisible && toggle.IsEnabled && Matches(toggle.IsToggled ? "(on)" : "(off)", text))
+        {
+            toggle.IsToggled = !toggle.IsToggled;
+            return $"switched {(toggle.IsToggled ? "on" : "off")}";
+        }
+        if (element is CheckBox box && box.IsVisible && box.IsEnabled && Matches(box.IsChecked ? "[x]" : "[ ]", text))
+        {
+            box.IsChecked = !box.IsChecked;
+            return box.IsChecked ? "ticked" : "unticked";
+        }
+        if (element is Image picture && picture.IsVisible && Matches(ImageName(picture.Source), text) && TapGesture(picture) is { } tapImage)
+            return tapImage();
+        if (element is Button button && button.IsVisible && (Matches(Glyphs(button.Text), text) || string.IsNullOrEmpty(button.Text) && Matches(ImageName(button.ImageSource), text)))
+        {
+            if (!button.IsEnabled)
+                return $"{button.Text} is disabled";
+            ((IButtonController)button).SendClicked();
+            return $"tapped {Glyphs(button.Text)}";
+        }
+        if (element is Label label && label.IsVisible && Matches(LabelText(label), text) && TapGesture(label) is { } gesture)
+            return gesture();
+        return null;
     }
 
     static bool Matches(string? shown, string wanted) => shown is not null && shown.Trim().Equals(wanted, StringComparison.OrdinalIgnoreCase);
@@ -553,10 +606,16 @@ public sealed class DeviceScreen
     string TypeText(string arg)
     {
         var page = CurrentPage ?? throw new InvalidOperationException("nothing is shown");
+        if (SearchBox(page) is { } search && arg.StartsWith(search.Placeholder + " ", StringComparison.OrdinalIgnoreCase))
+        {
+            search.Query = arg[(search.Placeholder.Length + 1)..];
+            ((ISearchHandlerController)search).QueryConfirmed();
+            return $"typed into {search.Placeholder}";
+        }
         var fields = Reachable(page).OfType<InputView>().Where(f => f.IsVisible).ToList();
         foreach (var field in fields)
         {
-            var name = field switch { Entry e => e.Placeholder, SearchBar s => s.Placeholder, Editor e => e.Placeholder, _ => null } ?? field.AutomationId;
+            var name = field is Entry or SearchBar or Editor ? FieldName(field) : field.AutomationId;
             if (string.IsNullOrEmpty(name) || !arg.StartsWith(name + " ", StringComparison.OrdinalIgnoreCase))
                 continue;
             Submit(field, arg[(name.Length + 1)..]);
@@ -624,7 +683,8 @@ public sealed class DeviceScreen
         return true;
     }
 
-    sealed record PendingQuestion(string Title, string? Message, string[] Choices, Action<string> Answer);
+    /// <summary>An alert, action sheet, picker or prompt; a prompt has a field (shown as the screen shows an entry) and takes any text.</summary>
+    sealed record PendingQuestion(string Title, string? Message, string[] Choices, Action<string> Answer, string? Field = null);
 
     void Ask(PendingQuestion question)
     {
@@ -651,7 +711,8 @@ public sealed class DeviceScreen
 
     Task<string> Prompt(Page page, PromptArguments args)
     {
-        Ask(new PendingQuestion(args.Title, args.Message, [args.Accept, args.Cancel], choice => args.SetResult(choice == args.Accept ? args.InitialValue : null)));
+        Ask(new PendingQuestion(args.Title, args.Message, [.. new[] { args.Cancel }.OfType<string>()], choice => args.SetResult(choice == args.Cancel ? null : choice),
+            $"<{args.Placeholder}: {args.InitialValue}>"));
         return args.Result.Task;
     }
 

@@ -1,11 +1,11 @@
 // Stand-in for what .NET MAUI's iOS platform layer gives the Essentials and the dispatcher, which
 // plain net10.0 lacks (there they throw): the main-thread dispatcher and its timers, MainThread,
 // FileSystem, Preferences, SecureStorage, AppInfo, DeviceInfo, DeviceDisplay, Connectivity,
-// Launcher, Browser, Share, Clipboard, Email and HapticFeedback (the ones 003 calls), and the
-// named font sizes of iOS's text styles (Device.GetNamedSize). Set through MAUI's own hooks, whose
-// SetCurrent/SetDefault members are internal, as the platform layer sets them; and the sandbox's
-// own temporary folder (TMPDIR). Values come from this machine; the stores keep their files under
-// the app's data folder.
+// Launcher, Browser, Share, Clipboard, Email, HapticFeedback, FilePicker and WebAuthenticator (the
+// ones 003 calls), and the named font sizes of iOS's text styles (Device.GetNamedSize). Set through
+// MAUI's own hooks, whose SetCurrent/SetDefault members are internal, as the platform layer sets
+// them; and the sandbox's own temporary folder (TMPDIR). Values come from this machine; the stores
+// keep their files under the app's data folder.
 using System.Globalization;
 using System.Net.NetworkInformation;
 using System.Reflection;
@@ -58,6 +58,7 @@ public static class DeviceServices
         Hook(typeof(Email), "SetDefault", new ShownEmail());
         Hook(typeof(HapticFeedback), "SetDefault", new ShownHapticFeedback());
         Hook(typeof(FilePicker), "SetDefault", new DeviceFilePicker(Home));
+        Hook(typeof(Microsoft.Maui.Authentication.WebAuthenticator), "SetDefault", new DeviceWebAuthenticator());
 #pragma warning disable CS0612, CS0618 // Device.GetNamedSize still asks the DependencyService
         Microsoft.Maui.Controls.DependencyService.Register<Microsoft.Maui.Controls.Internals.IFontNamedSizeService, PhoneFontNamedSizes>();
 #pragma warning restore CS0612, CS0618
