@@ -1,6 +1,7 @@
 // Stand-in for the app's outside servers (see Program.cs): the handlers, one group per host the
-// app names. Progress, devices, support requests and sponsoring reports are kept in the store
-// folder; speedrun.com answers and sponsors come from the data file; maps from the maps folder.
+// app names. Progress, devices, support requests, sponsoring reports and the sign-in refresh
+// tokens given are kept in the store folder; speedrun.com answers and sponsors come from the data
+// file; maps from the maps folder.
 using System.Security.Cryptography;
 using System.Text.Json.Nodes;
 using System.Text.RegularExpressions;
