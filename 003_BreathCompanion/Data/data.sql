@@ -171,7 +171,7 @@ INSERT INTO aoc_missions ("key", name, chapter, map_image) VALUES
 
 CREATE TABLE aoc_koroks (id INTEGER PRIMARY KEY AUTOINCREMENT, "key" TEXT UNIQUE, name TEXT, map TEXT, number INTEGER, image TEXT, text TEXT);
 INSERT INTO aoc_koroks ("key", name, map, number, image, text) VALUES
- ('k001', 'DB_AOC_KOROKS_K001_NAME', 'c1m1', 1, 'korok.png', NULL),
+ ('k001', 'DB_AOC_KOROKS_K001_NAME', 'c1m1', 1, 'korok.png', 'DB_AOC_KOROKS_K001_NAME'),
  ('k002', 'DB_AOC_KOROKS_K002_NAME', 'c1m1', 2, 'korok.png', NULL),
  ('k003', 'DB_AOC_KOROKS_K003_NAME', 'c1m2', 1, 'korok.png', NULL),
  ('k004', 'DB_AOC_KOROKS_K004_NAME', 'c2m1', 1, 'korok.png', NULL);

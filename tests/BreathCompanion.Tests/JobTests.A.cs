@@ -150,9 +150,10 @@ public class JobTestsA
         var (shown, shell, screen) = await UnlockedAsync("viewModel:AoCMissionViewModel", "go //AoCMissionPage", "tap DB_AOC_MISSIONS_C1M1_NAME");
         var detail = (AoCMissionDetailViewModel)shell.CurrentPage.BindingContext;
         await detail.ShowImageViewerCommand.ExecuteAsync(detail.Data.Koroks[0]); // a tap on the korok's picture
+        const string viewer = "[image]\n[close.png]\nDB_AOC_KOROKS_K001_NAME"; // the picture and the korok's text as its caption
         Assert.Contains("• DB_AOC_MISSIONS_C1M1_NAME | 0 / 2", shown);
-        Assert.Contains("DB_AOC_MISSIONS_C1M1_NAME", shown[shown.IndexOf("> tap")..]); // the detail page
-        Assert.Contains("ImageViewerPage", shell.CurrentState.Location.OriginalString);
+        Assert.Contains("• (off) DB_AOC_KOROKS_K001_NAME [image]", shown[shown.IndexOf("> tap")..]); // the detail page
+        Assert.Contains(viewer, await JobTestsB.Shown(screen, viewer));
     }
 
     [Fact]
@@ -169,7 +170,8 @@ public class JobTestsA
         var compendium = (CompendiumViewModel)shell.CurrentPage.BindingContext;
         await compendium.ShowCompendiumMapCommand.ExecuteAsync(compendium.AllData!.First(e => e.HasMapEntries)); // the entry's map icon
         Assert.Contains("• (off) #001 DB_COMPENDIUM_HORSE_NAME", shown);
-        Assert.Contains("CompendiumMapPage", shell.CurrentState.Location.OriginalString);
+        // The horse's two places, each a symbol of the page's one marker type (the map centres on either at random).
+        Assert.Matches(@"#001 DB_COMPENDIUM_HORSE_NAME\n(◆ objective \(\d+,\d+\)\n){2}<", await JobTestsB.Shown(screen, "◆ objective"));
     }
 
     [Fact]
@@ -184,6 +186,8 @@ public class JobTestsA
     {
         var (shown, shell, screen) = await UnlockedAsync("viewModel:WeaponDetailsRootViewModel", "go //WeaponDetailsPage/WeaponDetailsWeapon", "tap WeaponDetailsArrowPage_Title");
         Assert.Contains("DB_WEAPONS_KNIGHTS_BROADSWORD_NAME", shown);
+        const string arrow = "• DB_ARROWS_FIRE_ARROW_NAME | WeaponDetails_Label_AttackPower | 10 | WeaponDetails_Label_Bow";
+        Assert.Contains(arrow, await JobTestsB.Shown(screen, arrow)); // the arrow tab's row
     }
 
     [Fact]
@@ -195,7 +199,9 @@ public class JobTestsA
         try
         {
             var (shown, shell, screen) = await UnlockedAsync("viewModel:RecipesViewModel", "go //AiAssistantPage", "type AiAssistantPage_Entry_AskAnyQuestion Where is the Great Plateau tower?");
-            Assert.Contains("Great Plateau tower", shown);
+            // The local server's stand-in answer, which repeats the question.
+            const string answer = "This is a stand-in for the AI assistant; no language model runs here, so it can only repeat what it got. Your question was: \"Where is the Great Plateau tower?\"";
+            Assert.Contains(answer, await JobTestsB.Shown(screen, answer));
         }
         finally
         {

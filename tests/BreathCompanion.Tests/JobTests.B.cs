@@ -48,7 +48,7 @@ public class JobTestsB
     }
 
     /// <summary>The screen once it shows the text (the page loads its rows in the background).</summary>
-    private static async Task<string> Shown(DeviceScreen screen, string text)
+    internal static async Task<string> Shown(DeviceScreen screen, string text)
     {
         var shown = screen.Render();
         for (var waited = 0; !shown.Contains(text) && waited < 100; waited++)
@@ -128,7 +128,9 @@ public class JobTestsB
             await shell.GoToAsync("//GuideSelectionPage");
             await Shown(screen, "DB_GUIDES_DRAGON_TITLE\n");
             await screen.Run("tap DB_GUIDES_DRAGON_TITLE");
-            Assert.Contains("══ DB_GUIDES_DRAGON_TITLE ══", await Shown(screen, "══ DB_GUIDES_DRAGON_TITLE ══"));
+            var guide = await Shown(screen, "<p>Dragon</p>");
+            Assert.Contains("══ DB_GUIDES_DRAGON_TITLE ══", guide);
+            Assert.Contains("<h2>Dragon</h2>\n<p>Dragon</p>", guide); // the guide's page (001's Guides/Dragon.htm)
         }
         finally
         {
