@@ -52,7 +52,7 @@ public class JobTestsCloudSync
             var shown = screen.Render();
             for (var i = 0; i < 100 && !shown.Contains("(on) DB_AMIIBOS_GUARDIAN_NAME"); i++, shown = screen.Render())
                 await Task.Delay(50);
-            Assert.Contains("(on) DB_AMIIBOS_GUARDIAN_NAME", shown);
+            Assert.True(shown.Contains("(on) DB_AMIIBOS_GUARDIAN_NAME"), shown);
         }
         finally
         {
