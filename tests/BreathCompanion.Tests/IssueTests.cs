@@ -56,7 +56,7 @@ public class IssueTests
 
     // #4
     [Fact]
-    public async Task SettingsPopupShownWithShowPopupAsyncReturnsTheResultItsResetSets()
+    public Task SettingsPopupShownWithShowPopupAsyncReturnsTheResultItsResetSets() => MainLoopThread.OnMain(async () =>
     {
         StartApp();
         var page = new ContentPage();
@@ -67,11 +67,11 @@ public class IssueTests
 
         Assert.Equal(CollectablePageSettingsPopupResult.Reset, (await shown).Result);
         Assert.Empty(page.Navigation.ModalStack);
-    }
+    });
 
     // #5
     [Fact]
-    public void ItemsPageShowsTheViewOfTheSelectedTab()
+    public Task ItemsPageShowsTheViewOfTheSelectedTab() => MainLoopThread.OnMain(() =>
     {
         var page = ActivatorUtilities.CreateInstance<ItemsPage>(StartApp());
         var switcher = page.FindByName<ViewSwitcher>("Switcher");
@@ -81,7 +81,7 @@ public class IssueTests
         Assert.False(((View)switcher.Children[0]).IsVisible);
         Assert.True(((View)switcher.Children[1]).IsVisible);
         Assert.IsType<ItemImportantItemView>(((DelayedView)switcher.Children[1]).Content);
-    }
+    });
 
     // #6
     [Fact]
@@ -135,7 +135,7 @@ public class IssueTests
 
     // #11
     [Fact]
-    public async Task ArmorAndItemsPagesOpenThroughTheShellWithTheirShippedListsOnceUnlocked()
+    public Task ArmorAndItemsPagesOpenThroughTheShellWithTheirShippedListsOnceUnlocked() => MainLoopThread.OnMain(async () =>
     {
         var services = StartApp(out var screen);
         await CopyDatabases(services.GetRequiredService<LoadingViewModel>());
@@ -164,7 +164,7 @@ public class IssueTests
         {
             (settings.PurchasedUnlocks, settings.RemoveAds) = (unlocks, removeAds);
         }
-    }
+    });
 
     // #14
     [Fact]

@@ -117,7 +117,7 @@ public class JobTestsA
     }
 
     [Fact]
-    public async Task J1c_OfflineTheDownloadShowsItsFailure()
+    public Task J1c_OfflineTheDownloadShowsItsFailure() => MainLoopThread.OnMain(async () =>
     {
         Environment.SetEnvironmentVariable(HttpClientHelper.BackendBaseUrlVariable, null); // offline
         var (shell, screen, services) = await StartAsync();
@@ -126,10 +126,10 @@ public class JobTestsA
         await screen.Run("go //MapDownloadPage");
         var after = await screen.Run("tap MapDownloadPage_Button_Download") + await SettledAsync(screen);
         Assert.Contains("┌ AlertDialog_Title_Error\n│ FileDownloadService_NetworkError", after);
-    }
+    });
 
     [Fact]
-    public async Task J3_SearchTheWholeApp()
+    public Task J3_SearchTheWholeApp() => MainLoopThread.OnMain(async () =>
     {
         var (shell, screen, services) = await StartAsync();
         await SetMapPagesAsync(shell, services);
@@ -141,10 +141,10 @@ public class JobTestsA
         var opened = await screen.Run("tap DB_MAP_ENTRIES_GREAT_PLATEAU_TOWER_NAME") + await SettledAsync(screen);
         Assert.Contains("DB_MAP_ENTRIES_GREAT_PLATEAU_TOWER_NAME", results);
         Assert.Contains("══ MapPage_Title ══", opened);
-    }
+    });
 
     [Fact]
-    public async Task J5_AoCMissionsDetailAndImageViewer()
+    public Task J5_AoCMissionsDetailAndImageViewer() => MainLoopThread.OnMain(async () =>
     {
         var (shown, shell, screen) = await UnlockedAsync("viewModel:AoCMissionViewModel", "go //AoCMissionPage", "tap DB_AOC_MISSIONS_C1M1_NAME");
         var detail = (AoCMissionDetailViewModel)shell.CurrentPage.BindingContext;
@@ -153,17 +153,17 @@ public class JobTestsA
         Assert.Contains("• DB_AOC_MISSIONS_C1M1_NAME | 0 / 2", shown);
         Assert.Contains("• (off) DB_AOC_KOROKS_K001_NAME [image]", shown[shown.IndexOf("> tap")..]); // the detail page
         Assert.Contains(viewer, await JobTestsB.Shown(screen, viewer));
-    }
+    });
 
     [Fact]
-    public async Task J6_CookingRecipes()
+    public Task J6_CookingRecipes() => MainLoopThread.OnMain(async () =>
     {
         var (shown, shell, screen) = await UnlockedAsync("viewModel:RecipesViewModel", "go //RecipesPage");
         Assert.Contains("• DB_RECIPE_BAKED_APPLE_NAME | 0.75x | DB_RECIPE_BAKED_APPLE_EFFECT", shown);
-    }
+    });
 
     [Fact]
-    public async Task J7_CompendiumAndWhereEntriesAreFound()
+    public Task J7_CompendiumAndWhereEntriesAreFound() => MainLoopThread.OnMain(async () =>
     {
         var (shown, shell, screen) = await UnlockedAsync("viewModel:CompendiumViewModel", "go //CompendiumPage");
         var compendium = (CompendiumViewModel)shell.CurrentPage.BindingContext;
@@ -171,10 +171,10 @@ public class JobTestsA
         Assert.Contains("• (off) #001 DB_COMPENDIUM_HORSE_NAME", shown);
         // The horse's two places, each a symbol of the page's one marker type (the map centres on either at random).
         Assert.Matches(@"#001 DB_COMPENDIUM_HORSE_NAME\n(◆ objective \(\d+,\d+\)\n){2}<", await JobTestsB.Shown(screen, "◆ objective"));
-    }
+    });
 
     [Fact]
-    public async Task J8_ArmorUpgradesCostsBonuses()
+    public Task J8_ArmorUpgradesCostsBonuses() => MainLoopThread.OnMain(async () =>
     {
         var (shown, shell, screen) = await UnlockedAsync("viewModel:ArmorViewModel", "go //ArmorPage", "tap DB_ARMOR_HYLIAN_HOOD_NAME [+]");
         // The row's + raises the hood to collected: its defense per upgrade level and its first
@@ -182,19 +182,19 @@ public class JobTestsA
         var hood = shown[shown.IndexOf("> tap", StringComparison.Ordinal)..].Split('\n').Single(l => l.StartsWith("• DB_ARMOR_HYLIAN_HOOD_NAME", StringComparison.Ordinal));
         Assert.Contains("ArmorProgress_Collected | DB_ARMOR_HYLIAN_HOOD_SOURCE | Armor_HtmlContent_Defense | 3 | > | 5 | > | 8 | > | 12 | > | 20", hood);
         Assert.Contains("Armor_HtmlContent_1stUpgrade | DB_ARMOR_HYLIAN_HOOD_1ST UPGRADE", hood);
-    }
+    });
 
     [Fact]
-    public async Task J9_WeaponsShieldsBowsArrows()
+    public Task J9_WeaponsShieldsBowsArrows() => MainLoopThread.OnMain(async () =>
     {
         var (shown, shell, screen) = await UnlockedAsync("viewModel:WeaponDetailsRootViewModel", "go //WeaponDetailsPage/WeaponDetailsWeapon", "tap WeaponDetailsArrowPage_Title");
         Assert.Contains("DB_WEAPONS_KNIGHTS_BROADSWORD_NAME", shown);
         const string arrow = "• DB_ARROWS_FIRE_ARROW_NAME | WeaponDetails_Label_AttackPower | 10 | WeaponDetails_Label_Bow";
         Assert.Contains(arrow, await JobTestsB.Shown(screen, arrow)); // the arrow tab's row
-    }
+    });
 
     [Fact]
-    public async Task J4_AskTheAiAssistant()
+    public Task J4_AskTheAiAssistant() => MainLoopThread.OnMain(async () =>
     {
         var server = LocalServer.LocalServerApp.Build(["--port", "0", "--store", Directory.CreateTempSubdirectory("ai-job").FullName]);
         await server.StartAsync();
@@ -211,5 +211,5 @@ public class JobTestsA
             Environment.SetEnvironmentVariable(HttpClientHelper.BackendBaseUrlVariable, null);
             await server.DisposeAsync();
         }
-    }
+    });
 }

@@ -60,7 +60,7 @@ public class JobTestsB
     }
 
     [Fact]
-    public async Task J10_MaterialsAndImportantItemsOpenOnceBought()
+    public Task J10_MaterialsAndImportantItemsOpenOnceBought() => MainLoopThread.OnMain(async () =>
     {
         var (screen, shell, buy, restore) = await StartLocked();
         try
@@ -81,10 +81,10 @@ public class JobTestsB
         {
             restore();
         }
-    }
+    });
 
     [Fact]
-    public async Task J11_MonstersBossesAndAStrategyPopupOpenOnceBought()
+    public Task J11_MonstersBossesAndAStrategyPopupOpenOnceBought() => MainLoopThread.OnMain(async () =>
     {
         var (screen, shell, buy, restore) = await StartLocked();
         try
@@ -106,10 +106,10 @@ public class JobTestsB
         {
             restore();
         }
-    }
+    });
 
     [Fact]
-    public async Task J12_GuidesOpenAndADragonGuideOnlyOnceBought()
+    public Task J12_GuidesOpenAndADragonGuideOnlyOnceBought() => MainLoopThread.OnMain(async () =>
     {
         var (screen, shell, buy, restore) = await StartLocked();
         try
@@ -136,7 +136,7 @@ public class JobTestsB
         {
             restore();
         }
-    }
+    });
 
     [Fact]
     public async Task J13_MasterTrialGuideShowsTheFloorsOfEachTab()
@@ -166,7 +166,7 @@ public class JobTestsB
     }
 
     [Fact]
-    public async Task J16_SpeedrunStepsRunOnTheTimerAndLeavingIsVetoed()
+    public Task J16_SpeedrunStepsRunOnTheTimerAndLeavingIsVetoed() => MainLoopThread.OnMain(async () =>
     {
         var (screen, shell, buy, restore) = await StartLocked();
         try
@@ -194,10 +194,10 @@ public class JobTestsB
         {
             restore();
         }
-    }
+    });
 
     [Fact]
-    public async Task J17_SpeedrunLeaderboardsShowTheRunsOfTheirCategoryOnceBought()
+    public Task J17_SpeedrunLeaderboardsShowTheRunsOfTheirCategoryOnceBought() => MainLoopThread.OnMain(async () =>
     {
         var store = Directory.CreateTempSubdirectory("leaderboard-job").FullName;
         await using var server = LocalServer.LocalServerApp.Build(["--port", "0", "--store", store]);
@@ -221,7 +221,7 @@ public class JobTestsB
             Environment.SetEnvironmentVariable(BreathCompanion.Helpers.HttpClientHelper.BackendBaseUrlVariable, null);
             Directory.Delete(store, true);
         }
-    }
+    });
 
     [Fact]
     public async Task J18_AnAmiiboTickedCountsInItsCollection()

@@ -15,7 +15,7 @@ namespace BreathCompanion.Tests;
 public class JobTestsCloudSync
 {
     [Fact]
-    public async Task J29_ATickGoesUpToICloudAndAnotherDevicesNewerProgressComesDownOnResume()
+    public Task J29_ATickGoesUpToICloudAndAnotherDevicesNewerProgressComesDownOnResume() => MainLoopThread.OnMain(async () =>
     {
         var services = IssueTests.StartApp(out var screen);
         await IssueTests.CopyDatabases(services.GetRequiredService<ViewModels.LoadingViewModel>());
@@ -40,13 +40,21 @@ public class JobTestsCloudSync
                 sent = (await cloud.ReceiveCloudRecord(CloudSyncKeys.AmiiboProgress, settings.ActiveMode, settings.ActiveSaveSlot)).Value;
             Assert.Equal(ticked, sent);
 
-            await CKContainer.FromIdentifier("iCloud.com.ZalvaVex.ZeldaBotWMap").PrivateCloudDatabase.SaveRecordAsync(
-                new CKRecord("SyncEntry", new CKRecordID(CloudSyncKeys.AmiiboProgress))
-                {
-                    ["data"] = new NSString("""{"wolf_link":true,"guardian":true}"""),
-                    ["device"] = new NSString("another-device"),
-                    ["timestamp"] = NSDate.Now,
-                });
+            // Every app instance of this test run hears the progress event and sends the tick up
+            // too, so the other device's record is saved again until it outlasts those uploads.
+            CloudRecord<string>? other = null;
+            for (var i = 0; i < 20 && other?.Device != "another-device"; i++)
+            {
+                await CKContainer.FromIdentifier("iCloud.com.ZalvaVex.ZeldaBotWMap").PrivateCloudDatabase.SaveRecordAsync(
+                    new CKRecord("SyncEntry", new CKRecordID(CloudSyncKeys.AmiiboProgress))
+                    {
+                        ["data"] = new NSString("""{"wolf_link":true,"guardian":true}"""),
+                        ["device"] = new NSString("another-device"),
+                        ["timestamp"] = NSDate.Now,
+                    });
+                await Task.Delay(500);
+                other = await cloud.ReceiveCloudRecord(CloudSyncKeys.AmiiboProgress, settings.ActiveMode, settings.ActiveSaveSlot);
+            }
             Assert.Contains("(off) DB_AMIIBOS_GUARDIAN_NAME", screen.Render());
             screen.Resume();
             var shown = screen.Render();
@@ -60,5 +68,5 @@ public class JobTestsCloudSync
             settings.RestoreProgress(CloudSyncKeys.AmiiboProgress, amiibos, timestamp);
             settings.UseCloudSync = useCloudSync;
         }
-    }
+    });
 }

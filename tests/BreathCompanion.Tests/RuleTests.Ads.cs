@@ -38,7 +38,7 @@ public class RuleTestsAds
     }
 
     [Fact]
-    public async Task AnInterstitialIsAskedForAtEvery32ndNavigationOnceLoadedButNotWithRemoveAds()
+    public Task AnInterstitialIsAskedForAtEvery32ndNavigationOnceLoadedButNotWithRemoveAds() => MainLoopThread.OnMain(async () =>
     {
         var services = IssueTests.StartApp(out var screen);
         var settings = services.GetRequiredService<IAppSettings>();
@@ -63,10 +63,10 @@ public class RuleTestsAds
         {
             (settings.PurchasedUnlocks, settings.RemoveAds) = (unlocks, removeAds);
         }
-    }
+    });
 
     [Fact]
-    public async Task WithoutAConsentServiceThePrivacyOptionsToastAndEndLeavingTheConsentUngathered()
+    public Task WithoutAConsentServiceThePrivacyOptionsToastAndEndLeavingTheConsentUngathered() => MainLoopThread.OnMain(async () =>
     {
         XamarinStandIn.DeviceServices.Install();
         var services = MauiProgram.CreateMauiApp().Services;
@@ -96,5 +96,5 @@ public class RuleTestsAds
         {
             settings.AdsConsentFormStatus = consent;
         }
-    }
+    });
 }

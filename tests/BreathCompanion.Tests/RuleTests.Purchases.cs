@@ -45,7 +45,7 @@ public class RuleTestsPurchases
     }
 
     [Fact]
-    public async Task ABoughtUnlockOpensOnlyItsPageInTheRunningShell()
+    public Task ABoughtUnlockOpensOnlyItsPageInTheRunningShell() => MainLoopThread.OnMain(async () =>
     {
         var services = IssueTests.StartApp();
         var settings = services.GetRequiredService<IAppSettings>();
@@ -68,5 +68,5 @@ public class RuleTestsPurchases
         {
             (settings.PurchasedUnlocks, settings.RemoveAds) = (unlocks, removeAds);
         }
-    }
+    });
 }

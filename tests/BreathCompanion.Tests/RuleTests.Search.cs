@@ -14,7 +14,7 @@ namespace BreathCompanion.Tests;
 public class RuleTestsSearch
 {
     [Fact]
-    public async Task NameHitsRankFirstAndWeakHitsAreDropped()
+    public Task NameHitsRankFirstAndWeakHitsAreDropped() => MainLoopThread.OnMain(async () =>
     {
         var services = IssueTests.StartApp();
         ActivatorUtilities.CreateInstance<AppShell>(services); // the loading popup shows on the Shell
@@ -33,5 +33,5 @@ public class RuleTestsSearch
         search.Filter = "qqqqxxxxzzzz";
         await search.SearchCommand.ExecuteAsync(null);
         Assert.Empty(search.Results);
-    }
+    });
 }

@@ -13,7 +13,7 @@ namespace BreathCompanion.Tests;
 public class RuleTestsStatistics
 {
     [Fact]
-    public async Task EntriesCountInTheRegionWhosePolygonHoldsThem()
+    public Task EntriesCountInTheRegionWhosePolygonHoldsThem() => MainLoopThread.OnMain(async () =>
     {
         var services = IssueTests.StartApp();
         ActivatorUtilities.CreateInstance<AppShell>(services); // the loading popup shows on the Shell
@@ -34,5 +34,5 @@ public class RuleTestsStatistics
         Assert.Equal("tower:1/3 shrine:1/4 hinox:0/2", Counts(0));
         Assert.Equal("tower:0/2 shrine:1/3 hinox:0/1", Counts(1));
         Assert.Equal("tower:1/1 shrine:0/1 hinox:0/1", Counts(2));
-    }
+    });
 }

@@ -12,7 +12,7 @@ namespace BreathCompanion.Tests;
 public class StartChainTests
 {
     [Fact]
-    public async Task AppBuildsAndItsShellRedirectsALockedPageToThePurchases()
+    public Task AppBuildsAndItsShellRedirectsALockedPageToThePurchases() => MainLoopThread.OnMain(async () =>
     {
         var services = IssueTests.StartApp();
 
@@ -27,5 +27,5 @@ public class StartChainTests
         await shell.GoToAsync("//RecipesPage");
 
         Assert.StartsWith("//InAppPurchasing", shell.CurrentState.Location.OriginalString);
-    }
+    });
 }
