@@ -124,7 +124,7 @@ public class JobTestsCAds
     private static ContentPage Shown(Shell shell) => (ContentPage)((IShellContentController)shell.CurrentItem.CurrentItem.CurrentItem).GetOrCreateContent();
 
     [Fact]
-    public async Task J31_AFailedBannerShowsTheHouseAdAndRemoveAdsTakesTheAdRowAway()
+    public Task J31_AFailedBannerShowsTheHouseAdAndRemoveAdsTakesTheAdRowAway() => MainLoopThread.OnMain(async () =>
     {
         // The house ad is the local server's (its data file), whatever an earlier test left set.
         var server = LocalServer.LocalServerApp.Build(["--port", "0", "--store", Directory.CreateTempSubdirectory("ads-job").FullName]);
@@ -164,5 +164,5 @@ public class JobTestsCAds
             Environment.SetEnvironmentVariable(HttpClientHelper.BackendBaseUrlVariable, null);
             await server.DisposeAsync();
         }
-    }
+    });
 }
