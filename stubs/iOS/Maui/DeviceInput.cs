@@ -106,7 +106,7 @@ internal static class DeviceInput
     };
 
     /// <summary>Prints each new screen until the app has been quiet (no main-thread or pool work) for a
-    /// while, or the screen has been still with the main thread quiet.</summary>
+    /// while, or the screen has been still with the main thread quiet and no pool work running.</summary>
     static void Settle(DeviceScreen screen, TimeSpan limit)
     {
         var end = DateTime.UtcNow + limit;
@@ -128,9 +128,12 @@ internal static class DeviceInput
             printed.Wait(TimeSpan.FromSeconds(5));
             var nowRan = MainLoop.Ran - 1;
             var nowPool = ThreadPool.CompletedWorkItemCount;
-            if (nowRan != ran || MainLoop.Waiting > 0)
+            // Work still running on a pool thread (a page's long load) counts as not quiet too.
+            ThreadPool.GetMaxThreads(out var workers, out _);
+            ThreadPool.GetAvailableThreads(out var idleWorkers, out _);
+            if (nowRan != ran || MainLoop.Waiting > 0 || workers > idleWorkers)
                 mainQuietSince = DateTime.UtcNow;
-            if (nowRan != ran || nowPool != pool || MainLoop.Waiting > 0 || ThreadPool.PendingWorkItemCount > 0)
+            if (nowRan != ran || nowPool != pool || MainLoop.Waiting > 0 || ThreadPool.PendingWorkItemCount > 0 || workers > idleWorkers)
                 quietSince = DateTime.UtcNow;
             ran = MainLoop.Ran;
             pool = nowPool;
