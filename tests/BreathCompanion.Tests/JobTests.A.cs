@@ -108,11 +108,17 @@ public class JobTestsA
     public async Task J1c_DownloadExtraMapData()
     {
         // run.sh's local server serves Data/maps; the downloaded map is the level below the overworld.
-        var screen = await DeviceRun.RunAsync("tap TermsOfServicePage_Button_Accept", "tap SignInPopup_Button_Skip", "go //MapDownloadPage",
-            "tap SupportRequest_Button_Dismiss", "tap MapDownloadPage_Button_Download", "go //MapPage_map", "tap maplevel_-1.png", "quit");
-        Assert.Contains("• [x] MapName_map_depths", screen);
-        var depths = screen[screen.IndexOf("> tap maplevel_-1.png", StringComparison.Ordinal)..];
+        // The mine's map button in the locations checklist opens the download page until then.
+        const string checklist = "go //Checklists/ChecklistMore", mine = "tap DB_MAP_ENTRIES_ABANDONED_NORTH_MINE_NAME [btn_map.png]";
+        var screen = await DeviceRun.RunAsync("tap TermsOfServicePage_Button_Accept", "tap SignInPopup_Button_Skip", checklist,
+            "tap SupportRequest_Button_Dismiss", "tap CollectablePage_locations_Title", mine, "tap MapDownloadPage_Button_Download",
+            checklist, "tap CollectablePage_locations_Title", mine, "quit");
+        var before = screen[screen.IndexOf(mine, StringComparison.Ordinal)..screen.IndexOf("> tap MapDownloadPage_Button_Download", StringComparison.Ordinal)];
+        Assert.Contains("══ MapDownloadPage_Title ══", before);
+        Assert.Contains("• [x] MapName_map_depths", before);
+        var depths = screen[screen.LastIndexOf(mine, StringComparison.Ordinal)..];
         Assert.Contains("◆ DB_MAP_ENTRIES_ABANDONED_NORTH_MINE_NAME", depths);
+        Assert.Contains("[maplevel_-1.png]", depths);
         Assert.DoesNotContain("◆ tower", depths);
     }
 

@@ -19,6 +19,11 @@ public partial class MapViewModel
         await AppShell.InternalCurrent.DisplayAlertAsync(AppResources.MapPage_Title, message, AppResources.AlertDialog_Action_OK);
     }
 
+    async partial void ShowMapDownload()
+    {
+        await AppShell.InternalCurrent.GoToAsync($"//{nameof(MapDownloadPage)}");
+    }
+
     /// <summary>
     /// Several entries under the finger are offered for selection first; the chosen one opens its
     /// popup, which marks it done, opens its checklist or guide, or deletes a user marker.

@@ -87,9 +87,10 @@ public partial class MapViewModel : BaseViewModel, IQueryAttributable
 
     /// <summary>
     /// Loads the map with the given key (null: the last used overworld, else the first overworld
-    /// of the active mode), following its extension while the extension's condition holds.
+    /// of the active mode), following its extension while the extension's condition holds; a map
+    /// whose file isn't there opens the map download page instead (false).
     /// </summary>
-    public void SetSelectedMap(string? mapKey)
+    public bool SetSelectedMap(string? mapKey)
     {
         Map[] maps = [.. _mapDatabaseRepository.GetAll().Where(m => m.Mode.Contains(_appSettings.ActiveMode))];
         mapKey ??= SelectedMap?.Key ?? _appSettings.MapSettings.LastUsedOverworld;
@@ -105,7 +106,12 @@ public partial class MapViewModel : BaseViewModel, IQueryAttributable
         if (map == null)
         {
             _logger.LogWarning($"Map '{mapKey}' not found.");
-            return;
+            return false;
+        }
+        if (!_databaseService.DatabaseExists(Database.Map, map.File))
+        {
+            ShowMapDownload();
+            return false;
         }
         MapLevels = [.. GetLevelMaps(map, maps).Select(m => new MapLevel($"maplevel_{m.Level}.png", m.Key == map.Key))];
         OnPropertyChanged(nameof(ShowMapLevel));
@@ -116,7 +122,7 @@ public partial class MapViewModel : BaseViewModel, IQueryAttributable
             // The same map again (the page reappearing): only the levels (a map downloaded since), the
             // entries and their state are read anew.
             LoadMapEntries();
-            return;
+            return true;
         }
 
         SelectedMap = map;
@@ -147,6 +153,7 @@ public partial class MapViewModel : BaseViewModel, IQueryAttributable
         }
         LoadMapEntries();
         WeakReferenceMessenger.Default.Send(new MapViewedMessage(map));
+        return true;
     }
 
     /// <summary>
@@ -230,12 +237,8 @@ public partial class MapViewModel : BaseViewModel, IQueryAttributable
         MapEntry? entry = query.TryGetValue(nameof(MapEntry), out object? entryValue) ? entryValue as MapEntry : null;
         if (query.TryGetValue("MapEntryKey", out object? entryKey))
             entry = _mapEntryDatabaseRepository.GetAllUnfiltered().FirstOrDefault(e => e.Key == entryKey as string);
-        if (entry != null)
-        {
-            if (entry.Map != SelectedMap?.Key)
-                SetSelectedMap(entry.Map);
+        if (entry != null && (entry.Map == SelectedMap?.Key || SetSelectedMap(entry.Map)))
             ShowMapEntry(entry);
-        }
         query.Clear();
     }
 
@@ -282,6 +285,11 @@ public partial class MapViewModel : BaseViewModel, IQueryAttributable
     /// Shows a notice to the user (an alert on the Shell).
     /// </summary>
     partial void ShowMessage(string message);
+
+    /// <summary>
+    /// Opens the map download page (the Shell's flyout item while a map file is missing).
+    /// </summary>
+    partial void ShowMapDownload();
 
     /// <summary>
     /// Selects the colour of the next user marker; the map places it on the next tap.
