@@ -60,8 +60,7 @@ public class JobTestsCloudSync
             var shown = screen.Render();
             for (var i = 0; i < 100 && !shown.Contains("(on) DB_AMIIBOS_GUARDIAN_NAME"); i++, shown = screen.Render())
                 await Task.Delay(50);
-            var rec = await cloud.ReceiveCloudRecord(CloudSyncKeys.AmiiboProgress, settings.ActiveMode, settings.ActiveSaveSlot);
-            Assert.True(shown.Contains("(on) DB_AMIIBOS_GUARDIAN_NAME"), $"cloud record: {rec.Device} @{rec.Timestamp} {rec.Value}; local: {settings.UniqueDeviceID} @{settings.GetProgressTimestampForCloudSyncKey(CloudSyncKeys.AmiiboProgress)} {settings.GetValueForCloudSyncKey(CloudSyncKeys.AmiiboProgress)}; loaded: {App.ApplicationLoaded}\n" + shown);
+            Assert.True(shown.Contains("(on) DB_AMIIBOS_GUARDIAN_NAME"), shown);
         }
         finally
         {
