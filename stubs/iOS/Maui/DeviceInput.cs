@@ -12,7 +12,9 @@ namespace Microsoft.Maui;
 
 internal static class DeviceInput
 {
-    static readonly TimeSpan Quiet = TimeSpan.FromMilliseconds(700);
+    // Longer than the app's own one-second windows (a checklist tick is stored a second after the
+    // last one), as a person's next tap comes later than that too.
+    static readonly TimeSpan Quiet = TimeSpan.FromMilliseconds(1200);
 
     // A screen that stays the same this long, with the main thread quiet, is read although timers
     // still tick in the background (e.g. buttons that hide themselves after a few seconds).
