@@ -26,6 +26,8 @@ public class CodeInputBehavior : Behavior<Entry>
 	void OnEntryTextChanged(object sender, TextChangedEventArgs args)
 	{
 		string text = args.NewTextValue;
+		if (text is null)
+			return;
 		switch (TextTransform)
 		{
 			case TextTransform.Lowercase:
