@@ -23,6 +23,7 @@ public class CodeInputBehavior : Behavior<Entry> {
 
     void OnEntryTextChanged(object? sender, TextChangedEventArgs args) {
         var text = args.NewTextValue;
+        if (text is null) return;
         // Casing runs before the pattern, so the pattern sees the transformed text; other
         // TextTransform values leave it as typed.
         switch (TextTransform) {
