@@ -79,7 +79,7 @@ public class DatabaseImage : Image
 
             if (imageSource is null)
             {
-                MainThread.BeginInvokeOnMainThread(SetNullValues);
+                MainThread.BeginInvokeOnMainThread(() => { if (DatabaseSource == targetSource) SetNullValues(); });
                 return;
             }
 
@@ -125,7 +125,7 @@ public class DatabaseImage : Image
         }
         catch
         {
-            MainThread.BeginInvokeOnMainThread(SetNullValues);
+            MainThread.BeginInvokeOnMainThread(() => { if (DatabaseSource == targetSource) SetNullValues(); });
         }
     }
 
