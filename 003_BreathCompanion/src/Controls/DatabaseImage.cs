@@ -72,7 +72,10 @@ public class DatabaseImage : Image
 
             if (imageSource is null)
             {
-                MainThread.BeginInvokeOnMainThread(SetNullValues);
+                MainThread.BeginInvokeOnMainThread(() =>
+                {
+                    if (DatabaseSource == targetSource) SetNullValues();
+                });
                 return;
             }
 
@@ -110,7 +113,10 @@ public class DatabaseImage : Image
         }
         catch
         {
-            MainThread.BeginInvokeOnMainThread(SetNullValues);
+            MainThread.BeginInvokeOnMainThread(() =>
+            {
+                if (DatabaseSource == targetSource) SetNullValues();
+            });
         }
     }
 
