@@ -326,8 +326,8 @@ namespace BreathCompanion.Controls
                 {
                     // Prevent simultaneous layer updates
                     _updateSyncSemaphore.Wait();
-                    // Stays 0 when the type has no layers yet, so new layers go in at slot 0,
-                    // below the tile layer.
+                    // Set to the end of the list when the type has no layers yet, so new layers go
+                    // above the tile layer.
                     var sourceIndex = 0;
                     if (MapEntries is null)
                         return;
@@ -342,6 +342,7 @@ namespace BreathCompanion.Controls
                     MainThread.BeginInvokeOnMainThread(()=> {
                         // Remove old layers
                         var oldLayers = Map.Layers.Where(l => l.Name == type.ToUpper() || l.Name == type.ToUpper() + "::DONE").ToList();
+                        sourceIndex = Map.Layers.Count();
                         if(Map.Layers.Any(l => l.Name == type.ToUpper() || l.Name == type.ToUpper() + "::DONE"))
                         {
                             // Takes the position of the first existing layer of this type, so
@@ -350,7 +351,7 @@ namespace BreathCompanion.Controls
                         }
                         // The done or not-done half may now be empty, so a layer with no
                         // replacement of the same name is removed.
-                        if(oldLayers.Count > layers.Count)
+                        if(oldLayers.Count > 0)
                         {
                             Map.Layers.Remove(oldLayers.Where(l => layers.All(layer => layer.Name != l.Name)).ToArray());
                         }
