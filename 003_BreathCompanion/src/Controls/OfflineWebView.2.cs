@@ -42,7 +42,7 @@ public class OfflineWebView : WebView
                     args.Cancel = true;
                 }
 
-                if (!args.Url.Contains("/embed/") && !args.Url.Contains("youtube.html") && !args.Cancel )
+                if (!args.Url.Contains("/embed/") && !args.Url.Contains("youtube.html") && args.Cancel )
                 {
                     Launcher.OpenAsync(new Uri(args.Url));
                 }
