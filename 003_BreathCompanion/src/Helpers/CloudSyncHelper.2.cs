@@ -45,9 +45,11 @@ public static class CloudSyncHelper
 
                 // The stored timestamp is one less than the local progress timestamp, so a later
                 // fetch of this record on another device compares it against that device's own
-                // timestamp with a one-unit margin. If the local timestamp is 0, the subtraction
-                // result is cast to ulong before storing.
-                await cloudSyncService.StoreCloudRecord(syncKey, mode, slot.Value, progressJson, (ulong)(appSettings.GetProgressTimestampForCloudSyncKey(syncKey) - 1));
+                // timestamp with a one-unit margin. A local timestamp of 0 means no progress, so
+                // nothing is stored.
+                var localTimestamp = appSettings.GetProgressTimestampForCloudSyncKey(syncKey);
+                if (localTimestamp > 0)
+                    await cloudSyncService.StoreCloudRecord(syncKey, mode, slot.Value, progressJson, localTimestamp - 1);
             }
         }
     }
