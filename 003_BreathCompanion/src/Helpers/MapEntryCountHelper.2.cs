@@ -9,7 +9,7 @@ public static class MapEntryCountHelper
         )
     {
         // Enumerates the whole sequence, so a lazy query runs again on each call.
-        return entries.Count();
+        return System.Linq.Enumerable.Count(entries);
     }
 
     public static int Count(
@@ -17,7 +17,7 @@ public static class MapEntryCountHelper
             Func<MapEntry, bool> predicate
         )
     {
-        return entries.Count(predicate);
+        return System.Linq.Enumerable.Count(entries, predicate);
     }
 
     public static int ValueForKey(string key)
