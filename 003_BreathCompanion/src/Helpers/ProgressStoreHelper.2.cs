@@ -160,7 +160,8 @@ namespace BreathCompanion.Helpers
 
         /// <summary>
         /// Each shape is tried only after the previous one fails to deserialize, not when it parses
-        /// but lacks the current mode or slot. A mode plus slot document that lacks the current
+        /// but lacks the current mode or slot, except that a mode document whose keys are all slot
+        /// numbers is also read as slots. A mode plus slot document that lacks the current
         /// slot therefore returns false without trying the looser shapes.
         /// </summary>
         private static (bool success, IDictionary<string, TProgressType>? dictionary) LoadProgressFallback<TProgressType>(string progressData, string currentMode, int currentSlot)
@@ -180,6 +181,12 @@ namespace BreathCompanion.Helpers
                     var modeProgress = JsonConvert.DeserializeObject<IDictionary<string, IDictionary<string, TProgressType>>>(progressData);
                     if (modeProgress.TryGetValue(currentMode, out var modeData))
                         return (true, modeData);
+                    if (modeProgress.Keys.All(k => int.TryParse(k, out _)))
+                    {
+                        var slotProgress = JsonConvert.DeserializeObject<IDictionary<int, IDictionary<string, TProgressType>>>(progressData);
+                        if (slotProgress.TryGetValue(currentSlot, out var slotData))
+                            return (true, slotData);
+                    }
                 }
                 catch
                 {
@@ -388,7 +395,8 @@ namespace BreathCompanion.Helpers
             }
 
             // Shape B = mode only -> Dictionary<string, Dictionary<string, TProgressType>>
-            if (TryDeserialize<Dictionary<string, Dictionary<string, TProgressType>>>(progressData, out modeOnly))
+            if (TryDeserialize<Dictionary<string, Dictionary<string, TProgressType>>>(progressData, out modeOnly)
+                && !modeOnly!.Keys.All(k => int.TryParse(k, out _)))
             {
                 LoadProgressFromData(GetModeOnly(modeOnly!, currentMode), allData, getProgressFromData);
                 return (true, JsonConvert.SerializeObject(ConvertToTargetShape(1, currentMode, currentSlot, null, modeOnly, null, null)));
