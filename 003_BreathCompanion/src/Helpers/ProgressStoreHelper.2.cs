@@ -317,10 +317,8 @@ namespace BreathCompanion.Helpers
             {
                 try
                 {
-                    var progressDict = JsonConvert.DeserializeObject<IDictionary<string, TProgressType>>(existingData);
+                    var progressDict = JsonConvert.DeserializeObject<IDictionary<string, TProgressType>>(existingData) ?? new Dictionary<string, TProgressType>();
                     
-                    // A JSON null gives a null dictionary here. LoadProgressFromData then fills
-                    // only a local copy, and the null is written back.
                     LoadProgressFromData(progressDict, allData, getProgressFromData);
 
                     var progressString = JsonConvert.SerializeObject(progressDict);

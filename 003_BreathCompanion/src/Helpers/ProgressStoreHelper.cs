@@ -537,7 +537,7 @@ namespace BreathCompanion.Helpers
             {
                 try
                 {
-                    var data = JsonConvert.DeserializeObject<IDictionary<string, TProgressType>>(progressData);
+                    var data = JsonConvert.DeserializeObject<IDictionary<string, TProgressType>>(progressData) ?? new Dictionary<string, TProgressType>();
                     LoadProgressFromData(data, allData, getProgressFromData);
                     string json = JsonConvert.SerializeObject(data);
                     appSettings.SetProgress(appSettingsKey, json);
