@@ -104,7 +104,8 @@ public static class MauiProgram
                 // on its behavior.
                 handlers.AddHandler<Microsoft.Maui.Controls.CollectionView, CollectionViewHandler2>();
                 handlers.AddHandler<OldCollectionView, Microsoft.Maui.Controls.Handlers.Items.CollectionViewHandler>();
-            }).Logging.AddSerilog(Log.Logger, dispose: false);
+            });
+        builder.Logging.AddSerilog(Log.Logger, dispose: false);
 
         // AppendToMapping runs after the default slider mapping, so the custom colors replace the
         // defaults on every Slider instead of only on a subclass. The key "CustomSliderColors"
