@@ -14,7 +14,7 @@ public class IngredientGroup : IIngredient
 
     public bool DoesMatch(List<Material> materials)
     {
-        if (this.Type == IngredientGroupType.None)
+        if (this.Type == IngredientGroupType.Unknown)
         {
             return false;
         }
@@ -45,7 +45,7 @@ public class IngredientGroup : IIngredient
                 return String.Join(AppResources.INGREDIENT_SPECIAL_OR, this.Ingredients.Select(i => i.ToString()));
         }
 
-        // None and any other type have no text form and return null.
+        // Unknown and any other type have no text form and return null.
         return null;
     }
 }
