@@ -102,7 +102,7 @@ namespace BreathCompanion.Models.Data
                 _ignoreChanges = true;
                 // Unlike the CurrentValue setter, this always runs and writes only the entries
                 // that differ from the value.
-                foreach (var entry in this.Where(e => e.Key != "show_overwrite" && !e.CurrentValue.Equals(value)))
+                foreach (var entry in this.Where(e => e.Key != "show_overwrite" && !object.Equals(e.CurrentValue, value)))
                 {
                     entry.CurrentValue = value;
                 }
