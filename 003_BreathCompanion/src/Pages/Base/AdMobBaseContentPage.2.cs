@@ -254,9 +254,8 @@ public abstract class AdMobBaseContentPage<TViewModel>
 		adMobPlaceholderLabel.SetBinding(MarginProperty, new Binding(nameof(adMobView.Margin), source: adMobView));
 		adMobPlaceholderLabel.SetBinding(HeightRequestProperty, new Binding(nameof(adMobView.Height), source: adMobView));
 
-		// The order matters: the label goes first and AdMobView last, because
-		// UpdateSafeAreaMargins and Dispose look for the view as the last child. A fallback added
-		// later becomes the last child instead.
+		// The label goes first and AdMobView after it. UpdateSafeAreaMargins and Dispose look for
+		// the view by type, so a fallback added later as the last child does not hide it.
 		adMobContainer.Add(adMobPlaceholderLabel);
 		adMobContainer.Add(adMobView);
 
@@ -270,10 +269,10 @@ public abstract class AdMobBaseContentPage<TViewModel>
 	{
 		if (Content is Grid contentGrid)
 		{
-			// This only finds the AdMobView while it is the last child of the ad grid.
+			// This finds the AdMobView by type anywhere in the ad grid.
 			if (contentGrid.Children.LastOrDefault() is Grid adMobContainer)
 			{
-				if (adMobContainer.Children.LastOrDefault() is AdMobView adMobView)
+				if (adMobContainer.Children.FirstOrDefault(c => c is AdMobView) is AdMobView adMobView)
 				{
 					adMobView.Dispose();
 				}
