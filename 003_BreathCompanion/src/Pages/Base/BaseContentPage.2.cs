@@ -41,7 +41,7 @@ public abstract class BaseContentPage<TViewModel> : ContentPage where TViewModel
     base.OnAppearing();
 
     // Execute view lifecycle hook
-    ViewModel.ViewAppearing();
+    ViewModel?.ViewAppearing();
 
     // Update safe area margins
     UpdateSafeAreaMargins();
@@ -50,7 +50,7 @@ public abstract class BaseContentPage<TViewModel> : ContentPage where TViewModel
   protected override void OnDisappearing()
   {
     // Execute view lifecycle hook
-    ViewModel.ViewDisappearing();
+    ViewModel?.ViewDisappearing();
 
     base.OnDisappearing();
   }
