@@ -53,7 +53,7 @@ public partial class CollectablePage : AdMobBaseContentPage<NoViewModel>, IQuery
             var entry = (MapEntry)query[nameof(MapEntry)];
 
             // Find the ViewModel that contains the entry
-            var viewModel = _viewModels.FirstOrDefault(vm => vm.AllData != null && vm.AllData.Any(e => e.Key == entry.Key));
+            var viewModel = _viewModels?.FirstOrDefault(vm => vm.AllData != null && vm.AllData.Any(e => e.Key == entry.Key));
 
             if (viewModel != null)
             {
@@ -217,8 +217,8 @@ public partial class CollectablePage : AdMobBaseContentPage<NoViewModel>, IQuery
         ViewSwitcher.SelectedIndex = TabHostView.SelectedIndex;
 
         // Guards against a tab index with no view model, such as when no tabs were built and
-        // _viewModels is still null-free but empty.
-        UpdateTitleViewBindings(_viewModels.Count > ViewSwitcher.SelectedIndex 
+        // _viewModels is still null.
+        UpdateTitleViewBindings(_viewModels?.Count > ViewSwitcher.SelectedIndex 
             ? _viewModels[ViewSwitcher.SelectedIndex] : null);
     }
 
