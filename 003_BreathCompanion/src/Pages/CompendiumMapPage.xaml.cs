@@ -89,7 +89,7 @@ public partial class CompendiumMapPage : AdMobBaseContentPage<CompendiumMapViewM
 				try
 					{
 						_changeByMap = true;
-                        MainThread.BeginInvokeOnMainThread( ( ) => ZoomSlider.Value = zoom );
+                        MainThread.BeginInvokeOnMainThread( ( ) => { _changeByMap = true; try { ZoomSlider.Value = zoom; } finally { _changeByMap = false; } } );
                     }
 				finally
 					{

@@ -175,11 +175,11 @@ public partial class MapPage : AdMobBaseContentPage<MapViewModel>
         }
         try
         {
-            // The flag is cleared in finally right after queuing, so it may already be false when
-            // the queued slider update actually runs on the main thread.
+            // The flag is cleared in finally right after queuing, so the queued slider update sets
+            // it again itself while it runs on the main thread.
             _changeByMap = true;
 #pragma warning disable CA1416 // mobile=true
-            MainThread.BeginInvokeOnMainThread(() => ZoomSlider.Value = zoom);
+            MainThread.BeginInvokeOnMainThread(() => { _changeByMap = true; try { ZoomSlider.Value = zoom; } finally { _changeByMap = false; } });
 #pragma warning restore CA1416 // mobile=true
         }
         finally
