@@ -8,7 +8,6 @@ using BreathCompanion.Pages.Popups;
 
 namespace BreathCompanion.Pages.Popups;
 
-[ObservableObject]
 public partial class CollectablePageSettingsPopup : Popup<CollectablePageSettingsPopupResult>
 {
     private DataTemplate CreateBooleanSettingEntryTemplate()
