@@ -219,8 +219,20 @@ public partial class MapEntryPopup : Popup<MapEntryPopupResult>
             ColumnSpacing = 1,
             Padding = new Thickness(0),
             HorizontalOptions = LayoutOptions.Fill,
+            ColumnDefinitions =
+            {
+                new ColumnDefinition(GridLength.Star),
+                new ColumnDefinition(GridLength.Star),
+                new ColumnDefinition(GridLength.Star),
+                new ColumnDefinition(GridLength.Star),
+                new ColumnDefinition(GridLength.Star)
+            },
             Children = { guideButton, mapButton, checklistButton, deleteButton, closeButton }
         };
+        Grid.SetColumn(mapButton, 1);
+        Grid.SetColumn(checklistButton, 2);
+        Grid.SetColumn(deleteButton, 3);
+        Grid.SetColumn(closeButton, 4);
         ButtonGrid.SetDynamicResource(VisualElement.BackgroundColorProperty, "DefaultTextColor");
 
         RootGrid = new VerticalStackLayout
