@@ -26,9 +26,15 @@ public partial class MapFilterPopup : Popup<FilterResult>
         public string Icon => Area?.Icon ?? "assets/img/awards/diver.webp";
 
         /// <summary>
-        /// Has no change notification, so toggles are not pushed to bound views.
+        /// Raises change notification, so toggles are pushed to bound views.
         /// </summary>
-        public bool Enabled { get; set; }
+        public bool Enabled
+        {
+            get => _enabled;
+            set => SetProperty(ref _enabled, value);
+        }
+
+        private bool _enabled;
 
         /// <summary>
         /// Two entries match only when both the trimmed, lower-cased WbName and the trimmed,
