@@ -17,7 +17,6 @@ using System.ComponentModel;
 #nullable enable
 namespace BreathCompanion.Pages.Popups;
 
-[ObservableObject]
-public partial class MapFilterPopup : Popup<FilterResult>, INotifyPropertyChanged, INotifyPropertyChanging
+public partial class MapFilterPopup : Popup<FilterResult>
 {
 }
