@@ -8,6 +8,5 @@ using BreathCompanion.Converters.Popups;
 
 namespace BreathCompanion.Pages.Popups;
 
-[ObservableObject]
 public partial class MapFilterPopup : Popup<FilterResult> {
 }
