@@ -1341,7 +1341,7 @@ namespace BreathCompanion.Pages.Popups
                                         {
                                             string innerString = inner.GetString();
 
-                                            if (dataObject.Key.Equals(nameof(Strings.MapPage_MapCatalog_MapFilter_Title)))
+                                            if (dataObject.Key != null && dataObject.Key.Equals(Strings.MapPage_MapCatalog_MapFilter_Title))
                                             {
                                                 // Within the dev group, a user-tag value only marks
                                                 // its group. Any other value is tried as a region.
@@ -1381,7 +1381,7 @@ namespace BreathCompanion.Pages.Popups
                                             // constructor argument. Contains, rather than Equals,
                                             // lets such a key carry further text around that
                                             // pattern.
-                                            if (dataObject.Key.Contains($"{nameof(Models.Data.MapFilterGrouping)}{AppResources.CollectablePage_Popup_FilterGroup_UserTags}"))
+                                            if (dataObject.Key != null && dataObject.Key.Contains($"{nameof(Models.Data.MapFilterGrouping)}{AppResources.CollectablePage_Popup_FilterGroup_UserTags}"))
                                             {
                                                 mapFilterGroupingUserTagChanged = true;
                                             }
@@ -1731,7 +1731,7 @@ namespace BreathCompanion.Pages.Popups
                             }
                             else
                             {
-                                return;
+                                continue;
                             }
                         }
 
@@ -1769,10 +1769,14 @@ namespace BreathCompanion.Pages.Popups
                             }
                         }
 
-                        // Each branch fires only for an entry whose own title equals a grouping
-                        // title text. It then writes a line for every entry of the current
-                        // grouping.
-                        if (entry.EntryTitle != null && entry.EntryTitle.Equals(AppResources.MapPage_MapCatalog_MapFilter_Title))
+                        // Each branch fires once per grouping, at its first entry, for the grouping
+                        // whose title equals the branch's grouping title text. It then writes a line
+                        // for every entry of the current grouping.
+                        if (!ReferenceEquals(entry, grouping.Entries.First()))
+                        {
+                            continue;
+                        }
+                        if (grouping.GroupingTitle != null && grouping.GroupingTitle.Equals(AppResources.MapPage_MapCatalog_MapFilter_Title))
                         {
                             // The line is the marker, the title, "-", the decimal separator and
                             // the bool's text, for example MTitle-.True, where M is invalidChar
@@ -1780,7 +1784,7 @@ namespace BreathCompanion.Pages.Popups
                             // trailing "-;".
                             sb.Append($"{invalidChar}{AppResources.MapPage_MapCatalog_MapFilter_Title}-{SingletonCultureInfo.Instance.NumberFormat.NumberDecimalSeparator}{entry!.MapFilterEntryIEntry!.SettingsShowSpotsInMapAdvanced}{Environment.NewLine}");
                         }
-                        else if (entry.EntryTitle != null && entry.EntryTitle.Equals(AppResources.CollectablePage_Popup_FilterGroup_SpotType))
+                        else if (grouping.GroupingTitle != null && grouping.GroupingTitle.Equals(AppResources.CollectablePage_Popup_FilterGroup_SpotType))
                         {
                             // Each entry is handled in one of three cases. With the advanced
                             // setting on, it is written. Otherwise, with includeUnsetValues, it is
@@ -1809,7 +1813,7 @@ namespace BreathCompanion.Pages.Popups
                                 }
                             }
                         }
-                        else if (entry.EntryTitle != null && entry.EntryTitle.Equals(AppResources.CollectablePage_Popup_FilterGroup_SpotSubType))
+                        else if (grouping.GroupingTitle != null && grouping.GroupingTitle.Equals(AppResources.CollectablePage_Popup_FilterGroup_SpotSubType))
                         {
                             // Same three cases as the spot-type branch, keyed on
                             // SpotSubTypeExperimentFilter.
@@ -1835,7 +1839,7 @@ namespace BreathCompanion.Pages.Popups
                                 }
                             }
                         }
-                        else if (entry.EntryTitle != null && entry.EntryTitle.Equals(AppResources.CollectablePage_Popup_FilterGroup_Continents))
+                        else if (grouping.GroupingTitle != null && grouping.GroupingTitle.Equals(AppResources.CollectablePage_Popup_FilterGroup_Continents))
                         {
                             // Same three cases, keyed on ContinentFilter.
                             foreach (var spotSubTypeEntry in grouping.Entries)
@@ -1860,7 +1864,7 @@ namespace BreathCompanion.Pages.Popups
                                 }
                             }
                         }
-                        else if (entry.EntryTitle != null && entry.EntryTitle.Equals(AppResources.CollectablePage_Popup_FilterGroup_Regions))
+                        else if (grouping.GroupingTitle != null && grouping.GroupingTitle.Equals(AppResources.CollectablePage_Popup_FilterGroup_Regions))
                         {
                             // Same three cases, keyed on RegionFilter.
                             foreach (var regionEntry in grouping.Entries)
@@ -1886,7 +1890,7 @@ namespace BreathCompanion.Pages.Popups
                             }
 
                         }
-                        else if (entry.EntryTitle != null && entry.EntryTitle.Equals(AppResources.CollectablePage_Popup_FilterGroup_UserTags))
+                        else if (grouping.GroupingTitle != null && grouping.GroupingTitle.Equals(AppResources.CollectablePage_Popup_FilterGroup_UserTags))
                         {
                             // Same three cases, keyed on UserTagFilter.
                             foreach (var userTagEntry in grouping.Entries)
@@ -1973,10 +1977,14 @@ namespace BreathCompanion.Pages.Popups
                     {
                         Debug.WriteLine($"LINE: {lineOfText}");
 
-                        // This takes everything after the first EXPORT_CHAR. If the line has none,
-                        // IndexOf gives -1, so the start is 0 and the length is Length - (-1) - 1
-                        // = Length: the whole line. An empty line gives an empty remainder,
-                        // matches none of the grouping titles, and falls through every branch.
+                        // Lines without EXPORT_CHAR, such as bare grouping-title lines and empty
+                        // lines, carry no value and are skipped.
+                        if (lineOfText.IndexOf($"{Models.Utils.Constants.EXPORT_CHAR}") == -1)
+                        {
+                            continue;
+                        }
+
+                        // This takes everything after the first EXPORT_CHAR.
                         var resultSubString = lineOfText.Substring(lineOfText.IndexOf($"{Models.Utils.Constants.EXPORT_CHAR}") + 1, lineOfText.Length - lineOfText.IndexOf($"{Models.Utils.Constants.EXPORT_CHAR}") - 1);
 
                         // Lines are matched to groupings by ordinal, case-sensitive comparison
@@ -2230,6 +2238,11 @@ namespace BreathCompanion.Pages.Popups
                         while (await reader.ReadLineAsync() is string lineOfText)
                         {
                             Debug.WriteLine($"LINE: {lineOfText}");
+
+                            if (lineOfText.IndexOf($"{Models.Utils.Constants.EXPORT_CHAR}") == -1)
+                            {
+                                continue;
+                            }
 
                             var resultSubString = lineOfText.Substring(lineOfText.IndexOf($"{Models.Utils.Constants.EXPORT_CHAR}") + 1, lineOfText.Length - lineOfText.IndexOf($"{Models.Utils.Constants.EXPORT_CHAR}") - 1);
 
