@@ -42,5 +42,5 @@ public partial class SettingsPopup : Popup<SettingsPopupResult>
     }
 
     [RelayCommand]
-    private void Close() => Close(new SettingsPopupResult(null!));
+    private void Close() => Close(new SettingsPopupResult(SelectedSettings.ToList()));
 }
