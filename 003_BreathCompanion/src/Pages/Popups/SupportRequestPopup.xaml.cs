@@ -43,7 +43,7 @@ public partial class SupportRequestPopup : Popup
         ContentStack.MaximumWidthRequest = maxWidth;
         // Clamp keeps the minimum between 240 and maxWidth; if maxWidth falls below 240 it wins,
         // so the minimum never exceeds the maximum.
-        ContentStack.MinimumWidthRequest = Math.Clamp(smallestSideDip * 0.8 - 20, 240, maxWidth);
+        ContentStack.MinimumWidthRequest = Math.Clamp(smallestSideDip * 0.8 - 20, Math.Min(240, maxWidth), maxWidth);
         ContentGrid.WidthRequest = ContentStack.MaximumWidthRequest + ContentGrid.Padding.HorizontalThickness;
         // Reserves about 120 dip for the buttons and padding but never lets the scroll area drop
         // under 160.
