@@ -12,7 +12,7 @@ public partial class NoteEditorView : ContentView, IRecipient<AppEvent>
     {
         InitializeComponent();
         // Weak registration doesn't keep this view alive; every AppEvent arrives here.
-        WeakReferenceMessenger.Default.Register(this);
+        WeakReferenceMessenger.Default.Register<AppEvent>(this);
     }
 
     /// <summary>
