@@ -233,9 +233,11 @@ public partial class NoteEditorView : ContentView, IRecipient<AppEvent>
         };
 
         var vsLayout = new VerticalStackLayout();
-        vsLayout.SetBinding(BindableLayout.ItemsSourceProperty, nameof(ParamGroup.Children));
+        var childrenLayout = new VerticalStackLayout();
+        childrenLayout.SetBinding(BindableLayout.ItemsSourceProperty, nameof(ParamGroup.Children));
         vsLayout.Children.Add(label);
         vsLayout.Children.Add(frame);
+        vsLayout.Children.Add(childrenLayout);
 
         return vsLayout;
     }
