@@ -41,7 +41,7 @@ public abstract class BaseDatabaseRepository<T> : IDatabaseRepository<T>
         var connection = GetConnection();
         using (connection.Lock())
         {
-            return connection.Get<T>(id);
+            return connection.Find<T>(id);
         }
     }
 
@@ -130,7 +130,7 @@ public abstract class BaseDatabaseRepository<T> : IDatabaseRepository<T>
     #region Asynchronous (Server)
 
     public virtual async Task<T?> GetByIDAsync(int id)
-        => await GetAsyncConnection().GetAsync<T>(id).ConfigureAwait(false);
+        => await GetAsyncConnection().FindAsync<T>(id).ConfigureAwait(false);
 
     public virtual async Task<IEnumerable<T>> GetAllAsync()
     {
