@@ -90,6 +90,10 @@ namespace BreathCompanion.Repositories
             SetLineColors(query);
             _mapLinesCache[key] = query;
             // This also sets the mode used by the all-maps check in GetAll.
+            if (_lastMode != mode)
+            {
+                _mapLinesCache.TryRemove(string.Empty, out _);
+            }
             _lastMode = mode;
             return query;
         }
