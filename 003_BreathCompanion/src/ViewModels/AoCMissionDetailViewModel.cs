@@ -309,6 +309,7 @@ public partial class AoCMissionDetailViewModel : BaseViewModel, IRecipient<AppEv
 
 			// Get Setting
 			var progress = JsonConvert.DeserializeObject<IDictionary<int, IDictionary<string, bool>>>(_appSettings.AoCMissionProgress);
+			progress ??= new Dictionary<int, IDictionary<string, bool>>();
 			var saveSlot = _appSettings.ActiveSaveSlot;
 
 			// Change array

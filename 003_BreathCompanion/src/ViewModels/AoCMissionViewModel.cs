@@ -174,6 +174,9 @@ namespace BreathCompanion.ViewModels
         [RelayCommand]
         private Task Search()
         {
+            if (_allData is null)
+                return Task.CompletedTask;
+
             var data = _allData.AsEnumerable();
             bool? showDone = null;
 
@@ -359,6 +362,7 @@ namespace BreathCompanion.ViewModels
                 }
 
                 var completeDict = JsonConvert.DeserializeObject<IDictionary<int, IDictionary<string, bool>>>(_appSettings.AoCMissionProgress);
+                completeDict ??= new Dictionary<int, IDictionary<string, bool>>();
                 var currentSaveSlotIndex = _appSettings.ActiveSaveSlot;
                 // Only the active slot is replaced; other slots are kept as read.
                 if (completeDict is not null && completeDict.ContainsKey(currentSaveSlotIndex))
