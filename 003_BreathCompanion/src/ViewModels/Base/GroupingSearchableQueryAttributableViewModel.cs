@@ -73,6 +73,8 @@ public abstract partial class GroupingSearchableQueryAttributableViewModel<TGrou
                 // Clearing the query keeps a later call with the same dictionary from loading the
                 // items again. An empty query leaves the current data alone.
                 query.Clear();
+                // Force a refresh for the new data.
+                _lastSearchTerm = Guid.NewGuid().ToString();
 
                 await DataLoaded();
 
