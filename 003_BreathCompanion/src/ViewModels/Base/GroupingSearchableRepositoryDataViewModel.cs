@@ -114,15 +114,29 @@ namespace BreathCompanion.ViewModels.Base
             // and Search returns early while AllData is still null.
             Task.Run(() =>
             {
-                this.GetAllDataFromRepository().ContinueWith(async (data) =>
+                try
                 {
-                    // Awaiting the antecedent rethrows a repository failure inside this
-                    // continuation, whose own task is not observed, so DataLoaded and the first
-                    // search do not run.
-                    this.AllData = (await data).ToArray();
-                    await DataLoaded();
-                    this.SearchCommand.Execute(null);
-                });
+                    this.GetAllDataFromRepository().ContinueWith(async (data) =>
+                    {
+                        // Awaiting the antecedent rethrows a repository failure inside this
+                        // continuation, where it is logged, so DataLoaded and the first
+                        // search do not run.
+                        try
+                        {
+                            this.AllData = (await data).ToArray();
+                            await DataLoaded();
+                            this.SearchCommand.Execute(null);
+                        }
+                        catch (Exception ex)
+                        {
+                            this.logger.LogError(ex, ex.Message);
+                        }
+                    });
+                }
+                catch (Exception ex)
+                {
+                    this.logger.LogError(ex, ex.Message);
+                }
             });
         }
 
