@@ -330,11 +330,17 @@ public abstract partial class ProgressDetailsBaseViewModel<TData, TProgressType,
                 }
             }
 
-            // Empty or missing progress resets only Data to default; additional models keep their
-            // current values.
+            // Empty or missing progress resets Data and all additional models to default.
             if (currentProgress is null || currentProgress.Count == 0)
             {
                 SetProgressToData(Data, default);
+                if (AdditionalProgressModels != null)
+                {
+                    foreach (ProgressBaseModel<TProgressType> additionalData in AdditionalProgressModels)
+                    {
+                        SetProgressToAdditionalProgressModel(additionalData, default);
+                    }
+                }
                 return;
             }
             
@@ -346,11 +352,14 @@ public abstract partial class ProgressDetailsBaseViewModel<TData, TProgressType,
             {
                 foreach (ProgressBaseModel<TProgressType> additionalData in  AdditionalProgressModels)
                 {
-                    // Additional models without a stored entry keep their current progress instead
-                    // of being reset.
+                    // Additional models without a stored entry are reset to default.
                     if (currentProgress.ContainsKey(additionalData.Key ?? string.Empty))
                     {
                         SetProgressToAdditionalProgressModel(additionalData, currentProgress[additionalData.Key ?? string.Empty]);
+                    }
+                    else
+                    {
+                        SetProgressToAdditionalProgressModel(additionalData, default);
                     }
                 }
             }
@@ -455,7 +464,7 @@ public abstract partial class ProgressDetailsBaseViewModel<TData, TProgressType,
                 IDictionary<int, IDictionary<string, TProgressType>>>>(progressData);
 
             // Unlike loading, storing has no fallback: JSON in another shape throws here, and the
-            // exception is lost because the caller discards the task.
+            // caller logs the exception.
             if (!nestedProgress.ContainsKey(currentMode))
             {
                 nestedProgress.Add(currentMode, new Dictionary<int, IDictionary<string, TProgressType>>());
@@ -525,8 +534,10 @@ public abstract partial class ProgressDetailsBaseViewModel<TData, TProgressType,
     {
         if (e.PropertyName == ProgressProperty)
         {
-            // Fire-and-forget; the returned task is not awaited.
-            StoreProgress();
+            // Fire-and-forget; the returned task is not awaited, but failures are logged.
+            _ = StoreProgress().ContinueWith(
+                t => _logger.LogError(t.Exception, t.Exception?.Message),
+                TaskContinuationOptions.OnlyOnFaulted);
         }
     }
 
