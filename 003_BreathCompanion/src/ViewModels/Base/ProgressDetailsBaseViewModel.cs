@@ -349,10 +349,17 @@ public abstract partial class ProgressDetailsBaseViewModel<
             }
         }
 
-        // Returning here skips the additional models, so they keep their current values.
+        // With no stored entry, the additional models are reset to default along with Data.
         if (deserializedProgressData == null || deserializedProgressData.Count == 0)
         {
             SetProgressToData(Data, default);
+            if (AdditionalProgressModels != null)
+            {
+                foreach (var progressModel in AdditionalProgressModels)
+                {
+                    SetProgressToAdditionalProgressModel(progressModel, default);
+                }
+            }
             return;
         }
 
@@ -367,12 +374,16 @@ public abstract partial class ProgressDetailsBaseViewModel<
         {
             foreach (var progressModel in AdditionalProgressModels)
             {
-                // Unlike Data, an additional model whose key is absent keeps its current value.
+                // Like Data, an additional model whose key is absent is reset to default.
                 if (deserializedProgressData.ContainsKey(progressModel.Key ?? string.Empty))
                 {
                     SetProgressToAdditionalProgressModel(
                         progressModel,
                         deserializedProgressData[progressModel.Key ?? string.Empty]);
+                }
+                else
+                {
+                    SetProgressToAdditionalProgressModel(progressModel, default);
                 }
             }
         }
