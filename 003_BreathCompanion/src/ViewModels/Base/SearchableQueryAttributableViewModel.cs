@@ -54,6 +54,7 @@ namespace BreathCompanion.ViewModels.Base {
                     // AllData is not reloaded.
                     query.Clear();
                     await DataLoaded();
+                    _lastSearchTerm = Guid.NewGuid().ToString();
                     SearchCommand.Execute(null);
                 }
             }
