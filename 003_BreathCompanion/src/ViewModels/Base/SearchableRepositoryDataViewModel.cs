@@ -78,18 +78,22 @@ namespace BreathCompanion.ViewModels.Base
             this.LoadAdditionalChecklistSettings(this.AppSettings.ChecklistSettings);
 
             // The load runs in the background, so the constructor returns before AllData is set.
-            _ = Task.Run(() =>
+            _ = Task.Run(async () =>
             {
-                GetAllDataFromRepository().ContinueWith(async data =>
+                try
                 {
-                    this.AllData = (await data).ToArray();
+                    this.AllData = (await GetAllDataFromRepository()).ToArray();
 
                     // Subclass hook runs before the first search, so it can prepare state the
                     // search depends on.
                     await this.DataLoaded();
 
                     this.SearchCommand.Execute(null);
-                });
+                }
+                catch (Exception e)
+                {
+                    logger.LogError(e, e.Message);
+                }
             });
         }
 
