@@ -24,8 +24,8 @@ public abstract partial class DataHandlingBaseViewModel : BaseViewModel
     }
 
     /// <summary>
-    /// Reads text in the format GetData writes. A line without "::" makes values[1] throw. The
-    /// import then stops partway, and keys applied before that line stay applied.
+    /// Reads text in the format GetData writes. A line without "::" or with an empty payload is
+    /// skipped, and the remaining lines are still applied.
     /// </summary>
     protected void SetData(string data)
     {
@@ -35,6 +35,7 @@ public abstract partial class DataHandlingBaseViewModel : BaseViewModel
         {
             // The count of 2 keeps everything after the first "::" as the payload.
             var values = line.Split(["::"], 2, StringSplitOptions.RemoveEmptyEntries);
+            if (values.Length < 2) continue;
             byte[] dataBytes = Convert.FromBase64String(values[1]);
             var json = encoding.GetString(dataBytes, 0, dataBytes.Length);
             var key = values[0];
