@@ -326,14 +326,14 @@ public partial class LoadingViewModel(
                         {
                             // Take(5) only serves the existence check; the page shows when at
                             // least one step exists.
-                            var steps = (await speedrunStepDatabaseRepository.GetAllAsync().ConfigureAwait(false)).Take(5);
+                            var steps = (await speedrunStepDatabaseRepository.GetAllAsync()).Take(5);
                             appShell.SetSpeedrunPageVisibility(steps.Any());
                         }
 
                         async Task RegisterSpeedrunLeaderboardPages()
                         {
                             // At most five categories get leaderboard pages.
-                            var categories = (await speedrunCategoryDatabaseRepository.GetAllAsync().ConfigureAwait(false)).Take(5);
+                            var categories = (await speedrunCategoryDatabaseRepository.GetAllAsync()).Take(5);
                             appShell.SetSpeedrunLeaderboardPages(categories.ToArray());
                         }
 
@@ -407,8 +407,10 @@ public partial class LoadingViewModel(
                     await MainThread.InvokeOnMainThreadAsync(() => Progress += ((1.0f / totalWeight) * step.Weight));
                 }
             }
-
-            ((App)Microsoft.Maui.Controls.Application.Current!).LoadingAppFinished();
+            else
+            {
+                await MainThread.InvokeOnMainThreadAsync(() => ((App)Microsoft.Maui.Controls.Application.Current!).LoadingAppFinished());
+            }
         }
         catch (Exception e) // handles all _loadingSteps
         {
