@@ -444,7 +444,7 @@ public partial class LoadingViewModel : Base.BaseViewModel
                             try
                             {
                                 // Take(5) only limits what is read for the Any check.
-                                var steps = (await speedrunStepDatabaseRepository.GetAllAsync().ConfigureAwait(false)).Take(5);
+                                var steps = (await speedrunStepDatabaseRepository.GetAllAsync()).Take(5);
                                 appShell.SetSpeedrunPageVisibility(steps.Any());
                             }
                             catch (Exception ex)
@@ -458,7 +458,7 @@ public partial class LoadingViewModel : Base.BaseViewModel
                             try
                             {
                                 // At most five categories get leaderboard pages.
-                                var categories = (await speedrunCategoryDatabaseRepository.GetAllAsync().ConfigureAwait(false)).Take(5);
+                                var categories = (await speedrunCategoryDatabaseRepository.GetAllAsync()).Take(5);
                                 appShell.SetSpeedrunLeaderboardPages(categories.ToArray());
                             }
                             catch (Exception ex)
