@@ -146,10 +146,13 @@ public partial class ModeSaveSyncViewModel : BaseViewModel
                         // Moving clears the source down to a single empty entry for the active
                         // save slot. Any other slot numbers the source had are dropped, not kept
                         // empty.
-                        data[key] = new Dictionary<int, IDictionary<string, bool>>
+                        if (key != targetKey)
                         {
-                            { _settings.ActiveSaveSlot, new Dictionary<string, bool>() },
-                        };
+                            data[key] = new Dictionary<int, IDictionary<string, bool>>
+                            {
+                                { _settings.ActiveSaveSlot, new Dictionary<string, bool>() },
+                            };
+                        }
                     }
                     else
                     {
