@@ -38,6 +38,15 @@ public static class NoteDialogs
         // Labels stay index-aligned with options; a null currentId marks the root entry.
         string[] labels = options.Select(o => o.Id == (currentId ?? string.Empty) ? $"{o.Label} ✓" : o.Label).ToArray();
 
+        // Repeated labels get trailing zero-width spaces so each entry maps back to one index.
+        for (int i = 1; i < labels.Length; i++)
+        {
+            while (Array.IndexOf(labels, labels[i], 0, i) >= 0)
+            {
+                labels[i] += "\u200B";
+            }
+        }
+
         string choice = await AppShell.InternalCurrent.DisplayActionSheetAsync(AppResources.Notes_MoveTo, AppResources.AlertDialog_Action_Cancel, null, labels);
 
         int index = Array.IndexOf(labels, choice);
