@@ -348,6 +348,9 @@ public partial class NoteEditorViewModel : BaseViewModel, IRecipient<NotesChange
         await AppShell.InternalCurrent.ShowPopupAsync(new NoteTagsPopup(_store, _note));
 
         // The popup saved concurrently; re-read instead of assuming no write raced.
+        // _note is checked again because the note may have been closed while the popup was open.
+        if (_note == null)
+            return;
         Note? fresh = await _store.GetNoteAsync(_note.Id);
         await ApplyAsync(fresh);
     }
@@ -402,6 +405,9 @@ public partial class NoteEditorViewModel : BaseViewModel, IRecipient<NotesChange
             ClearSketchRequested?.Invoke(this, EventArgs.Empty);
         else if (result == AppResources.Notes_Delete && await NoteDialogs.ConfirmDeleteAsync(AppResources.Notes_DeleteNoteQuestion))
         {
+            // _note is checked again because the note may have been closed while the sheet was open.
+            if (_note == null)
+                return;
             // Captured before ApplyAsync(null) clears _note.
             string id = _note.Id;
             // Pending edits are discarded so no save runs against the note being deleted; the
