@@ -120,7 +120,7 @@ public partial class SearchViewModel : BaseViewModel
 
     private bool CanShowDetails(SearchableEntity entity)
     {
-        return !string.IsNullOrEmpty(entity.DetailsRoute);
+        return !string.IsNullOrEmpty(entity?.DetailsRoute);
     }
 
     private async Task LoadDataIfNeeded()

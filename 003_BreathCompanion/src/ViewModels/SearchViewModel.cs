@@ -140,7 +140,7 @@ public partial class SearchViewModel : BaseViewModel
     }
 
     private bool CanShowDetails(SearchableEntity entity)
-        => !string.IsNullOrEmpty(entity.DetailsRoute);
+        => !string.IsNullOrEmpty(entity?.DetailsRoute);
 
     #endregion
 
