@@ -181,7 +181,7 @@ public partial class SpeedrunViewModel : BaseViewModel, IInterceptNavigationView
         // If all steps are already done we reset the run and start a new one
         if (Steps.All(s => s.IsDone))
         {
-            SelectRunCommand.ExecuteAsync(null);
+            Task.Run(() => SelectRunCommand.ExecuteAsync(null)).GetAwaiter().GetResult();
             _undoStack.Clear();
 
             TotalTime = DEFAULT_TIME;
