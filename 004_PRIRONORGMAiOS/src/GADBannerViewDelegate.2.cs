@@ -89,7 +89,7 @@ namespace PRIRONOR.GMA.iOS {
 			throw new You_Should_Not_Call_base_In_This_Method ();
 		}
 		
-		internal GADBannerViewDelegate (nint nativeHandle, IManagedRegistrar? dummy) : this ()
+		internal GADBannerViewDelegate (nint nativeHandle, IManagedRegistrar? dummy) : this ((NativeHandle) nativeHandle)
 		{
 			handle = nativeHandle;
 			flags = NSObject.Flags.NativeRef;

@@ -84,7 +84,7 @@ namespace PRIRONOR.GMA.iOS {
 			throw new You_Should_Not_Call_base_In_This_Method ();
 		}
 		
-		internal GADFullScreenContentDelegate (nint nativeHandle, IManagedRegistrar? dummy) : this ()
+		internal GADFullScreenContentDelegate (nint nativeHandle, IManagedRegistrar? dummy) : this ((NativeHandle) nativeHandle)
 		{
 			handle = nativeHandle;
 			flags = NSObject.Flags.NativeRef;
