@@ -338,8 +338,8 @@ namespace BreathCompanion.Core.Model.Data
         {
             get
             {
-                // Every branch returns FourthUpgrade, so any upgrade data makes full upgrade the
-                // goal, and only armor with no upgrades tops out at Collected.
+                // The highest defined tier is the goal, and only armor with no upgrades tops out
+                // at Collected.
                 if (FourthUpgradeDefense > 0 || !string.IsNullOrEmpty(_fourthUpgradeMaterials))
                 {
                     return ProgressState.FourthUpgrade;
@@ -347,17 +347,17 @@ namespace BreathCompanion.Core.Model.Data
 
                 if (ThirdUpgradeDefense > 0 || !string.IsNullOrEmpty(_thirdUpgradeMaterials))
                 {
-                    return ProgressState.FourthUpgrade;
+                    return ProgressState.ThirdUpgrade;
                 }
 
                 if (SecondUpgradeDefense > 0 || !string.IsNullOrEmpty(_secondUpgradeMaterials))
                 {
-                    return ProgressState.FourthUpgrade;
+                    return ProgressState.SecondUpgrade;
                 }
 
                 if (FirstUpgradeDefense > 0 || !string.IsNullOrEmpty(_firstUpgradeMaterials))
                 {
-                    return ProgressState.FourthUpgrade;
+                    return ProgressState.FirstUpgrade;
                 }
 
                 return ProgressState.Collected;
