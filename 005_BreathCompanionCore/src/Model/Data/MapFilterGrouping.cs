@@ -66,6 +66,8 @@ namespace BreathCompanion.Core.Model.Data
                     {
                         entry.CurrentValue = value;
                     }
+                    _ignoreChanges = false;
+                    OnPropertyChanged(nameof(CurrentValue));
                 }
                 finally
                 {
