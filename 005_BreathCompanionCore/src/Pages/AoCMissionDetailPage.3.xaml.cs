@@ -15,10 +15,10 @@ namespace BreathCompanion.Core.Pages
             // FilterPopupScrollView stay null until it has built the page.
             InitializeComponent();
 
-            // The popup fills the display height minus 200 scaled by density, e.g. 2400 - 3 * 200
-            // = 1800.
+            // The popup fills the display height in device-independent units minus 200, e.g.
+            // 2400 / 3 - 200 = 600.
             FilterPopupScrollView.HeightRequest = Xamarin.Essentials.DeviceDisplay.MainDisplayInfo.Height
-                - Xamarin.Essentials.DeviceDisplay.MainDisplayInfo.Density * 200;
+                / Xamarin.Essentials.DeviceDisplay.MainDisplayInfo.Density - 200;
 
             if (Xamarin.Essentials.DeviceInfo.Platform == Xamarin.Essentials.DevicePlatform.iOS)
             {
@@ -30,7 +30,7 @@ namespace BreathCompanion.Core.Pages
             // all UX that is closer than 50p to the bottom will not get any user input (clicks)!
             // For Android, there is usually no need for this since the system buttons are on a separate system bar.
             var deviceMargins = AppUtils.DeviceLims.ContentPageInsetsPortrait;
-            var root = ContentPage.Content;
+            var root = Content;
             var parentValues = new object[5];
             parentValues[0] = root; // For Add Method Call
             parentValues[1] = 0; // For Grid Column Index
