@@ -118,6 +118,7 @@ namespace BreathCompanion.Core.Pages
                     : Device.RuntimePlatform == Device.Android ? androidHeaderTemplate : null
             };
             Grid.SetRow(DataListView, 1);
+            DataListView.SetBinding(FlowListView.FlowItemsSourceProperty, new Binding("Data"));
             DataListView.SetBinding(ListView.IsGroupingEnabledProperty, new Binding("GroupEntries"));
             DataListView.SetDynamicResource(BackgroundColorProperty, "DarkBackgroundColor");
             rootGrid.Children.Add(DataListView);
