@@ -9,7 +9,6 @@ using Xamarin.Forms.Xaml;
 
 namespace BreathCompanion.Core.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     [MvxMasterDetailPagePresentation(Position = MasterDetailPosition.Detail, WrapInNavigationPage = true)]
     public partial class InAppPurchasingPage : MvxContentPage<InAppPurchasingViewModel>
     {
