@@ -20,7 +20,6 @@ using Location = Mapsui.Geometries.Point;
 namespace BreathCompanion.Core.Pages
 {
     [MvxMasterDetailPagePresentation(WrapInNavigationPage = true, Position = MasterDetailPosition.Detail)]
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class MapPage : MvxContentPage<MapViewModel>
     {
         public MapPage()

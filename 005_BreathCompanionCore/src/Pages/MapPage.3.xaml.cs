@@ -8,7 +8,6 @@ using Xamarin.Forms.Xaml;
 namespace BreathCompanion.Core.Pages
 {
     [MvxMasterDetailPagePresentation(MasterDetailPosition.Detail, WrapInNavigationPage = true, Position = MasterDetailPosition.Detail)]
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class MapPage : MvxContentPage<MapViewModel>
     {
         /// <summary>

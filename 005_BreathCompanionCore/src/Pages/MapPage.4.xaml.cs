@@ -7,7 +7,6 @@ using BreathCompanion.Core.Extensions;
 
 namespace BreathCompanion.Core.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     [MvxMasterDetailPagePresentation(MasterDetailPosition.Detail, WrapInNavigationPage = true, Position = MasterDetailPosition.Detail)]
     public partial class MapPage : MvxContentPage<MapViewModel>
     {

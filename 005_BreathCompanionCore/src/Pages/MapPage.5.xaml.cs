@@ -27,7 +27,6 @@ using BreathCompanion.Core.Templates;
 
 namespace BreathCompanion.Core.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     [MvxMasterDetailPagePresentation(MasterDetailPosition.Detail, WrapInNavigationPage = true, Position = MasterDetailPosition.Detail)]
     public partial class MapPage : MvxContentPage<MapViewModel>
     {
