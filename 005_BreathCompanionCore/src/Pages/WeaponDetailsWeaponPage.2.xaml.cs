@@ -104,6 +104,7 @@ namespace BreathCompanion.Core.Pages
                 flowLayout.HorizontalOptions = LayoutOptions.CenterAndExpand;
 
                 var skillLabel = CreateSkillLabel();
+                skillLabel.SetBinding(Label.TextProperty, new Binding("Skill"));
                 flowLayout.Children.Add(skillLabel);
 
                 var skillInfoLabel = new Label()
