@@ -105,12 +105,12 @@ namespace BreathCompanion.Droid.DependencyServices
 
                         var destFileName = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "map.mbtiles");
 
-                        // Every other .mbtiles file is moved onto the single name "map.mbtiles";
-                        // File.Move throws if that name already exists, so this only works for one
-                        // stray file.
+                        // Other .mbtiles files are moved onto the single name "map.mbtiles"; a file
+                        // is only moved while that name does not exist yet, so the others stay.
                         foreach (var f in mapFiles.Where(f => f != destFileName))
                         {
-                            File.Move(f, destFileName);
+                            if (!File.Exists(destFileName))
+                                File.Move(f, destFileName);
                         }
 
                         // MapSettings is read, changed and assigned back so the setter persists
