@@ -55,6 +55,7 @@ namespace BreathCompanion.Droid.DependencyServices
             // deleted, databases and backups included.
             if (database == Database.Tile) 
             {
+                CloseAllConnections();
                 var files = Directory.GetFiles(GetDatabasePath(database));
                 foreach (var f in files) 
                 {
@@ -63,6 +64,13 @@ namespace BreathCompanion.Droid.DependencyServices
                 return;
             }
             
+            if (_connections.TryRemove(GetDatabasePath(database, map), out var cached))
+            {
+                var connection = cached.GetConnection();
+                connection.Close();
+                connection.Dispose();
+            }
+
             if (DatabaseExists(database, map))
                 File.Delete(GetDatabasePath(database, map));
         }
