@@ -43,6 +43,11 @@ public class RuleTestsProgress
         Assert.True(Done(settings, CloudSyncKeys.ItemsProgress, "normal", "1", "apple"));
         Assert.True(Done(settings, CloudSyncKeys.ItemsProgress, "normal", "1", "banana"));
 
+        // A blank stored text starts from nothing; the item just saved is kept.
+        settings.SetProgress(CloudSyncKeys.AmiiboProgress, "");
+        ProgressStoreHelper.StoreProgress<MapEntry, bool>(settings, CloudSyncKeys.AmiiboProgress, false, false, [new() { Key = "wolf_link", Progress = true }], e => e.Progress);
+        Assert.True(Done(settings, CloudSyncKeys.AmiiboProgress, "wolf_link"));
+
         settings.SetProgress(CloudSyncKeys.CompendiumProgress, "[true]");
         Assert.Throws<InvalidDataException>(() => Store(settings, CloudSyncKeys.CompendiumProgress, "normal", 1, "horse"));
         Assert.Equal("[true]", settings.GetProgress(CloudSyncKeys.CompendiumProgress));

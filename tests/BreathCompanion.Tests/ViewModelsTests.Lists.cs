@@ -1,5 +1,6 @@
 using System.Reflection;
 using BreathCompanion.Helpers;
+using BreathCompanion.Models.Data;
 using BreathCompanion.Models.Settings;
 using BreathCompanion.Repositories;
 using BreathCompanion.Services;
@@ -54,5 +55,51 @@ public partial class ViewModelsTests
         await WaitFor(() => viewModel.Data?.Length > 0);
 
         Assert.Equal(["tower_akkala", "village_hateno"], viewModel.Data.Select(m => m.LocationKey).Order());
+    }
+
+    public class UnfinishedMissionLoad : DispatchProxy
+    {
+        protected override object? Invoke(MethodInfo? method, object?[]? args)
+            => method!.Name == "GetAllAsync" ? new TaskCompletionSource<IEnumerable<AoCMission>>().Task : null;
+    }
+
+    [Fact]
+    public void AoCMissionSettingsCloseWhileTheMissionsStillLoad()
+    {
+        var settings = DispatchProxy.Create<IAppSettings, NoStoredSettings>();
+        var viewModel = new AoCMissionViewModel(settings, DispatchProxy.Create<IAoCMissionDatabaseRepository, UnfinishedMissionLoad>());
+
+        viewModel.HideSettingsCommand.Execute(null);
+
+        Assert.Null(viewModel.Data);
+    }
+
+    public class SlowStepRead : DispatchProxy
+    {
+        internal ISpeedrunStepDatabaseRepository Shipped = null!;
+
+        protected override object? Invoke(MethodInfo? method, object?[]? args)
+            => method!.Name == "GetAllAsync" ? Task.Delay(200).ContinueWith(_ => Shipped.GetAll()) : null;
+    }
+
+    [Fact]
+    public async Task ASpeedrunResetStartsTheNewRunWhenTheStepsReadSlowly()
+    {
+        var shipped = new RuleTestsFiles.ShippedData(AppContext.BaseDirectory);
+        var steps = DispatchProxy.Create<ISpeedrunStepDatabaseRepository, SlowStepRead>();
+        ((SlowStepRead)(object)steps).Shipped = new SpeedrunStepDatabaseRepository(shipped);
+        var settings = DispatchProxy.Create<IAppSettings, SettingsTests.MemorySettings>();
+        settings.ActiveMode = "Normal";
+        var viewModel = new SpeedrunViewModel(settings, new SpeedrunCategoryDatabaseRepository(settings, shipped), steps);
+        await viewModel.SelectRunCommand.ExecuteAsync(null);
+        foreach (var step in viewModel.Steps)
+            step.IsDone = true;
+
+        viewModel.NextStepCommand.Execute(null); // the reset button after a finished run
+
+        Assert.True(viewModel.Steps.First().IsActive);
+        Assert.Equal(BreathCompanion.Resources.Strings.AppResources.SpeedrunViewModel_NextStepText_NextStep, viewModel.NextStepText);
+        foreach (var _ in viewModel.Steps)
+            viewModel.NextStepCommand.Execute(null); // the run ends at its last step
     }
 }
