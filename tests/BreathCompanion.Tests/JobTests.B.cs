@@ -244,11 +244,14 @@ public class JobTestsB
     public async Task J20_ANoteGetsATagInItsEditorIsListedAndIsPinnedFromItsRow()
     {
         // The editor's tag button shows its icon glyph (U+F02C); the tags popup adds a typed tag.
-        var screen = await Run("//NotesPage", "tap New note", "tap U+F02C", "type Notes_NewTag Lynels", "tap Notes_Done", "back", "tap ⋯", "answer Notes_Pin");
+        var screen = await Run("//NotesPage", "tap New note", "tap U+F02C", "type Notes_NewTag Lynels", "tap Notes_Done", "back", "tap ⋯", "answer Notes_Pin",
+            "tap New folder", "answer Alpha", "tap New folder", "answer Beta", "tap Alpha [⋯]", "answer Notes_NewSubfolder", "answer Inbox",
+            "tap Beta [⋯]", "answer Notes_NewSubfolder", "answer Inbox", "tap New note", "tap U+F07B", "answer › Inbox\u200B");
 
         Assert.Contains("══ NoteTagsPopup ══", screen);
         Assert.Contains("Notes_RootFolder\nLynels\n", After(screen, "tap Notes_Done"));
         Assert.Matches(@"• [^\n]*\d{4}", After(screen, "back"));
         Assert.Contains("• U+F054 | U+F08D | Notes_Pinned | 1", After(screen, "answer Notes_Pin")); // the row's ⋯ action sheet pinned it
+        Assert.Contains("Beta › Inbox", After(screen, "answer › Inbox\u200B")); // the second of two folders of one name
     }
 }

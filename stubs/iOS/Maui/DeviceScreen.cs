@@ -441,7 +441,8 @@ public sealed class DeviceScreen
                 if (_question is not { } question)
                     return "no alert is shown";
                 // A question with a field (a prompt) takes any text; an empty answer is text too.
-                var choice = question.Choices.FirstOrDefault(c => string.Equals(c, arg, StringComparison.OrdinalIgnoreCase)) ?? (question.Field is null ? null : arg);
+                // A command's text comes trimmed, so an indented choice (a subfolder) is matched by its text.
+                var choice = question.Choices.FirstOrDefault(c => string.Equals(c.Trim(), arg, StringComparison.OrdinalIgnoreCase)) ?? (question.Field is null ? null : arg);
                 if (choice is null)
                     return $"no choice \"{arg}\"";
                 _question = null;
