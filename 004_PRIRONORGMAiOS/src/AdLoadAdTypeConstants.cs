@@ -1,7 +1,7 @@
 using Foundation;
 using ObjCRuntime;
 
-namespace PRIRONOR.GMA.iOS;
+namespace MT.GMA.iOS;
 
 public static class AdLoadAdTypeConstants
 {

@@ -12,7 +12,7 @@ using AppKit;
 using UIKit;
 #endif
 
-namespace PRIRONOR.GMA.iOS
+namespace MT.GMA.iOS
 {
 	// @interface GADAdLoader : NSObject
 	[Register ("GADAdLoader", true)]

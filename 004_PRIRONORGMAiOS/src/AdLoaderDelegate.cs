@@ -14,7 +14,7 @@ using Handle = System.IntPtr;
 using UIKit;
 #endif
 
-namespace PRIRONOR.GMA.iOS
+namespace MT.GMA.iOS
 {
 	[Register("ApiDefinition__MT_GMA_iOS_AdLoaderDelegate", false),Model]
 	public abstract unsafe partial class AdLoaderDelegate : NSObject, IAdLoaderDelegate

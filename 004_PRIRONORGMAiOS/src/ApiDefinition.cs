@@ -11,7 +11,7 @@ using AVFoundation;
 
 #nullable enable
 
-namespace PRIRONOR.GMA.iOS
+namespace MT.GMA.iOS
 {
 	// @protocol AdLoaderDelegate <NSObject>
 	[Protocol, Model]

@@ -5,7 +5,7 @@ using UIKit;
 using AuthenticationServices;
 using CoreLocation;
 
-namespace PRIRONOR.GMA.iOS
+namespace MT.GMA.iOS
 {
 	/// <summary>
 	/// Holds the error passed after the ad in the present-failure callback.

@@ -15,7 +15,7 @@ using AppKit;
 using UIKit;
 #endif
 
-namespace PRIRONOR.GMA.iOS
+namespace MT.GMA.iOS
 {
 	// @interface GADAdChoicesView : UIView
 	[Register ("GADAdChoicesView", true)]

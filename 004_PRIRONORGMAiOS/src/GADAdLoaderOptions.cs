@@ -10,7 +10,7 @@ using AppKit;
 using UIKit;
 #endif
 
-namespace PRIRONOR.GMA.iOS
+namespace MT.GMA.iOS
 {
 	// @interface GADAdLoaderOptions : NSObject
 	[Register ("GADAdLoaderOptions", true)]

@@ -14,7 +14,7 @@ using Handle = System.IntPtr;
 using UIKit;
 #endif
 
-namespace PRIRONOR.GMA.iOS
+namespace MT.GMA.iOS
 {
 	public unsafe partial interface IGADAdMetadataDelegate : INativeObject, IDisposable
 	{

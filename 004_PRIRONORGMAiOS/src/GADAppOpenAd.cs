@@ -7,7 +7,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime;
 
-namespace PRIRONOR.GMA.iOS {
+namespace MT.GMA.iOS {
 	/// <summary>Ad that renders a App Open promotion that covers the device screen.</summary>
 	[Register ("GADAppOpenAd", true)]
 	public partial class GADAppOpenAd : GADFullScreenPresentingAd, INSObjectFactory {
@@ -42,9 +42,9 @@ namespace PRIRONOR.GMA.iOS {
 			return __ret != 0;
 		}
 
-		/// <summary>Asynchronously loads an <see cref="PRIRONOR.GMA.iOS.GADAppOpenAd" />.</summary>
+		/// <summary>Asynchronously loads an <see cref="MT.GMA.iOS.GADAppOpenAd" />.</summary>
 		/// <param name="adUnitID">An app open ad unit ID.</param>
-		/// <param name="request">A <see cref="PRIRONOR.GMA.iOS.GADRequest" /> used to load the ad.</param>
+		/// <param name="request">A <see cref="MT.GMA.iOS.GADRequest" /> used to load the ad.</param>
 		/// <param name="completionHandler">A completion handler invoked with the loaded app open ad or an error if the load operation fails.</param>
 		[Export ("loadWithAdUnitID:request:completionHandler:")]
 		public static unsafe void Load (string adUnitID, GADRequest request, [BlockProxy (typeof (ObjCRuntime.Trampolines.NIDGADAppOpenAdLoadCompletionHandler))] GADAppOpenAdLoadCompletionHandler completionHandler)
@@ -104,7 +104,7 @@ namespace PRIRONOR.GMA.iOS {
 
 		/// <summary>Present the ad from a given view controller.</summary>
 		/// <param name="rootViewController">The view controller to present from.</param>
-		/// <para>Please make sure <see cref="PRIRONOR.GMA.iOS.GADAppOpenAd.CanPresent(UIKit.UIViewController,Foundation.NSError@)" /> returns <see langword="true" /> before presenting the ad. </para>
+		/// <para>Please make sure <see cref="MT.GMA.iOS.GADAppOpenAd.CanPresent(UIKit.UIViewController,Foundation.NSError@)" /> returns <see langword="true" /> before presenting the ad. </para>
 		[Export ("presentFromRootViewController:")]
 		public virtual void Present (UIKit.UIViewController rootViewController)
 		{
@@ -212,7 +212,7 @@ namespace PRIRONOR.GMA.iOS {
 				return ret;
 			}
 		}
-		/// <summary>Constructs an instance of <see cref="PRIRONOR.GMA.iOS.GADAppOpenAd" />.</summary>
+		/// <summary>Constructs an instance of <see cref="MT.GMA.iOS.GADAppOpenAd" />.</summary>
 		/// <param name="t">Unused.</param>
 		/// <remarks>
 		/// <para>
@@ -227,7 +227,7 @@ namespace PRIRONOR.GMA.iOS {
 			IsDirectBinding = GetType ().Assembly == Messaging.this_assembly;
 		}
 
-		/// <summary>Constructs an instance of <see cref="PRIRONOR.GMA.iOS.GADAppOpenAd" />.</summary>
+		/// <summary>Constructs an instance of <see cref="MT.GMA.iOS.GADAppOpenAd" />.</summary>
 		/// <param name="handle">Pointer to the unmanaged Objective-C object.</param>
 		/// <remarks>
 		/// <para>
@@ -253,7 +253,7 @@ namespace PRIRONOR.GMA.iOS {
 				return class_ptr;
 			}
 		}
-		/// <summary>Creates a new <see cref="PRIRONOR.GMA.iOS.GADAppOpenAd" /> instance.</summary>
+		/// <summary>Creates a new <see cref="MT.GMA.iOS.GADAppOpenAd" /> instance.</summary>
 		/// <param name="b">Unused.</param>
 		[EditorBrowsable (EditorBrowsableState.Never)]
 		public static NSObject _Xamarin_ConstructNSObject (NativeHandle b)
@@ -261,7 +261,7 @@ namespace PRIRONOR.GMA.iOS {
 			return new GADAppOpenAd (b);
 		}
 
-		/// <summary>Creates a new <see cref="PRIRONOR.GMA.iOS.GADAppOpenAd" /> instance.</summary>
+		/// <summary>Creates a new <see cref="MT.GMA.iOS.GADAppOpenAd" /> instance.</summary>
 		/// <param name="b">Unused.</param>
 		/// <param name="c">
 		///      <see langword="true" /> to release the native object after invoking the constructor.</param>

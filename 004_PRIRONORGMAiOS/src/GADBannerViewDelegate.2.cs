@@ -10,7 +10,7 @@ using Foundation;
 using ObjCRuntime;
 using ApiDefinition;
 
-namespace PRIRONOR.GMA.iOS {
+namespace MT.GMA.iOS {
 	internal sealed class GADBannerViewDelegateWrapper : BaseWrapper, IGADBannerViewDelegate {
 		public GADBannerViewDelegateWrapper (NativeHandle handle, bool owns) : base (handle, owns)
 		{
@@ -94,14 +94,14 @@ namespace PRIRONOR.GMA.iOS {
 			handle = nativeHandle;
 			flags = NSObject.Flags.NativeRef;
 		}
-		/// <summary>Creates a new <see cref="PRIRONOR.GMA.iOS.GADBannerViewDelegate" /> instance.</summary>
+		/// <summary>Creates a new <see cref="MT.GMA.iOS.GADBannerViewDelegate" /> instance.</summary>
 		/// <param name="b">Unused.</param>
 		[EditorBrowsable (EditorBrowsableState.Never)]
 		public static NSObject _Xamarin_ConstructNSObject (NativeHandle b)
 		{
 			return new GADBannerViewDelegate (b);
 		}
-		/// <summary>Creates a new <see cref="PRIRONOR.GMA.iOS.GADBannerViewDelegate" /> instance.</summary>
+		/// <summary>Creates a new <see cref="MT.GMA.iOS.GADBannerViewDelegate" /> instance.</summary>
 		/// <param name="b">Unused.</param>
 		/// <param name="c">
 		///      <see langword="true" /> to release the native object after invoking the constructor.</param>

@@ -20,7 +20,7 @@ using CoreMotion;
 using MapKit;
 using StoreKit;
 
-namespace PRIRONOR.GMA.iOS {
+namespace MT.GMA.iOS {
 	// @protocol GADBannerViewDelegate <NSObject>
 	[Protocol, Model]
 	[BaseType (typeof (NSObject))]

@@ -6,7 +6,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime;
 
-namespace PRIRONOR.GMA.iOS {
+namespace MT.GMA.iOS {
 	/// <summary>This sets additional request data to be passed to ad networks, such as mediation <see href="https://developers.google.com/admob/ios/mediation">custom events</see>.</summary>
 	[Register ("GADExtras", true)]
 	public partial class GADExtras : NSObject, IGADAdNetworkExtras, INSObjectFactory {
@@ -50,7 +50,7 @@ namespace PRIRONOR.GMA.iOS {
 				return class_ptr;
 			}
 		}
-		/// <summary>Instantiates an <see cref="PRIRONOR.GMA.iOS.GADExtras" />.</summary>
+		/// <summary>Instantiates an <see cref="MT.GMA.iOS.GADExtras" />.</summary>
 		[Export ("init")]
 		public GADExtras () : base (NSObjectFlag.Empty)
 		{
@@ -65,7 +65,7 @@ namespace PRIRONOR.GMA.iOS {
 				InitializeHandle (Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("init")), "init");
 			}
 		}
-		/// <summary>Constructs an instance of <see cref="PRIRONOR.GMA.iOS.GADExtras" />.</summary>
+		/// <summary>Constructs an instance of <see cref="MT.GMA.iOS.GADExtras" />.</summary>
 		/// <param name="t">Unused.</param>
 		/// <remarks>
 		/// <para>
@@ -80,7 +80,7 @@ namespace PRIRONOR.GMA.iOS {
 			IsDirectBinding = GetType ().Assembly == Messaging.this_assembly;
 		}
 
-		/// <summary>Constructs an instance of <see cref="PRIRONOR.GMA.iOS.GADExtras" />.</summary>
+		/// <summary>Constructs an instance of <see cref="MT.GMA.iOS.GADExtras" />.</summary>
 		/// <param name="handle">Pointer to the unmanaged Objective-C object.</param>
 		/// <remarks>
 		/// <para>
@@ -92,14 +92,14 @@ namespace PRIRONOR.GMA.iOS {
 		{
 			IsDirectBinding = GetType ().Assembly == Messaging.this_assembly;
 		}
-		/// <summary>Creates a new <see cref="PRIRONOR.GMA.iOS.GADExtras" /> instance.</summary>
+		/// <summary>Creates a new <see cref="MT.GMA.iOS.GADExtras" /> instance.</summary>
 		/// <param name="b">Unused.</param>
 		[EditorBrowsable (EditorBrowsableState.Never)]
 		public static NSObject _Xamarin_ConstructNSObject (NativeHandle b)
 		{
 			return new GADExtras (b);
 		}
-		/// <summary>Creates a new <see cref="PRIRONOR.GMA.iOS.GADExtras" /> instance.</summary>
+		/// <summary>Creates a new <see cref="MT.GMA.iOS.GADExtras" /> instance.</summary>
 		/// <param name="b">Unused.</param>
 		/// <param name="c">
 		///      <see langword="true" /> to release the native object after invoking the constructor.</param>

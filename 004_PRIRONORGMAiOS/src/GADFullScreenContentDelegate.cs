@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using Foundation;
 using ObjCRuntime;
 
-namespace PRIRONOR.GMA.iOS
+namespace MT.GMA.iOS
 {
 	// @protocol GADFullScreenContentDelegate <NSObject>
 	// NOTE: Protocol members are all Optional although not Objectice-C marked

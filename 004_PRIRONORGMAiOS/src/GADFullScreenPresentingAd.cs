@@ -5,7 +5,7 @@ using Foundation;
 using ObjCRuntime;
 using UIKit;
 
-namespace PRIRONOR.GMA.iOS
+namespace MT.GMA.iOS
 {
 	// @protocol GADFullScreenPresentingAd <NSObject>
 	// NOTE: Protocol members are all Optional although not Objectice-C marked

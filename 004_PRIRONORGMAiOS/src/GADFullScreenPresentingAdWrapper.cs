@@ -6,7 +6,7 @@ using System.Runtime.Versioning;
 using Foundation;
 using ObjCRuntime;
 
-namespace PRIRONOR.GMA.iOS {
+namespace MT.GMA.iOS {
 	internal sealed class GADFullScreenPresentingAdWrapper : BaseWrapper, IGADFullScreenPresentingAd {
 		public GADFullScreenPresentingAdWrapper (NativeHandle handle, bool owns) : base (handle, owns)
 		{

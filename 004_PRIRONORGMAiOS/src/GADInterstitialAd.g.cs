@@ -4,7 +4,7 @@ using GLKit;
 using ObjCRuntime;
 using UIKit;
 
-namespace PRIRONOR.GMA.iOS {
+namespace MT.GMA.iOS {
     // @interface GADInterstitialAd : GADFullScreenPresentingAd
     [BaseType (typeof(GADFullScreenPresentingAd))]
     interface GADInterstitialAd {

@@ -2,7 +2,7 @@
 
 using Foundation;
 
-namespace PRIRONOR.GMA.iOS {
+namespace MT.GMA.iOS {
 	// Holder of static NSString members
 	unsafe public static class GADMaxAdContentRating {
 		/// <summary>

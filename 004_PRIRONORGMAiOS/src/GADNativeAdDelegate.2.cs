@@ -5,7 +5,7 @@ using Foundation;
 using UIKit;
 using ObjCRuntime;
 
-namespace PRIRONOR.GMA.iOS
+namespace MT.GMA.iOS
 {
     #region GADNativeAdDelegate
     /// <summary>

@@ -3,7 +3,7 @@ using ObjCRuntime;
 using UIKit;
 using GoogleMobileAds;
 
-namespace PRIRONOR.GMA.iOS
+namespace MT.GMA.iOS
 {
 	// @protocol GADNativeAdDelegate <NSObject>
 	[Protocol, Model]

@@ -6,7 +6,7 @@ using Foundation;
 using ObjCRuntime;
 using UIKit;
 
-namespace PRIRONOR.GMA.iOS
+namespace MT.GMA.iOS
 {
 	[Register ("GADRequest", true)]
 	public class GADRequest : NSObject, INSCopying, INSObjectFactory

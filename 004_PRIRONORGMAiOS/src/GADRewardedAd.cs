@@ -1,9 +1,9 @@
 #pragma warning disable CS0693
 using ObjCRuntime;
 
-namespace PRIRONOR.GMA.iOS {
+namespace MT.GMA.iOS {
 	[global::Foundation.Register("GADRewardedAd", true)]
-	public class GADRewardedAd : global::PRIRONOR.GMA.iOS.GADFullScreenPresentingAd, global::PRIRONOR.GMA.iOS.IGADAdMetadataProvider, global::ObjCRuntime.INativeObject, global::System.IDisposable, global::Foundation.INSObjectFactory {
+	public class GADRewardedAd : global::MT.GMA.iOS.GADFullScreenPresentingAd, global::MT.GMA.iOS.IGADAdMetadataProvider, global::ObjCRuntime.INativeObject, global::System.IDisposable, global::Foundation.INSObjectFactory {
 		/// <summary>
 		/// Holds a managed reference to the delegate because the native property is weak; without
 		/// it the delegate wrapper could be collected while native code still points at it.
@@ -55,7 +55,7 @@ namespace PRIRONOR.GMA.iOS {
 		[global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
 		[global::Foundation.Export ("loadWithAdUnitID:request:completionHandler:")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE0060:Remove unused parameter", Justification = "Argument 'completionHandler' is consumed by a function pointer argument")]
-		public static unsafe void Load (string adUnitID, global::PRIRONOR.GMA.iOS.GADRequest request, [global::ObjCRuntime.BlockProxy (typeof (global::ObjCRuntime.Trampolines.NIDGADRewardedAdLoadCompletionHandler))] global::PRIRONOR.GMA.iOS.GADRewardedAdLoadCompletionHandler completionHandler)
+		public static unsafe void Load (string adUnitID, global::MT.GMA.iOS.GADRequest request, [global::ObjCRuntime.BlockProxy (typeof (global::ObjCRuntime.Trampolines.NIDGADRewardedAdLoadCompletionHandler))] global::MT.GMA.iOS.GADRewardedAdLoadCompletionHandler completionHandler)
 		{
 			// Null strings are rejected before any native memory is allocated, so nothing has to
 			// be released on this path.
@@ -88,7 +88,7 @@ namespace PRIRONOR.GMA.iOS {
 		[global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
 		[global::Foundation.Export ("loadWithAdResponseString:completionHandler:")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE0060:Remove unused parameter", Justification = "Argument 'completionHandler' is consumed by a function pointer argument")]
-		public static unsafe void Load (string adResponseString, [global::ObjCRuntime.BlockProxy (typeof (global::ObjCRuntime.Trampolines.NIDGADRewardedAdLoadCompletionHandler))] global::PRIRONOR.GMA.iOS.GADRewardedAdLoadCompletionHandler completionHandler)
+		public static unsafe void Load (string adResponseString, [global::ObjCRuntime.BlockProxy (typeof (global::ObjCRuntime.Trampolines.NIDGADRewardedAdLoadCompletionHandler))] global::MT.GMA.iOS.GADRewardedAdLoadCompletionHandler completionHandler)
 		{
 			if (adResponseString is null)
 				global::ObjCRuntime.ThrowHelper.ThrowArgumentNullException (nameof (adResponseString));
@@ -108,7 +108,7 @@ namespace PRIRONOR.GMA.iOS {
 		[global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
 		[global::Foundation.Export ("presentFromRootViewController:userDidEarnRewardHandler:")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE0060:Remove unused parameter", Justification = "Argument 'userDidEarnRewardHandler' is consumed by a function pointer argument")]
-		public virtual unsafe void Present (UIKit.UIViewController rootViewController, [global::ObjCRuntime.BlockProxy (typeof (global::ObjCRuntime.Trampolines.NIDGADUserDidEarnRewardHandler))] global::PRIRONOR.GMA.iOS.GADUserDidEarnRewardHandler userDidEarnRewardHandler)
+		public virtual unsafe void Present (UIKit.UIViewController rootViewController, [global::ObjCRuntime.BlockProxy (typeof (global::ObjCRuntime.Trampolines.NIDGADUserDidEarnRewardHandler))] global::MT.GMA.iOS.GADUserDidEarnRewardHandler userDidEarnRewardHandler)
 		{
 			global::ObjCRuntime.NativeHandle arg_ptr_rootViewController = rootViewController.GetHandle ();
 
@@ -141,14 +141,14 @@ namespace PRIRONOR.GMA.iOS {
 		}
 
 		[global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-		public virtual global::PRIRONOR.GMA.iOS.GADAdMetadataDelegate? AdMetadataDelegate {
+		public virtual global::MT.GMA.iOS.GADAdMetadataDelegate? AdMetadataDelegate {
 			[global::Foundation.Export ("adMetadataDelegate", global::ObjCRuntime.ArgumentSemantic.Weak)]
 			get {
-				global::PRIRONOR.GMA.iOS.GADAdMetadataDelegate ret;
+				global::MT.GMA.iOS.GADAdMetadataDelegate ret;
 				if (IsDirectBinding) {
-					ret = global::ObjCRuntime.Runtime.GetNSObject<global::PRIRONOR.GMA.iOS.GADAdMetadataDelegate> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (this.Handle, global::ObjCRuntime.Selector.GetHandle ("adMetadataDelegate")));
+					ret = global::ObjCRuntime.Runtime.GetNSObject<global::MT.GMA.iOS.GADAdMetadataDelegate> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (this.Handle, global::ObjCRuntime.Selector.GetHandle ("adMetadataDelegate")));
 				} else {
-					ret = global::ObjCRuntime.Runtime.GetNSObject<global::PRIRONOR.GMA.iOS.GADAdMetadataDelegate> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("adMetadataDelegate")));
+					ret = global::ObjCRuntime.Runtime.GetNSObject<global::MT.GMA.iOS.GADAdMetadataDelegate> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("adMetadataDelegate")));
 				}
 				// MarkDirty tells the runtime this object now holds managed state, so the wrapper
 				// is kept for as long as its native object lives.
@@ -178,13 +178,13 @@ namespace PRIRONOR.GMA.iOS {
 		}
 
 		[global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-		public virtual global::PRIRONOR.GMA.iOS.GADAdReward AdReward {
+		public virtual global::MT.GMA.iOS.GADAdReward AdReward {
 			[global::Foundation.Export ("adReward")]
 			get {
 				if (IsDirectBinding) {
-					return global::ObjCRuntime.Runtime.GetNSObject<global::PRIRONOR.GMA.iOS.GADAdReward> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (this.Handle, global::ObjCRuntime.Selector.GetHandle ("adReward")));
+					return global::ObjCRuntime.Runtime.GetNSObject<global::MT.GMA.iOS.GADAdReward> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (this.Handle, global::ObjCRuntime.Selector.GetHandle ("adReward")));
 				} else {
-					return global::ObjCRuntime.Runtime.GetNSObject<global::PRIRONOR.GMA.iOS.GADAdReward> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("adReward")));
+					return global::ObjCRuntime.Runtime.GetNSObject<global::MT.GMA.iOS.GADAdReward> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("adReward")));
 				}
 			}
 		}
@@ -202,7 +202,7 @@ namespace PRIRONOR.GMA.iOS {
 		}
 
 		[global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-		public virtual unsafe global::PRIRONOR.GMA.iOS.GADPaidEventHandler? PaidEventHandler {
+		public virtual unsafe global::MT.GMA.iOS.GADPaidEventHandler? PaidEventHandler {
 			[global::Foundation.Export ("paidEventHandler", global::ObjCRuntime.ArgumentSemantic.Copy)]
 			[return: global::ObjCRuntime.DelegateProxy (typeof (global::ObjCRuntime.Trampolines.SDGADPaidEventHandler))]
 			get {
@@ -257,26 +257,26 @@ namespace PRIRONOR.GMA.iOS {
 		}
 
 		[global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-		public virtual global::PRIRONOR.GMA.iOS.GADResponseInfo ResponseInfo {
+		public virtual global::MT.GMA.iOS.GADResponseInfo ResponseInfo {
 			[global::Foundation.Export ("responseInfo")]
 			get {
 				if (IsDirectBinding) {
-					return global::ObjCRuntime.Runtime.GetNSObject<global::PRIRONOR.GMA.iOS.GADResponseInfo> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (this.Handle, global::ObjCRuntime.Selector.GetHandle ("responseInfo")));
+					return global::ObjCRuntime.Runtime.GetNSObject<global::MT.GMA.iOS.GADResponseInfo> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (this.Handle, global::ObjCRuntime.Selector.GetHandle ("responseInfo")));
 				} else {
-					return global::ObjCRuntime.Runtime.GetNSObject<global::PRIRONOR.GMA.iOS.GADResponseInfo> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("responseInfo")));
+					return global::ObjCRuntime.Runtime.GetNSObject<global::MT.GMA.iOS.GADResponseInfo> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("responseInfo")));
 				}
 			}
 		}
 
 		[global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-		public virtual global::PRIRONOR.GMA.iOS.GADServerSideVerificationOptions? ServerSideVerificationOptions {
+		public virtual global::MT.GMA.iOS.GADServerSideVerificationOptions? ServerSideVerificationOptions {
 			[global::Foundation.Export ("serverSideVerificationOptions", global::ObjCRuntime.ArgumentSemantic.Copy)]
 			get {
-				global::PRIRONOR.GMA.iOS.GADServerSideVerificationOptions ret;
+				global::MT.GMA.iOS.GADServerSideVerificationOptions ret;
 				if (IsDirectBinding) {
-					ret = global::ObjCRuntime.Runtime.GetNSObject<global::PRIRONOR.GMA.iOS.GADServerSideVerificationOptions> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (this.Handle, global::ObjCRuntime.Selector.GetHandle ("serverSideVerificationOptions")));
+					ret = global::ObjCRuntime.Runtime.GetNSObject<global::MT.GMA.iOS.GADServerSideVerificationOptions> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (this.Handle, global::ObjCRuntime.Selector.GetHandle ("serverSideVerificationOptions")));
 				} else {
-					ret = global::ObjCRuntime.Runtime.GetNSObject<global::PRIRONOR.GMA.iOS.GADServerSideVerificationOptions> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("serverSideVerificationOptions")));
+					ret = global::ObjCRuntime.Runtime.GetNSObject<global::MT.GMA.iOS.GADServerSideVerificationOptions> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("serverSideVerificationOptions")));
 				}
 				return ret;
 			}
@@ -313,7 +313,7 @@ namespace PRIRONOR.GMA.iOS {
 		public static new global::Foundation.NSObject _Xamarin_ConstructNSObject (global::ObjCRuntime.NativeHandle handle)
 		{
 			// Factory the runtime uses to wrap a native handle of this class without reflection.
-			return new global::PRIRONOR.GMA.iOS.GADRewardedAd (handle);
+			return new global::MT.GMA.iOS.GADRewardedAd (handle);
 		}
 
 		[global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
@@ -321,7 +321,7 @@ namespace PRIRONOR.GMA.iOS {
 		{
 			// The wrapper is always created first; when owns is true the extra native reference
 			// the caller handed over is released so the count stays balanced.
-			global::PRIRONOR.GMA.iOS.GADRewardedAd ret = new global::PRIRONOR.GMA.iOS.GADRewardedAd (handle);
+			global::MT.GMA.iOS.GADRewardedAd ret = new global::MT.GMA.iOS.GADRewardedAd (handle);
 			if (owns) {
 				global::ObjCRuntime.Runtime.TryReleaseINativeObject (ret);
 			}

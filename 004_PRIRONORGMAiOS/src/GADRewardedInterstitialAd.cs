@@ -6,7 +6,7 @@ using Foundation;
 using ObjCRuntime;
 using UIKit;
 
-namespace PRIRONOR.GMA.iOS {
+namespace MT.GMA.iOS {
 	/// <summary>
 	/// Managed binding over the native class registered under this name. Every member forwards an
 	/// Objective-C message to the native instance or class object.

@@ -7,7 +7,7 @@ using CoreGraphics;
 using StoreKit;
 using UIKit;
 
-namespace PRIRONOR.GMA.iOS
+namespace MT.GMA.iOS
 {
     // @interface GAMBannerView : GADBannerView
     [Register("GAMBannerView", true)]

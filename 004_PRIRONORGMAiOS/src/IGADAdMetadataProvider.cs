@@ -10,7 +10,7 @@ using AppKit;
 using UIKit;
 #endif
 
-namespace PRIRONOR.GMA.iOS
+namespace MT.GMA.iOS
 {
 	public unsafe partial interface IGADAdMetadataProvider : INativeObject, IDisposable {
 		static IGADAdMetadataProvider ()

@@ -7,7 +7,7 @@ using CoreGraphics;
 using StoreKit;
 using UIKit;
 
-namespace PRIRONOR.GMA.iOS
+namespace MT.GMA.iOS
 {
     /// <summary>
     /// Each optional member forwards to a static helper that sends the matching selector to the

@@ -7,7 +7,7 @@ using CoreGraphics;
 using StoreKit;
 using UIKit;
 
-namespace PRIRONOR.GMA.iOS
+namespace MT.GMA.iOS
 {
     // @protocol GAMBannerAdLoaderDelegate
     [Register("ApiDefinition__MT_GMA_iOS_GAMBannerAdLoaderDelegate", false)]

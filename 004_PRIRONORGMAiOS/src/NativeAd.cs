@@ -5,7 +5,7 @@ using Foundation;
 using ObjCRuntime;
 using UIKit;
 
-namespace PRIRONOR.GMA.iOS {
+namespace MT.GMA.iOS {
 	/// <summary>
 	/// The true flag binds this type to the existing native GADNativeAd class instead of
 	/// registering a new one.

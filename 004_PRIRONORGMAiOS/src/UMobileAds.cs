@@ -5,7 +5,7 @@ using ObjCRuntime;
 using UIKit;
 using GoogleMobileAds;
 
-namespace PRIRONOR.GMA.iOS
+namespace MT.GMA.iOS
 {
 	// @interface GADMobileAds : NSObject
 	[BaseType (typeof(NSObject))]

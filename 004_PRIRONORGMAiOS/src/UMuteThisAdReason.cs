@@ -3,7 +3,7 @@ using ObjCRuntime;
 using UIKit;
 using GoogleMobileAds;
 
-namespace PRIRONOR.GMA.iOS
+namespace MT.GMA.iOS
 {
 	// @interface GADMuteThisAdReason : NSObject
 	[BaseType (typeof(NSObject))]

@@ -6,7 +6,7 @@ using ObjCRuntime;
 using UIKit;
 using GoogleMobileAds;
 
-namespace PRIRONOR.GMA.iOS
+namespace MT.GMA.iOS
 {
 	// @interface GADNativeAdImage : NSObject
 	[BaseType (typeof(NSObject))]

@@ -1,10 +1,10 @@
-// Stand-in for PRIRONOR.GMA.iOS (the plugin's iOS binding of the ad SDK): the GADBannerView, GADAdSize
+// Stand-in for MT.GMA.iOS (the plugin's iOS binding of the ad SDK): the GADBannerView, GADAdSize
 // and GADAdSizeFunctions members that BreathCompanion's Utils/AdaptiveBannerSize.cs calls.
 // Sizes are in points; an anchored adaptive banner keeps the standard 320x50 banner's proportion,
 // no lower than 50 and no higher than 90 points.
 using System.Runtime.InteropServices;
 
-namespace PRIRONOR.GMA.iOS;
+namespace MT.GMA.iOS;
 
 public struct GADAdSize
 {

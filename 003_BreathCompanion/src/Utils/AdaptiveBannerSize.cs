@@ -10,7 +10,7 @@ internal static class AdaptiveBannerSize
 {
     public static bool Apply(MTAdView view)
     {
-        if (view.Handler?.PlatformView is not PRIRONOR.GMA.iOS.GADBannerView banner)
+        if (view.Handler?.PlatformView is not MT.GMA.iOS.GADBannerView banner)
         {
             return false;
         }
@@ -47,7 +47,7 @@ internal static class AdaptiveBannerSize
         var stale = Math.Abs((double)adSize.Width - target) >= 1;
         if (stale)
         {
-            banner.AdSize = PRIRONOR.GMA.iOS.GADAdSizeFunctions.GADCurrentOrientationAnchoredAdaptiveBannerAdSizeWithWidth((nfloat)target);
+            banner.AdSize = MT.GMA.iOS.GADAdSizeFunctions.GADCurrentOrientationAnchoredAdaptiveBannerAdSizeWithWidth((nfloat)target);
         }
 
         // Read again because the adaptive size just assigned decides the height.

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ObjCRuntime;
 using Foundation;
 using System.Runtime.CompilerServices;
-using PRIRONOR.GMA.iOS;
+using MT.GMA.iOS;
 
 namespace ObjCRuntime {
 	/// <summary>
@@ -97,7 +97,7 @@ namespace ObjCRuntime {
 				// For load callbacks, either the ad or the error may be null, because each handle
 				// is converted independently.
 				if (block_handler is not null)
-					block_handler (Runtime.GetNSObject <PRIRONOR.GMA.iOS.GADAppOpenAd>(appOpenAd)!, Runtime.GetNSObject <global::Foundation.NSError>(error)!);
+					block_handler (Runtime.GetNSObject <MT.GMA.iOS.GADAppOpenAd>(appOpenAd)!, Runtime.GetNSObject <global::Foundation.NSError>(error)!);
 			}
 
 			static SDGADAppOpenAdLoadCompletionHandler ()
@@ -127,7 +127,7 @@ namespace ObjCRuntime {
 
 
 			
-			void Invoke (PRIRONOR.GMA.iOS.GADAppOpenAd appOpenAd, global::Foundation.NSError error)
+			void Invoke (MT.GMA.iOS.GADAppOpenAd appOpenAd, global::Foundation.NSError error)
 			{
 				// Both handles are taken before the call, and both objects are kept alive after
 				// it, for the same reason as in the inspector handler.
@@ -148,7 +148,7 @@ namespace ObjCRuntime {
 				// reaches the handler as null.
 				GADInitializationCompletionHandler block_handler = BlockLiteral.GetTarget<GADInitializationCompletionHandler> (block);
 				if (block_handler is not null)
-					block_handler (Runtime.GetNSObject <PRIRONOR.GMA.iOS.GADInitializationStatus>(status)!);
+					block_handler (Runtime.GetNSObject <MT.GMA.iOS.GADInitializationStatus>(status)!);
 			}
 
 
@@ -190,7 +190,7 @@ namespace ObjCRuntime {
 
 
 			
-			void Invoke (PRIRONOR.GMA.iOS.GADInitializationStatus status)
+			void Invoke (MT.GMA.iOS.GADInitializationStatus status)
 			{
 				NativeHandle nsostatus = status.GetHandle ()!;
 				invoker (BlockPointer, nsostatus);
@@ -205,7 +205,7 @@ namespace ObjCRuntime {
 			{
 				GADInterstitialAdLoadCompletionHandler block_handler = BlockLiteral.GetTarget<GADInterstitialAdLoadCompletionHandler> (block);
 				if (block_handler is not null)
-					block_handler (Runtime.GetNSObject <PRIRONOR.GMA.iOS.GADInterstitialAd>(interstitialAd)!, Runtime.GetNSObject <global::Foundation.NSError>(error)!);
+					block_handler (Runtime.GetNSObject <MT.GMA.iOS.GADInterstitialAd>(interstitialAd)!, Runtime.GetNSObject <global::Foundation.NSError>(error)!);
 			}
 
 			static SDGADInterstitialAdLoadCompletionHandler ()
@@ -235,7 +235,7 @@ namespace ObjCRuntime {
 
 
 			
-			void Invoke (PRIRONOR.GMA.iOS.GADInterstitialAd interstitialAd, global::Foundation.NSError error)
+			void Invoke (MT.GMA.iOS.GADInterstitialAd interstitialAd, global::Foundation.NSError error)
 			{
 				NativeHandle nsointerstitialAd = interstitialAd.GetHandle ()!;
 				NativeHandle nsoerror = error.GetHandle ()!;
@@ -254,7 +254,7 @@ namespace ObjCRuntime {
 				// kept between calls.
 				GADPaidEventHandler block_handler = BlockLiteral.GetTarget<GADPaidEventHandler> (block);
 				if (block_handler is not null)
-					block_handler (Runtime.GetNSObject <PRIRONOR.GMA.iOS.GADAdValue>(value)!);
+					block_handler (Runtime.GetNSObject <MT.GMA.iOS.GADAdValue>(value)!);
 			}
 
 
@@ -296,7 +296,7 @@ namespace ObjCRuntime {
 
 
 			
-			void Invoke (PRIRONOR.GMA.iOS.GADAdValue value)
+			void Invoke (MT.GMA.iOS.GADAdValue value)
 			{
 				NativeHandle nsovalue = value.GetHandle ()!;
 				invoker (BlockPointer, nsovalue);
@@ -316,7 +316,7 @@ namespace ObjCRuntime {
 			{
 				GADQueryInfoCreationCompletionHandler block_handler = BlockLiteral.GetTarget<GADQueryInfoCreationCompletionHandler> (block);
 				if (block_handler is not null)
-					block_handler (Runtime.GetNSObject <PRIRONOR.GMA.iOS.GADQueryInfo>(queryInfo)!, Runtime.GetNSObject <global::Foundation.NSError>(error)!);
+					block_handler (Runtime.GetNSObject <MT.GMA.iOS.GADQueryInfo>(queryInfo)!, Runtime.GetNSObject <global::Foundation.NSError>(error)!);
 			}
 
 			static SDGADQueryInfoCreationCompletionHandler ()
@@ -346,7 +346,7 @@ namespace ObjCRuntime {
 
 
 			
-			void Invoke (PRIRONOR.GMA.iOS.GADQueryInfo queryInfo, global::Foundation.NSError error)
+			void Invoke (MT.GMA.iOS.GADQueryInfo queryInfo, global::Foundation.NSError error)
 			{
 				NativeHandle nsoqueryInfo = queryInfo.GetHandle ()!;
 				NativeHandle nsoerror = error.GetHandle ()!;
@@ -363,7 +363,7 @@ namespace ObjCRuntime {
 			{
 				GADRewardedAdLoadCompletionHandler block_handler = BlockLiteral.GetTarget<GADRewardedAdLoadCompletionHandler> (block);
 				if (block_handler is not null)
-					block_handler (Runtime.GetNSObject <PRIRONOR.GMA.iOS.GADRewardedAd>(rewardedAd)!, Runtime.GetNSObject <global::Foundation.NSError>(error)!);
+					block_handler (Runtime.GetNSObject <MT.GMA.iOS.GADRewardedAd>(rewardedAd)!, Runtime.GetNSObject <global::Foundation.NSError>(error)!);
 			}
 
 			static SDGADRewardedAdLoadCompletionHandler ()
@@ -393,7 +393,7 @@ namespace ObjCRuntime {
 
 
 			
-			void Invoke (PRIRONOR.GMA.iOS.GADRewardedAd rewardedAd, global::Foundation.NSError error)
+			void Invoke (MT.GMA.iOS.GADRewardedAd rewardedAd, global::Foundation.NSError error)
 			{
 				NativeHandle nsorewardedAd = rewardedAd.GetHandle ()!;
 				NativeHandle nsoerror = error.GetHandle ()!;
@@ -410,7 +410,7 @@ namespace ObjCRuntime {
 			{
 				GADRewardedInterstitialAdLoadCompletionHandler block_handler = BlockLiteral.GetTarget<GADRewardedInterstitialAdLoadCompletionHandler> (block);
 				if (block_handler is not null)
-					block_handler (Runtime.GetNSObject <PRIRONOR.GMA.iOS.GADRewardedInterstitialAd>(rewardedInterstitialAd)!, Runtime.GetNSObject <global::Foundation.NSError>(error)!);
+					block_handler (Runtime.GetNSObject <MT.GMA.iOS.GADRewardedInterstitialAd>(rewardedInterstitialAd)!, Runtime.GetNSObject <global::Foundation.NSError>(error)!);
 			}
 
 			static SDGADRewardedInterstitialAdLoadCompletionHandler ()
@@ -440,7 +440,7 @@ namespace ObjCRuntime {
 
 
 			
-			void Invoke (PRIRONOR.GMA.iOS.GADRewardedInterstitialAd rewardedInterstitialAd, global::Foundation.NSError error)
+			void Invoke (MT.GMA.iOS.GADRewardedInterstitialAd rewardedInterstitialAd, global::Foundation.NSError error)
 			{
 				NativeHandle nsorewardedInterstitialAd = rewardedInterstitialAd.GetHandle ()!;
 				NativeHandle nsoerror = error.GetHandle ()!;
@@ -458,7 +458,7 @@ namespace ObjCRuntime {
 			{
 				GADSignalCompletionHandler block_handler = BlockLiteral.GetTarget<GADSignalCompletionHandler> (block);
 				if (block_handler is not null)
-					block_handler (Runtime.GetNSObject <PRIRONOR.GMA.iOS.GADSignal>(signal)!, Runtime.GetNSObject <global::Foundation.NSError>(error)!);
+					block_handler (Runtime.GetNSObject <MT.GMA.iOS.GADSignal>(signal)!, Runtime.GetNSObject <global::Foundation.NSError>(error)!);
 			}
 
 			static SDGADSignalCompletionHandler ()
@@ -488,7 +488,7 @@ namespace ObjCRuntime {
 
 
 			
-			void Invoke (PRIRONOR.GMA.iOS.GADSignal signal, global::Foundation.NSError error)
+			void Invoke (MT.GMA.iOS.GADSignal signal, global::Foundation.NSError error)
 			{
 				NativeHandle nsosignal = signal.GetHandle ()!;
 				NativeHandle nsoerror = error.GetHandle ()!;

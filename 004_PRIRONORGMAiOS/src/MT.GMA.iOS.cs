@@ -5,7 +5,7 @@ using CoreGraphics;
 using Foundation;
 using ObjCRuntime;
 
-namespace PRIRONOR.GMA.iOS {
+namespace MT.GMA.iOS {
 	/// <summary>
 	/// Holds the user identity and custom reward text sent with rewards for server-side checks.
 	/// NSCopying lets the ad keep its own copy.

@@ -8,7 +8,7 @@ using Foundation;
 using ObjCRuntime;
 using UIKit;
 
-namespace PRIRONOR.GMA.iOS {
+namespace MT.GMA.iOS {
 	// @interface GADAdReward : NSObject
 	[BaseType (typeof(NSObject))]
 	interface GADAdReward {
