@@ -25,8 +25,8 @@ public partial class ArmorPage
     }
 
     /// <summary>
-    /// Loads one armor card (ArmorPage.4.xaml.cs) each time the list asks its item template for
-    /// content.
+    /// Loads one armor card (ArmorPage.ArmorItemTemplate.cs) each time the list asks its item
+    /// template for content.
     /// </summary>
     private sealed class ItemTemplateLoader
     {

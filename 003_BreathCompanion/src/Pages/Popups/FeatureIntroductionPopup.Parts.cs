@@ -47,7 +47,7 @@ public partial class FeatureIntroductionPopup
     }
 
     /// <summary>
-    /// Loads one slide card (SlideTemplateLoader, FeatureIntroductionPopup.2.cs).
+    /// Loads one slide card (SlideTemplateLoader, FeatureIntroductionPopup.SlideTemplate.cs).
     /// </summary>
     private sealed class SlideTemplate
     {
@@ -57,7 +57,8 @@ public partial class FeatureIntroductionPopup
     }
 
     /// <summary>
-    /// Loads one dot of the slide indicator (CreateIndicatorTemplate, FeatureIntroductionPopup.3.cs).
+    /// Loads one dot of the slide indicator (CreateIndicatorTemplate,
+    /// FeatureIntroductionPopup.IndicatorTemplate.cs).
     /// </summary>
     private sealed class SlideIndicatorTemplate
     {
