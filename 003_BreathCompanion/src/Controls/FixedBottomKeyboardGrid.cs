@@ -50,12 +50,12 @@ public class FixedBottomKeyboardGrid : Grid
                 // The bottom margin grows by the focused view's input accessory height, less
                 // IgnoredBottomHeight. Example: bottom 10, accessory 44, ignored 20 gives 34. With
                 // no accessory view the sum is null and the bottom becomes 0.
-                var idom = ((UIResponder)this.ToPlatform(mauiContext).FindFirstResponder())?.InputAccessoryView;
+                var accessoryView = ((UIResponder)this.ToPlatform(mauiContext).FindFirstResponder())?.InputAccessoryView;
                 this.Margin = new Thickness(
                    this.Margin.Left,
                    this.Margin.Top,
                    this.Margin.Right,
-                  (this.Margin.Bottom + idom?.Frame.Height - this.IgnoredBottomHeight) ?? 0);
+                  (this.Margin.Bottom + accessoryView?.Frame.Height - this.IgnoredBottomHeight) ?? 0);
             }
             catch
             {

@@ -12,7 +12,7 @@ namespace BreathCompanion.Repositories
     /// </summary>
     public class MapFilterGroupingDatabaseRepository(ISQLiteService sqliteService) : IMapFilterGroupingDatabaseRepository
     {
-        private readonly ISQLiteService dpm = sqliteService;
+        private readonly ISQLiteService _sqliteService = sqliteService;
 
         private static List<MapFilterGroup>? _groupsCache = null;
         private static List<MapFilterGroupsOrder>? _groupOrdersCache = null;
@@ -236,8 +236,8 @@ namespace BreathCompanion.Repositories
         /// The cast throws if the service gives back a connection that is not a
         /// SQLiteConnectionWithLock.
         /// </summary>
-        private SQLiteConnectionWithLock GetConnection() => (SQLiteConnectionWithLock)dpm.GetConnection(Database.Data);
+        private SQLiteConnectionWithLock GetConnection() => (SQLiteConnectionWithLock)_sqliteService.GetConnection(Database.Data);
 
-        private SQLiteAsyncConnection GetAsyncConnection() => dpm.GetAsyncConnection(Database.Data);
+        private SQLiteAsyncConnection GetAsyncConnection() => _sqliteService.GetAsyncConnection(Database.Data);
     }
 }

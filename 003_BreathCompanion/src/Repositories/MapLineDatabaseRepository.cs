@@ -13,7 +13,7 @@ namespace BreathCompanion.Repositories
     /// </summary>
     public class MapLineDatabaseRepository : BaseDataDatabaseRepository<MapLine>, IMapLineDatabaseRepository
     {
-        private readonly IAppSettings drm;
+        private readonly IAppSettings _settings;
         /// <summary>
         /// The empty key holds the all-maps list; per-map lists use keys such as "map_mode".
         /// </summary>
@@ -28,7 +28,7 @@ namespace BreathCompanion.Repositories
 
         public MapLineDatabaseRepository(IAppSettings settings, ISQLiteService sqliteService) : base(sqliteService)
         {
-            drm = settings;
+            _settings = settings;
         }
 
         public void SetCurrentMap(string map)
@@ -40,7 +40,7 @@ namespace BreathCompanion.Repositories
         {
             // The all-maps list is reused only while the active mode matches the one it was built
             // with.
-            if (_mapLinesCache.ContainsKey(string.Empty) && _lastMode == drm.ActiveMode)
+            if (_mapLinesCache.ContainsKey(string.Empty) && _lastMode == _settings.ActiveMode)
             {
                 // Colours are set again on a cache hit because the current map may have changed
                 // since the list was built.
@@ -49,17 +49,17 @@ namespace BreathCompanion.Repositories
             }
             else
             {
-                List<MapLine> list = [.. base.GetAll().Where(e => e.Mode.Contains(drm.ActiveMode))];
+                List<MapLine> list = [.. base.GetAll().Where(e => e.Mode.Contains(_settings.ActiveMode))];
                 SetLineColors(list);
                 _mapLinesCache[string.Empty] = list;
-                _lastMode = drm.ActiveMode;
+                _lastMode = _settings.ActiveMode;
                 return list;
             }
         }
 
         public async override Task<IEnumerable<MapLine>> GetAllAsync()
         {
-            if (_mapLinesCache.ContainsKey(string.Empty) && _lastMode == drm.ActiveMode)
+            if (_mapLinesCache.ContainsKey(string.Empty) && _lastMode == _settings.ActiveMode)
             {
                 SetLineColors(_mapLinesCache[string.Empty]);
                 return _mapLinesCache[string.Empty];
@@ -67,17 +67,17 @@ namespace BreathCompanion.Repositories
             else
             {
                 // Mode is matched as a substring, so a line can belong to several modes.
-                List<MapLine> list = [.. (await base.GetAllAsync().ConfigureAwait(false)).AsParallel().Where(e => e.Mode.Contains(drm.ActiveMode))];
+                List<MapLine> list = [.. (await base.GetAllAsync().ConfigureAwait(false)).AsParallel().Where(e => e.Mode.Contains(_settings.ActiveMode))];
                 SetLineColors(list);
                 _mapLinesCache[string.Empty] = list;
-                _lastMode = drm.ActiveMode;
+                _lastMode = _settings.ActiveMode;
                 return list;
             }
         }
 
         public async Task<List<MapLine>> GetAllByMapAsync(string map)
         {
-            string mode = drm.ActiveMode;
+            string mode = _settings.ActiveMode;
             string key = $"{map}_{mode}";
             // The mode is part of the key, so a mode change does not need to clear per-map
             // entries.

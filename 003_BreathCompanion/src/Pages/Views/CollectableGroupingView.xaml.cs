@@ -17,14 +17,14 @@ public partial class CollectableGroupingView : SafeAreaContentView
 		if (this.BindingContext is CollectableGroupingViewModel viewModel)
 		{
 			// Nothing is scrolled or reset when AllData is null or holds no active entry.
-			var trapper = viewModel.AllData?.FirstOrDefault(d => d.IsActive);
-			if (trapper != null)
+			var activeEntry = viewModel.AllData?.FirstOrDefault(d => d.IsActive);
+			if (activeEntry != null)
 			{
 				// Clearing the filter and rerunning the search puts the full list back, so the
 				// active entry is present in the items source before ScrollTo looks for it.
 				viewModel.Filter = string.Empty;
 				viewModel.SearchCommand.Execute(null);
-				this.ContentCollection.ScrollTo(trapper, position: Microsoft.Maui.Controls.ScrollToPosition.Center, animate: false);
+				this.ContentCollection.ScrollTo(activeEntry, position: Microsoft.Maui.Controls.ScrollToPosition.Center, animate: false);
 			}
 		}
 	}

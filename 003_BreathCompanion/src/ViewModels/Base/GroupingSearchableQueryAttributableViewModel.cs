@@ -127,13 +127,13 @@ public abstract partial class GroupingSearchableQueryAttributableViewModel<TGrou
             _lastSearchTerm = Filter;
             
             logger.LogInformation("Search for term: " + _lastSearchTerm);
-            var tmp1 = PrefilterAllData(AllData);
+            var filteredData = PrefilterAllData(AllData);
             if (PageSettings.ShowDoneVisible && PageSettings.ShowDoneIndex != 0)
             {
                 // ShowDoneIndex 1 keeps open entries and 2 keeps done ones. Entries that are not
                 // DefaultProgressBaseModel give null and fail both tests, so they drop out
                 // whenever done filtering is on.
-                tmp1 = tmp1.Where(e =>
+                filteredData = filteredData.Where(e =>
                     (PageSettings.ShowDoneIndex == 1 && (e as DefaultProgressBaseModel)?.Progress == false) ||
                     (PageSettings.ShowDoneIndex == 2 &&
                      (e as DefaultProgressBaseModel)?.Progress == true));
@@ -141,21 +141,21 @@ public abstract partial class GroupingSearchableQueryAttributableViewModel<TGrou
 
             IEnumerable<TData> preGrouping =
                 PageSettings.SortOrderIndex == 0
-                    ? OrderUngroupData(tmp1.Where(d => d.DoesMatch(_lastSearchTerm)))
-                    : OrderUngroupData(tmp1.Where(d => d.DoesMatch(_lastSearchTerm))).Reverse();
+                    ? OrderUngroupData(filteredData.Where(d => d.DoesMatch(_lastSearchTerm)))
+                    : OrderUngroupData(filteredData.Where(d => d.DoesMatch(_lastSearchTerm))).Reverse();
 
             List<TData> ungroupedData = preGrouping.ToList();
             
             var currentGrouped = GroupData(ungroupedData);
 
             // A SortOrderIndex other than 0 reverses both the entry order and the group order.
-            var tmp2 =
+            var orderedGroups =
                 PageSettings.SortOrderIndex == 0
                     ? OrderGroupData(currentGrouped)
                     : OrderGroupData(currentGrouped).Reverse();
 
 
-            List<TGroup> grouped = tmp2.ToList();
+            List<TGroup> grouped = orderedGroups.ToList();
 
             List<string> entriesToRemove = new List<string>();
             // A group is hidden only when GroupFilter holds its header key with the value false. A
