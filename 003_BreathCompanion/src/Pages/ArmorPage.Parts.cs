@@ -13,7 +13,7 @@ public partial class ArmorPage
     private CustomCollectionView ContentCollection;
 
     /// <summary>
-    /// Loads the group header (the armor set row of SimpleArmorPage.xaml.cs) each time the list
+    /// Loads the group header (the armor set row of ArmorPage.ArmorSetTemplate.cs) each time the list
     /// asks its header template for content; root is the page, parentValues the template's parents.
     /// </summary>
     private sealed class GroupHeaderTemplateLoader
