@@ -84,7 +84,7 @@ public class CustomShellRenderer : ShellRenderer
         shellView.BringSubviewToFront(_dockDivider);
         shellView.BringSubviewToFront(panelView);
         // Below 680 this fires on every layout pass while a panel is docked.
-        if (bounds.Width < 680)
+        if (bounds.Width < NotesDock.MinimumWindowWidth)
             NotesDock.OnHostTooNarrow();
     }
 

@@ -651,7 +651,7 @@ public partial class LoadingViewModel : Base.BaseViewModel
                 logger.LogWarning(ex, "Not enough free storage to copy the resource databases, prompting the user to free up space");
 
                 // Wait until the user has freed up enough space (150 MB if the size is unknown), then try again
-                await PromptUserUntilEnoughStorageIsAvailable(ex.RequiredBytes > 0 ? ex.RequiredBytes : 157286400L);
+                await PromptUserUntilEnoughStorageIsAvailable(ex.RequiredBytes > 0 ? ex.RequiredBytes : StorageSpaceHelper.FALLBACK_REQUIRED_DISK_SPACE);
             }
             catch (ApplicationException ex)
             {
