@@ -50,7 +50,7 @@ public class FixedBottomKeyboardGrid : Grid
                 // The bottom margin grows by the focused view's input accessory height, less
                 // IgnoredBottomHeight. Example: bottom 10, accessory 44, ignored 20 gives 34. With
                 // no accessory view the sum is null and the bottom becomes 0.
-                var accessoryView = ((UIResponder)this.ToPlatform(mauiContext).FindFirstResponder())?.InputAccessoryView;
+                var accessoryView = this.ToPlatform(mauiContext).FindFirstResponder()?.InputAccessoryView;
                 this.Margin = new Thickness(
                    this.Margin.Left,
                    this.Margin.Top,

@@ -141,9 +141,9 @@ namespace BreathCompanion.ViewModels.Base
                         // where it is true; items that are not DefaultProgressBaseModel drop out
                         // of both.
                         filteredData = filteredData.Where(e =>
-                            (this.PageSettings.ShowDoneIndex == 1 && ((object)e as DefaultProgressBaseModel)?.Progress == false)
+                            (this.PageSettings.ShowDoneIndex == 1 && (e as DefaultProgressBaseModel)?.Progress == false)
                             ||
-                            (this.PageSettings.ShowDoneIndex == 2 && (((object)e as DefaultProgressBaseModel)?.Progress ?? false)));
+                            (this.PageSettings.ShowDoneIndex == 2 && ((e as DefaultProgressBaseModel)?.Progress ?? false)));
                     }
                 }
 
