@@ -40,8 +40,7 @@ namespace BreathCompanion.Repositories
                 {
                     // The package name tells the service which app's banner to return.
                     var stringResult = await httpClient.GetStringAsync($"https://api.adserver.example/AdMobFallback/?bundleId={AppInfo.PackageName}");
-                    var result = JsonConvert.DeserializeObject<AdMobFallback>(stringResult);
-                    return result;
+                    return JsonConvert.DeserializeObject<AdMobFallback>(stringResult);
                 }
             }
             catch (Exception ex)

@@ -41,8 +41,7 @@ namespace BreathCompanion.Repositories
         public override IEnumerable<Enemy> GetAll()
         {
             var mode = _settings.ActiveMode;
-            var enemies = GetConnection().Query<Enemy>("SELECT * FROM enemies WHERE mode LIKE ?", "%" + mode + "%");
-            return enemies;
+            return GetConnection().Query<Enemy>("SELECT * FROM enemies WHERE mode LIKE ?", "%" + mode + "%");
         }
 
         public IEnumerable<Enemy> GetAllByEnemyKind(EnemyKind kind)
@@ -50,8 +49,7 @@ namespace BreathCompanion.Repositories
             var mode = _settings.ActiveMode;
             // Kind is compared as the enum's name string, so the stored values must match the enum
             // member names.
-            var enemies = GetConnection().Query<Enemy>("SELECT * FROM enemies WHERE mode LIKE ? AND kind = ?", "%" + mode + "%", kind.ToString());
-            return enemies;
+            return GetConnection().Query<Enemy>("SELECT * FROM enemies WHERE mode LIKE ? AND kind = ?", "%" + mode + "%", kind.ToString());
         }
 
         public async Task<int> CountAsync()
