@@ -23,7 +23,7 @@ using Xunit;
 namespace BreathCompanion.Tests;
 
 /// <summary>
-/// The tests the issues' "Done when" asks for, on the app built in-process as StartChainTests builds it.
+/// Tests of the app built in-process as StartChainTests builds it.
 /// </summary>
 public class IssueTests
 {
@@ -54,7 +54,6 @@ public class IssueTests
     internal static Task CopyDatabases(LoadingViewModel loading) => (Task)typeof(LoadingViewModel)
         .GetMethod("CopyResourceDatabasesToLocalIfNotExistOrOutdated", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(loading, [3])!;
 
-    // #4
     [Fact]
     public Task SettingsPopupShownWithShowPopupAsyncReturnsTheResultItsResetSets() => MainLoopThread.OnMain(async () =>
     {
@@ -69,7 +68,6 @@ public class IssueTests
         Assert.Empty(page.Navigation.ModalStack);
     });
 
-    // #5
     [Fact]
     public Task ItemsPageShowsTheViewOfTheSelectedTab() => MainLoopThread.OnMain(() =>
     {
@@ -83,7 +81,6 @@ public class IssueTests
         Assert.IsType<ItemImportantItemView>(((DelayedView)switcher.Children[1]).Content);
     });
 
-    // #6
     [Fact]
     public async Task ATapOnAMarkerReachesItsEntryAndATapAwayFromTheMarkersNothing()
     {
@@ -112,7 +109,6 @@ public class IssueTests
         Assert.Null(tapped);
     }
 
-    // #8
     [Fact]
     public void AppSettingsKeepsAProgressValueForANewInstance()
     {
@@ -133,7 +129,6 @@ public class IssueTests
         }
     }
 
-    // #11
     [Fact]
     public Task ArmorAndItemsPagesOpenThroughTheShellWithTheirShippedListsOnceUnlocked() => MainLoopThread.OnMain(async () =>
     {
@@ -166,7 +161,6 @@ public class IssueTests
         }
     });
 
-    // #14
     [Fact]
     public async Task FirstStartCopiesValidDatabasesAndAnOlderVersionRefreshesThem()
     {

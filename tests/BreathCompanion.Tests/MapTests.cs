@@ -13,7 +13,7 @@ using Xunit;
 namespace BreathCompanion.Tests;
 
 /// <summary>
-/// The map (#12) on the shipped data file, with settings kept in memory for the Normal mode. The
+/// The map on the shipped data file, with settings kept in memory for the Normal mode. The
 /// download points the one backend setting at its own server, so it runs apart from LocalServerTests.
 /// </summary>
 [Collection("BackendBaseUrl")]

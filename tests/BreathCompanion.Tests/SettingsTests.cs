@@ -7,7 +7,7 @@ using Xunit;
 
 namespace BreathCompanion.Tests;
 
-// The settings screen (#13): the save slot, the mode-to-mode copy and the export/import file.
+// The settings screen: the save slot, the mode-to-mode copy and the export/import file.
 public partial class SettingsTests
 {
     /// <summary>
