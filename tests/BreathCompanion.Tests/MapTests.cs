@@ -92,8 +92,8 @@ public class MapTests
     [Fact]
     public async Task AMissingMapDownloadsFromTheLocalServer()
     {
-        var target = Directory.CreateTempSubdirectory("i12-maps-").FullName;
-        var served = Directory.CreateTempSubdirectory("i12-served-").FullName;
+        var target = Directory.CreateTempSubdirectory("map-download-maps-").FullName;
+        var served = Directory.CreateTempSubdirectory("map-download-served-").FullName;
         File.Copy(Path.Combine(AppContext.BaseDirectory, "map.mbtiles"), Path.Combine(served, "map_depths.mbtiles"));
         await using var server = LocalServer.LocalServerApp.Build(["--port", "0", "--maps", served]);
         await server.StartAsync();

@@ -8,7 +8,7 @@ namespace BreathCompanion.Tests;
 
 public class ModelsRepositoriesServicesTests : IDisposable
 {
-    private readonly string _dir = Directory.CreateTempSubdirectory("i8-").FullName;
+    private readonly string _dir = Directory.CreateTempSubdirectory("models-repositories-services-").FullName;
 
     public void Dispose() => Directory.Delete(_dir, true);
 

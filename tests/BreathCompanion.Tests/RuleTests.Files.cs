@@ -15,7 +15,7 @@ namespace BreathCompanion.Tests;
 [Collection("BackendBaseUrl")]
 public class RuleTestsFiles : IDisposable
 {
-    private readonly string _dir = Directory.CreateTempSubdirectory("i17-").FullName;
+    private readonly string _dir = Directory.CreateTempSubdirectory("rule-files-").FullName;
 
     public void Dispose() => Directory.Delete(_dir, true);
 
