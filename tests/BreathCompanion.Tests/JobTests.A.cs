@@ -27,7 +27,7 @@ public class JobTestsA
         var services = MauiProgram.CreateMauiApp().Services;
         var screen = new DeviceScreen(services, TextWriter.Null);
         screen.Attach(services.GetRequiredService<IApplication>());
-        await IssueTests.CopyDatabases(services.GetRequiredService<LoadingViewModel>());
+        await InProcessAppTests.CopyDatabases(services.GetRequiredService<LoadingViewModel>());
         var shell = ActivatorUtilities.CreateInstance<AppShell>(services);
         shell.SetInAppPurchasingPages([.. await services.GetRequiredService<IInAppPurchaseService>().GetAllAvailableProductsAsync(CancellationToken.None)]);
         screen.Show(new Window(shell));

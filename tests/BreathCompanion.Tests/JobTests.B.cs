@@ -31,7 +31,7 @@ public class JobTestsB
         var screen = new DeviceScreen(services, TextWriter.Null);
         var application = services.GetRequiredService<IApplication>();
         screen.Attach(application);
-        await IssueTests.CopyDatabases(services.GetRequiredService<ViewModels.LoadingViewModel>());
+        await InProcessAppTests.CopyDatabases(services.GetRequiredService<ViewModels.LoadingViewModel>());
         var settings = services.GetRequiredService<IAppSettings>();
         var purchases = services.GetRequiredService<IInAppPurchaseService>();
         var shell = ActivatorUtilities.CreateInstance<AppShell>(services);

@@ -17,8 +17,8 @@ public class JobTestsCloudSync
     [Fact]
     public Task J29_ATickGoesUpToICloudAndAnotherDevicesNewerProgressComesDownOnResume() => MainLoopThread.OnMain(async () =>
     {
-        var services = IssueTests.StartApp(out var screen);
-        await IssueTests.CopyDatabases(services.GetRequiredService<ViewModels.LoadingViewModel>());
+        var services = InProcessAppTests.StartApp(out var screen);
+        await InProcessAppTests.CopyDatabases(services.GetRequiredService<ViewModels.LoadingViewModel>());
         var settings = services.GetRequiredService<IAppSettings>();
         var window = new Window(ActivatorUtilities.CreateInstance<AppShell>(services));
         screen.Show(window);

@@ -40,7 +40,7 @@ public class RuleTestsAds
     [Fact]
     public Task AnInterstitialIsAskedForAtEvery32ndNavigationOnceLoadedButNotWithRemoveAds() => MainLoopThread.OnMain(async () =>
     {
-        var services = IssueTests.StartApp(out var screen);
+        var services = InProcessAppTests.StartApp(out var screen);
         var settings = services.GetRequiredService<IAppSettings>();
         var shell = ActivatorUtilities.CreateInstance<AppShell>(services);
         screen.Show(new Window(shell));
@@ -73,7 +73,7 @@ public class RuleTestsAds
         var shown = new StringWriter();
         var screen = new DeviceScreen(services, shown);
         screen.Attach(services.GetRequiredService<IApplication>());
-        await IssueTests.CopyDatabases(services.GetRequiredService<LoadingViewModel>());
+        await InProcessAppTests.CopyDatabases(services.GetRequiredService<LoadingViewModel>());
         var settings = services.GetRequiredService<IAppSettings>();
         var shell = ActivatorUtilities.CreateInstance<AppShell>(services);
         screen.Show(new Window(shell));

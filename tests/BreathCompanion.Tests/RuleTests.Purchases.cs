@@ -47,7 +47,7 @@ public class RuleTestsPurchases
     [Fact]
     public Task ABoughtUnlockOpensOnlyItsPageInTheRunningShell() => MainLoopThread.OnMain(async () =>
     {
-        var services = IssueTests.StartApp();
+        var services = InProcessAppTests.StartApp();
         var settings = services.GetRequiredService<IAppSettings>();
         var purchases = services.GetRequiredService<IInAppPurchaseService>();
         var shell = ActivatorUtilities.CreateInstance<AppShell>(services);

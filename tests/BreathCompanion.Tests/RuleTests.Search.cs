@@ -16,7 +16,7 @@ public class RuleTestsSearch
     [Fact]
     public Task NameHitsRankFirstAndWeakHitsAreDropped() => MainLoopThread.OnMain(async () =>
     {
-        var services = IssueTests.StartApp();
+        var services = InProcessAppTests.StartApp();
         ActivatorUtilities.CreateInstance<AppShell>(services); // the loading popup shows on the Shell
         var settings = DispatchProxy.Create<IAppSettings, SettingsTests.MemorySettings>();
         settings.ActiveMode = "Normal";

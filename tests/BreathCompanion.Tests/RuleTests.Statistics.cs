@@ -15,7 +15,7 @@ public class RuleTestsStatistics
     [Fact]
     public Task EntriesCountInTheRegionWhosePolygonHoldsThem() => MainLoopThread.OnMain(async () =>
     {
-        var services = IssueTests.StartApp();
+        var services = InProcessAppTests.StartApp();
         ActivatorUtilities.CreateInstance<AppShell>(services); // the loading popup shows on the Shell
         var settings = DispatchProxy.Create<IAppSettings, SettingsTests.MemorySettings>();
         settings.ActiveMode = "Normal";

@@ -14,7 +14,7 @@ public class StartChainTests
     [Fact]
     public Task AppBuildsAndItsShellRedirectsALockedPageToThePurchases() => MainLoopThread.OnMain(async () =>
     {
-        var services = IssueTests.StartApp();
+        var services = InProcessAppTests.StartApp();
 
         Assert.NotNull(services.GetRequiredService<AppShellViewModel>());
         Assert.NotNull(services.GetRequiredService<RecipesViewModel>());

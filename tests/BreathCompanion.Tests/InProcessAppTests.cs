@@ -25,7 +25,7 @@ namespace BreathCompanion.Tests;
 /// <summary>
 /// Tests of the app built in-process as StartChainTests builds it.
 /// </summary>
-public class IssueTests
+public class InProcessAppTests
 {
     /// <summary>
     /// The in-process app's data folder (LocalApplicationData lies under XDG_DATA_HOME) is one of this
