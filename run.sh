@@ -5,11 +5,11 @@
 # with the app. Commands are read on standard input, one a line (README, "Running the app").
 set -euo pipefail
 cd "$(dirname "$0")"
-for project in stubs/LocalServer 003_BreathCompanion; do
+for project in stubs/LocalServer BreathCompanion; do
   built=$(dotnet build "$project" -v q -nologo 2>&1) || { echo "$built" >&2; exit 1; }
 done
 log=$(mktemp)
-dotnet stubs/LocalServer/bin/Debug/net10.0/LocalServer.dll --port 0 --maps 003_BreathCompanion/Data/maps >"$log" 2>&1 &
+dotnet stubs/LocalServer/bin/Debug/net10.0/LocalServer.dll --port 0 --maps BreathCompanion/Data/maps >"$log" 2>&1 &
 server=$!
 trap 'kill $server 2>/dev/null; rm -f "$log"' EXIT
 url=
@@ -19,4 +19,4 @@ while [ -z "$url" ]; do
   url=$(grep -o 'http://127\.0\.0\.1:[0-9]*' "$log" | head -1 || true)
 done
 export BackendBaseUrl="$url/"
-dotnet 003_BreathCompanion/bin/Debug/net10.0/BreathCompanion.dll "$@"
+dotnet BreathCompanion/bin/Debug/net10.0/BreathCompanion.dll "$@"

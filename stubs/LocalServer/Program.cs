@@ -6,6 +6,6 @@
 // 127.0.0.1 only. Nothing here unlocks a purchase: the affiliate count is 0 and the
 // subscription-tab answer is no.
 //
-//   dotnet run --project stubs/LocalServer -- --port 5080 --maps 003_BreathCompanion/Data [--store DIR] [--data FILE]
+//   dotnet run --project stubs/LocalServer -- --port 5080 --maps BreathCompanion/Data [--store DIR] [--data FILE]
 
 LocalServer.LocalServerApp.Build(args).Run();

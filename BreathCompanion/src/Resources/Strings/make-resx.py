@@ -5,7 +5,7 @@ that XAML names ({AppTranslate key}, {DataTranslate key}) or code reads by name
 (AppResources/DataResources.ResourceManager.GetString("...")), and DataResources' MapName_<key> for
 the maps and checklist groups of Data/data.sql.
 The texts are not in the tree, so each entry's value is its key. Rerun after adding keys:
-    python3 003_BreathCompanion/src/Resources/Strings/make-resx.py
+    python3 BreathCompanion/src/Resources/Strings/make-resx.py
 """
 import glob, os, re, sqlite3
 from xml.sax.saxutils import escape

@@ -3,7 +3,7 @@
 # maps/map_depths.mbtiles (the map download host's file, kept out of the app package: run.sh passes
 # maps/ to the local server as --maps).
 # Needs the sqlite3 command-line tool (apt-get install sqlite3). Run from anywhere:
-#   sh 003_BreathCompanion/Data/make.sh
+#   sh BreathCompanion/Data/make.sh
 set -e
 cd "$(dirname "$0")"
 mkdir -p maps
