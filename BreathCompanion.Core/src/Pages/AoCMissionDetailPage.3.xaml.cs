@@ -51,6 +51,7 @@ namespace BreathCompanion.Core.Pages
             parentValues[2] = 2; // For Grid Row Index
             parentValues[3] = deviceMargins.Left; // For Grid Column Span
             parentValues[4] = 2; // For Grid Row Span
+            ((Grid)Content).Children.Add(root, 0, 2);
             // The width is recomputed on every size change, so it always equals the ad width plus
             // both side insets, e.g. 320 + 10 + 10 = 340.
             AdMobView.SizeChanged += new System.EventHandler((sender, e) =>

@@ -35,9 +35,10 @@ public partial class SettingsPage : BaseContentPage<SettingsViewModel>, IDisposa
         languageNote.SetBinding(VisualElement.IsVisibleProperty, nameof(SettingsViewModel.ShowCurrentLanguageNote));
 
         var expansions = new VerticalStackLayout();
-        // The stack is a BindableLayout, so it shows one child per item in Expansions only when an
-        // ItemTemplate is also set.
+        // The stack is a BindableLayout: one switch row per item in Expansions, from the expansion
+        // row template.
         expansions.SetBinding(BindableLayout.ItemsSourceProperty, nameof(SettingsViewModel.Expansions));
+        BindableLayout.SetItemTemplate(expansions, CreateExpansionSettingTemplate());
 
         var modeSaveSyncButton = new Button { Text = "Sync saves" };
         modeSaveSyncButton.SetBinding(Button.CommandProperty, nameof(SettingsViewModel.ModeSaveSyncCommand));

@@ -2204,8 +2204,8 @@ namespace BreathCompanion.Pages.Popups
                     }
 
                     // Yes marks the file as confirmed and sets BACKUP_KEYS_VALUE_IN_PROGRESS. No
-                    // re-checks the state, shows a toast if that fails, and clears the four backup
-                    // flags either way. Neither branch returns.
+                    // re-checks the state, shows a toast if that fails, clears the four backup
+                    // flags either way, and ends the import.
                     if (await DisplayAlert(AppResources.CollectablePage_Popup_Settings_Import_Question_Title, AppResources.CollectablePage_Popup_Settings_Import_Question_Description_2, AppResources.CollectablePage_Popup_Settings_Import_Question_Yes, AppResources.CollectablePage_Popup_Settings_Import_Question_No))
                     {
                         listSettings.SaveBooleanValue(Models.Utils.Constants.BACKUP_FILE_CONFIRMED, true);
@@ -2224,14 +2224,13 @@ namespace BreathCompanion.Pages.Popups
                         listSettings.SaveBooleanValue(Models.Utils.Constants.BACKUP_KEYS_IN_PROGRESS, false);
                         listSettings.SaveBooleanValue(Models.Utils.Constants.BACKUP_FILE_PICKED, false);
                         listSettings.SaveBooleanValue(Models.Utils.Constants.BACKUP_FILE_CONFIRMED, false);
+                        return;
                     }
 
                     try
                     {
-                        // The file is opened and read a second time after the question. The No
-                        // branch above does not return, so this pass runs after either answer and
-                        // applies the same lines again. Its parsing is identical to the first
-                        // pass.
+                        // The file is opened and read a second time after a Yes, and the same
+                        // lines are applied again. Its parsing is identical to the first pass.
                         await using var stream = await result.OpenReadAsync();
                         using var reader = new System.IO.StreamReader(stream);
 
